@@ -1,0 +1,518 @@
+namespace Comparers {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using Microsoft.FSharp.Collections;
+    using Microsoft.FSharp.Core;
+    using static Microsoft.FSharp.Core.LanguagePrimitives;
+    using global::Torvavel.Tpsi.Jobs;
+    using global::Torvavel.WeldOS.Tags;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics;
+
+    /// <summary>
+    /// Structural ordering for the job record types. Each method compares fields one after another
+    /// and returns at the first difference, so field order sets sort priority. The "WithComparer"
+    /// variants pass the caller's IComparer down to nested generic comparisons instead of the
+    /// default.
+    /// </summary>
+    internal static class JobComparers {
+
+        /// <summary>
+        /// Orders revisions by yp (a DateTime), then yq, then the optional job yr, then ys. A null
+        /// other sorts this instance after it. Example: equal dates, yq 2 against 5, gives -1
+        /// before yr is looked at.
+        /// </summary>
+        internal static int CompareJobRevisions(JobRevision @this, JobRevision obj, Unit unitVar) {
+            if (object.ReferenceEquals(obj, null)) {
+                return 1;
+            }
+            int dateOrder = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(LanguagePrimitives.GenericComparer, @this.yp, obj.yp);
+            if (dateOrder < 0) {
+                return dateOrder;
+            }
+            if (dateOrder > 0) {
+                return dateOrder;
+            }
+            int left = @this.yq;
+            int right = obj.yq;
+            int order;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            // FSharpOption compares None below Some, so a revision without a job sorts before one
+            // with a job when the earlier fields tie.
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<TpsiJob>>(LanguagePrimitives.GenericComparer, @this.yr, obj.yr);
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            int thisLast = @this.ys;
+            int otherLast = obj.ys;
+            if (thisLast < otherLast) {
+                return -1;
+            }
+            if (thisLast > otherLast) {
+                return 1;
+            }
+            return 0;
+        }
+        /// <summary>
+        /// The null check runs on obj, but the fields are read from objTemp. Callers must pass the
+        /// same instance in both arguments.
+        /// </summary>
+        internal static int CompareJobRevisionsWithComparer(IComparer comp, JobRevision @this, object obj, JobRevision objTemp, Unit unitVar) {
+            JobRevision revision = (JobRevision)obj;
+            if (revision == null) {
+                return 1;
+            }
+            int dateOrder = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(comp, @this.yp, objTemp.yp);
+            if (dateOrder < 0) {
+                return dateOrder;
+            }
+            if (dateOrder > 0) {
+                return dateOrder;
+            }
+            int left = @this.yq;
+            int right = objTemp.yq;
+            int order;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<TpsiJob>>(comp, @this.yr, objTemp.yr);
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            int thisLast = @this.ys;
+            int otherLast = objTemp.ys;
+            if (thisLast < otherLast) {
+                return -1;
+            }
+            if (thisLast > otherLast) {
+                return 1;
+            }
+            return 0;
+        }
+        /// <summary>
+        /// No null guard here, so both arguments must be non-null. The order is yu, then the yv
+        /// array, then yw, then the yx tag list.
+        /// </summary>
+        internal static int CompareTpsiJobs(TpsiJob @this, TpsiJob obj, Unit unitVar) {
+            int order;
+            IComparer genericComparer = LanguagePrimitives.GenericComparer;
+            int left = @this.yu;
+            int right = obj.yu;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            // Generic array comparison compares the arrays element by element. When one array is a
+            // prefix of the other, the shorter array sorts first.
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<int[]>(LanguagePrimitives.GenericComparer, @this.yv, obj.yv);
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            genericComparer = LanguagePrimitives.GenericComparer;
+            int thisValue = @this.yw;
+            int otherValue = obj.yw;
+            int valueOrder;
+            if (thisValue < otherValue) {
+                valueOrder = -1;
+            } else {
+                valueOrder = (thisValue > otherValue) ? 1 : 0;
+            }
+            right = valueOrder;
+            if (right < 0) {
+                return right;
+            }
+            if (right > 0) {
+                return right;
+            }
+            genericComparer = LanguagePrimitives.GenericComparer;
+            // F# lists compare element by element, and the shorter list wins a tie on its common
+            // prefix. An empty list sorts before any non-empty one.
+            FSharpList<Tag<float>> list = @this.yx;
+            FSharpList<Tag<float>> other = obj.yx;
+            return list.CompareTo(other, genericComparer);
+        }
+        /// <summary>
+        /// Same order as CompareTpsiJobs, but nested values use comp, so a custom comparer also
+        /// reaches the array and the tags.
+        /// </summary>
+        internal static int CompareTpsiJobsWithComparer(IComparer comp, TpsiJob @this, TpsiJob objTemp, Unit unitVar) {
+            int order;
+            int left = @this.yu;
+            int right = objTemp.yu;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<int[]>(comp, @this.yv, objTemp.yv);
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            int thisValue = @this.yw;
+            int otherValue = objTemp.yw;
+            int valueOrder;
+            if (thisValue < otherValue) {
+                valueOrder = -1;
+            } else {
+                valueOrder = (thisValue > otherValue) ? 1 : 0;
+            }
+            right = valueOrder;
+            if (right < 0) {
+                return right;
+            }
+            if (right > 0) {
+                return right;
+            }
+            FSharpList<Tag<float>> list = @this.yx;
+            FSharpList<Tag<float>> other = objTemp.yx;
+            return list.CompareTo(other, comp);
+        }
+
+
+
+        /// <summary>
+        /// The name za is compared with CompareOrdinal, which compares char codes and ignores
+        /// culture, so "Z" sorts before "a". Then zb and zc are compared as ints, and last the zd
+        /// group arrays.
+        /// </summary>
+        internal static int CompareFormattedJobs(FormattedTpsiJob @this, FormattedTpsiJob obj, Unit unitVar) {
+            if (obj == null) {
+                return 1;
+            }
+            // CompareOrdinal treats a null string as less than any non-null string, so a null za
+            // does not throw.
+            int nameOrder = string.CompareOrdinal(@this.za, obj.za);
+            if (nameOrder < 0) {
+                return nameOrder;
+            }
+            if (nameOrder > 0) {
+                return nameOrder;
+            }
+            int firstOrder;
+            int left = @this.zb;
+            int right = obj.zb;
+            if (left < right) {
+                firstOrder = -1;
+            } else {
+                firstOrder = (left > right) ? 1 : 0;
+            }
+            int firstResult = firstOrder;
+            if (firstResult < 0) {
+                return firstResult;
+            }
+            if (firstResult > 0) {
+                return firstResult;
+            }
+            int secondOrder;
+            left = @this.zc;
+            right = obj.zc;
+            if (left < right) {
+                secondOrder = -1;
+            } else {
+                secondOrder = (left > right) ? 1 : 0;
+            }
+            int secondResult = secondOrder;
+            if (secondResult < 0) {
+                return secondResult;
+            }
+            if (secondResult > 0) {
+                return secondResult;
+            }
+            JobValueGroup<TpsiJobValue>[] groups = @this.zd;
+            JobValueGroup<TpsiJobValue>[] otherGroups = obj.zd;
+            return HashCompare.GenericComparisonWithComparerIntrinsic<JobValueGroup<TpsiJobValue>[]>(LanguagePrimitives.GenericComparer, groups, otherGroups);
+        }
+        /// <summary>
+        /// As with revisions, obj is only the null check and objTemp supplies the fields. Both must
+        /// refer to the same object.
+        /// </summary>
+        internal static int CompareFormattedJobsWithComparer(IComparer comp, FormattedTpsiJob @this, object obj, FormattedTpsiJob objTemp, Unit unitVar) {
+            FormattedTpsiJob job = (FormattedTpsiJob)obj;
+            if (job == null) {
+                return 1;
+            }
+            int nameOrder = string.CompareOrdinal(@this.za, objTemp.za);
+            if (nameOrder < 0) {
+                return nameOrder;
+            }
+            if (nameOrder > 0) {
+                return nameOrder;
+            }
+            int left = @this.zb;
+            int right = objTemp.zb;
+            int order;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            left = @this.zc;
+            right = objTemp.zc;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            return HashCompare.GenericComparisonWithComparerIntrinsic<JobValueGroup<TpsiJobValue>[]>(comp, @this.zd, objTemp.zd);
+        }
+        /// <summary>
+        /// The n parameter is a result already computed by the caller. Any positive n is returned
+        /// at once; zero or a negative n falls through to the full field comparison, so a negative
+        /// n is ignored rather than returned.
+        /// </summary>
+        internal static int CompareTpsiJobValues(TpsiJobValue @this, TpsiJobValue obj, int n, Unit unitVar) {
+            if (n > 0) {
+                return n;
+            }
+            int nameOrder = string.CompareOrdinal(@this.zf, obj.zf);
+            if (nameOrder < 0) {
+                return nameOrder;
+            }
+            if (nameOrder > 0) {
+                return nameOrder;
+            }
+            int order;
+            int left = @this.zg;
+            int right = obj.zg;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            // The bool zh orders false before true. Example: false against true gives -1.
+            int flagOrder;
+            bool thisFlag = @this.zh;
+            bool otherFlag = obj.zh;
+            if (!thisFlag && otherFlag) {
+                flagOrder = -1;
+            } else {
+                flagOrder = (thisFlag && !otherFlag) ? 1 : 0;
+            }
+            left = flagOrder;
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            // The unit option zi is compared last. None sorts before Some, and two Some values are
+            // then compared as strings by the generic comparer.
+            FSharpOption<string> thisUnit = @this.zi;
+            FSharpOption<string> otherUnit = obj.zi;
+            return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(LanguagePrimitives.GenericComparer, thisUnit, otherUnit);
+        }
+        /// <summary>
+        /// Same rules for n and field order as CompareTpsiJobValues, with comp used for the final
+        /// option comparison.
+        /// </summary>
+        internal static int CompareTpsiJobValuesWithComparer(IComparer comp, TpsiJobValue @this, TpsiJobValue objTemp, int n, Unit unitVar) {
+            if (n > 0) {
+                return n;
+            }
+            int nameOrder = string.CompareOrdinal(@this.zf, objTemp.zf);
+            if (nameOrder < 0) {
+                return nameOrder;
+            }
+            if (nameOrder > 0) {
+                return nameOrder;
+            }
+            int left = @this.zg;
+            int right = objTemp.zg;
+            int order;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            bool thisFlag = @this.zh;
+            bool otherFlag = objTemp.zh;
+            int flagOrder;
+            if (!thisFlag && otherFlag) {
+                flagOrder = -1;
+            } else {
+                flagOrder = (thisFlag && !otherFlag) ? 1 : 0;
+            }
+            nameOrder = flagOrder;
+            if (nameOrder < 0) {
+                return nameOrder;
+            }
+            if (nameOrder > 0) {
+                return nameOrder;
+            }
+            FSharpOption<string> thisUnit = @this.zi;
+            FSharpOption<string> otherUnit = objTemp.zi;
+            return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, thisUnit, otherUnit);
+        }
+        /// <summary>
+        /// JobInfo order is zj, then the name zk compared ordinally, then the zl timestamp, then
+        /// zm. A null other sorts this instance after it.
+        /// </summary>
+        internal static int CompareJobInfos(JobInfo @this, JobInfo obj, Unit unitVar) {
+            if (obj == null) {
+                return 1;
+            }
+            int order;
+            int left = @this.zj;
+            int right = obj.zj;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            int nameOrder = string.CompareOrdinal(@this.zk, obj.zk);
+            if (nameOrder < 0) {
+                return nameOrder;
+            }
+            if (nameOrder > 0) {
+                return nameOrder;
+            }
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(LanguagePrimitives.GenericComparer, @this.zl, obj.zl);
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            int thisLast = @this.zm;
+            int otherLast = obj.zm;
+            if (thisLast < otherLast) {
+                return -1;
+            }
+            if (thisLast > otherLast) {
+                return 1;
+            }
+            return 0;
+        }
+        /// <summary>
+        /// The null check is on obj while the fields come from objTemp. Only the DateTime step uses
+        /// comp; the int and string steps ignore it.
+        /// </summary>
+        internal static int CompareJobInfosWithComparer(IComparer comp, JobInfo @this, object obj, JobInfo objTemp, Unit unitVar) {
+            JobInfo info = (JobInfo)obj;
+            if (info == null) {
+                return 1;
+            }
+            int order;
+            int left = @this.zj;
+            int right = objTemp.zj;
+            if (left < right) {
+                order = -1;
+            } else {
+                order = (left > right) ? 1 : 0;
+            }
+            int result = order;
+            if (result < 0) {
+                return result;
+            }
+            if (result > 0) {
+                return result;
+            }
+            left = string.CompareOrdinal(@this.zk, objTemp.zk);
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(comp, @this.zl, objTemp.zl);
+            if (left < 0) {
+                return left;
+            }
+            if (left > 0) {
+                return left;
+            }
+            int thisLast = @this.zm;
+            int otherLast = objTemp.zm;
+            if (thisLast < otherLast) {
+                return -1;
+            }
+            if (thisLast > otherLast) {
+                return 1;
+            }
+            return 0;
+        }
+    }
+}

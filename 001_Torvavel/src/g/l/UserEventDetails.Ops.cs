@@ -1,0 +1,270 @@
+using Torvavel.WeldOS.Docu.Logbook;
+using Microsoft.FSharp.Core;
+using System;
+using System.Collections;
+
+namespace g.l
+{
+    internal static class Logbook
+    {
+        /// <summary>
+        /// Orders by machineConfigurationId, then machineConfigurationName, jobId, jobName and
+        /// weldingPositionName, returning at the first field that differs. eventAction and
+        /// userInterface take no part in the ordering, though hashing and equality use them.
+        /// </summary>
+        internal static int CompareUserEventDetails(UserEventDetails @this, UserEventDetails obj, Unit unitVar)
+        {
+            int ret = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(LanguagePrimitives.GenericComparer, @this.machineConfigurationId, obj.machineConfigurationId);
+            if (ret < 0)
+            {
+                return ret;
+            }
+            if (ret > 0)
+            {
+                return ret;
+            }
+            // Ordinal comparison, so ordering goes by character code and ignores culture and case
+            // rules. Null strings are accepted and sort before non-null ones.
+            ret = string.CompareOrdinal(@this.machineConfigurationName, obj.machineConfigurationName);
+            if (ret < 0)
+            {
+                return ret;
+            }
+            if (ret > 0)
+            {
+                return ret;
+            }
+            int ret2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(LanguagePrimitives.GenericComparer, @this.jobId, obj.jobId);
+            if (ret2 < 0)
+            {
+                return ret2;
+            }
+            if (ret2 > 0)
+            {
+                return ret2;
+            }
+            int ret3 = string.CompareOrdinal(@this.jobName, obj.jobName);
+            if (ret3 < 0)
+            {
+                return ret3;
+            }
+            if (ret3 > 0)
+            {
+                return ret3;
+            }
+            return string.CompareOrdinal(@this.weldingPositionName, obj.weldingPositionName);
+        }
+
+        /// <summary>
+        /// Same field order as CompareUserEventDetails. Only the Guid fields go through comp; the
+        /// strings are always compared ordinally.
+        /// </summary>
+        internal static int CompareUserEventDetailsWithComparer(IComparer comp, UserEventDetails @this, UserEventDetails objTemp, Unit unitVar)
+        {
+            UserEventDetails obj = objTemp;
+            int ret = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(comp, @this.machineConfigurationId, obj.machineConfigurationId);
+            if (ret < 0)
+            {
+                return ret;
+            }
+            if (ret > 0)
+            {
+                return ret;
+            }
+            int ret2 = string.CompareOrdinal(@this.machineConfigurationName, obj.machineConfigurationName);
+            if (ret2 < 0)
+            {
+                return ret2;
+            }
+            if (ret2 > 0)
+            {
+                return ret2;
+            }
+            int ret3 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(comp, @this.jobId, obj.jobId);
+            if (ret3 < 0)
+            {
+                return ret3;
+            }
+            if (ret3 > 0)
+            {
+                return ret3;
+            }
+            int ret4 = string.CompareOrdinal(@this.jobName, obj.jobName);
+            if (ret4 < 0)
+            {
+                return ret4;
+            }
+            if (ret4 > 0)
+            {
+                return ret4;
+            }
+            return string.CompareOrdinal(@this.weldingPositionName, obj.weldingPositionName);
+        }
+
+        /// <summary>
+        /// Folds each field into the running value as h = -1640531527 + (fieldHash + (h &lt;&lt; 6)
+        /// + (h &gt;&gt; 2)), starting from weldingPositionName and ending with userInterface. With
+        /// h = 0 and a null weldingPositionName, the first step gives -1640531527. Overflow wraps
+        /// silently in the default unchecked context.
+        /// </summary>
+        internal static int HashUserEventDetails(IEqualityComparer comp, UserEventDetails @this, Unit unitVar)
+        {
+            int hashResult = 0;
+            string text = @this.weldingPositionName;
+            int textHash;
+            // A null string contributes 0 instead of throwing.
+            if (!(text == null))
+            {
+                // The string hash ignores comp, so it follows the runtime's string hashing, not
+                // the supplied comparer.
+                textHash = text.GetHashCode();
+            }
+            else
+            {
+                textHash = 0;
+            }
+            hashResult = -1640531527 + (textHash + ((hashResult << 6) + (hashResult >> 2)));
+            text = @this.jobName;
+            if (!(text == null))
+            {
+                textHash = text.GetHashCode();
+            }
+            else
+            {
+                textHash = 0;
+            }
+            hashResult = -1640531527 + (textHash + ((hashResult << 6) + (hashResult >> 2)));
+            // Guids are hashed through comp, so the result depends on the comparer that is passed
+            // in.
+            hashResult = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Guid>(comp, @this.jobId) + ((hashResult << 6) + (hashResult >> 2)));
+            text = @this.machineConfigurationName;
+            if (!(text == null))
+            {
+                textHash = text.GetHashCode();
+            }
+            else
+            {
+                textHash = 0;
+            }
+            hashResult = -1640531527 + (textHash + ((hashResult << 6) + (hashResult >> 2)));
+            hashResult = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Guid>(comp, @this.machineConfigurationId) + ((hashResult << 6) + (hashResult >> 2)));
+            hashResult = -1640531527 + (@this.eventAction.GetHashCode(comp) + ((hashResult << 6) + (hashResult >> 2)));
+            hashResult = -1640531527 + (@this.userInterface.GetHashCode(comp) + ((hashResult << 6) + (hashResult >> 2)));
+            return hashResult;
+        }
+
+        /// <summary>
+        /// Any obj that is not a UserEventDetails, including null, gives false. The fields are
+        /// checked in this order: userInterface, eventAction, machineConfigurationId,
+        /// machineConfigurationName, jobId, jobName, weldingPositionName. The first mismatch ends
+        /// the check.
+        /// </summary>
+        internal static bool EqualsUserEventDetails(UserEventDetails @this, object obj, IEqualityComparer comp, Unit unitVar)
+        {
+            if (obj is UserEventDetails)
+            {
+                UserEventDetails that = (UserEventDetails)obj;
+                UserInterface thisInterface = @this.userInterface;
+                UserInterface thatInterface = that.userInterface;
+                if (thisInterface.Equals((object)thatInterface, comp))
+                {
+                    EventAction thisAction = @this.eventAction;
+                    EventAction thatAction = that.eventAction;
+                    if (thisAction.Equals((object)thatAction, comp))
+                    {
+                        if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Guid>(comp, @this.machineConfigurationId, that.machineConfigurationId))
+                        {
+                            // Ordinal string equality, so two nulls are equal and null never
+                            // equals a non-null string.
+                            if (string.Equals(@this.machineConfigurationName, that.machineConfigurationName))
+                            {
+                                if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Guid>(comp, @this.jobId, that.jobId))
+                                {
+                                    return string.Equals(@this.jobName, that.jobName) && string.Equals(@this.weldingPositionName, that.weldingPositionName);
+                                }
+                                return false;
+                            }
+                            return false;
+                        }
+                        return false;
+                    }
+                    return false;
+                }
+                return false;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Orders Ok values by resistanceOld, then inductanceNew, then inductanceOld. resistanceNew
+        /// takes no part in the ordering but does take part in EqualsRLAlignmentEventDetails.
+        /// </summary>
+        internal static int CompareRLAlignmentOk(RLAlignmentEventDetails.Ok thisCast, RLAlignmentEventDetails.Ok objCast, Unit unitVar)
+        {
+            // The generic comparer is reached only when <, > and == are all false, which happens
+            // only when a NaN is involved. It then gives NaN a fixed position instead of treating
+            // it as equal.
+            int ret = (thisCast.resistanceOld < objCast.resistanceOld) ? -1 : ((thisCast.resistanceOld > objCast.resistanceOld) ? 1 : ((thisCast.resistanceOld == objCast.resistanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, thisCast.resistanceOld, objCast.resistanceOld)));
+            if (ret < 0)
+            {
+                return ret;
+            }
+            if (ret > 0)
+            {
+                return ret;
+            }
+            int ret2 = (thisCast.inductanceNew < objCast.inductanceNew) ? -1 : ((thisCast.inductanceNew > objCast.inductanceNew) ? 1 : ((thisCast.inductanceNew == objCast.inductanceNew) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, thisCast.inductanceNew, objCast.inductanceNew)));
+            if (ret2 < 0)
+            {
+                return ret2;
+            }
+            if (ret2 > 0)
+            {
+                return ret2;
+            }
+            return (thisCast.inductanceOld < objCast.inductanceOld) ? -1 : ((thisCast.inductanceOld > objCast.inductanceOld) ? 1 : ((thisCast.inductanceOld == objCast.inductanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(LanguagePrimitives.GenericComparer, thisCast.inductanceOld, objCast.inductanceOld)));
+        }
+
+        /// <summary>
+        /// Same field order and NaN fallback as CompareRLAlignmentOk. The supplied comp is used
+        /// only in the NaN case.
+        /// </summary>
+        internal static int CompareRLAlignmentOkWithComparer(IComparer comp, RLAlignmentEventDetails.Ok thisCastu, RLAlignmentEventDetails.Ok thatCastu, Unit unitVar)
+        {
+            int ret = (thisCastu.resistanceOld < thatCastu.resistanceOld) ? -1 : ((thisCastu.resistanceOld > thatCastu.resistanceOld) ? 1 : ((thisCastu.resistanceOld == thatCastu.resistanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCastu.resistanceOld, thatCastu.resistanceOld)));
+            if (ret < 0)
+            {
+                return ret;
+            }
+            if (ret > 0)
+            {
+                return ret;
+            }
+            int ret2 = (thisCastu.inductanceNew < thatCastu.inductanceNew) ? -1 : ((thisCastu.inductanceNew > thatCastu.inductanceNew) ? 1 : ((thisCastu.inductanceNew == thatCastu.inductanceNew) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCastu.inductanceNew, thatCastu.inductanceNew)));
+            if (ret2 < 0)
+            {
+                return ret2;
+            }
+            if (ret2 > 0)
+            {
+                return ret2;
+            }
+            return (thisCastu.inductanceOld < thatCastu.inductanceOld) ? -1 : ((thisCastu.inductanceOld > thatCastu.inductanceOld) ? 1 : ((thisCastu.inductanceOld == thatCastu.inductanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCastu.inductanceOld, thatCastu.inductanceOld)));
+        }
+
+        /// <summary>
+        /// Both arguments are cast to Ok, so any other case throws InvalidCastException.
+        /// </summary>
+        internal static bool EqualsRLAlignmentEventDetails(RLAlignmentEventDetails @this, RLAlignmentEventDetails obj, Unit unitVar)
+        {
+            RLAlignmentEventDetails.Ok thisCast = (RLAlignmentEventDetails.Ok)@this;
+            RLAlignmentEventDetails.Ok thatCast = (RLAlignmentEventDetails.Ok)obj;
+            // double.Equals treats NaN as equal to NaN, unlike ==, so two records holding NaN in
+            // the same fields compare equal.
+            return thisCast.resistanceNew.Equals(thatCast.resistanceNew)
+                && thisCast.resistanceOld.Equals(thatCast.resistanceOld)
+                && thisCast.inductanceNew.Equals(thatCast.inductanceNew)
+                && thisCast.inductanceOld.Equals(thatCast.inductanceOld);
+        }
+    }
+}

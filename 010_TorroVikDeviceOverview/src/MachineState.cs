@@ -1,0 +1,13 @@
+namespace TorroVik.DeviceOverview
+{
+    /// <summary>
+    /// Display states of a machine.
+    /// </summary>
+    public enum MachineState
+    {
+        NotConnected,
+        Idle,
+        Error,
+        ProcessActive
+    }
+}
