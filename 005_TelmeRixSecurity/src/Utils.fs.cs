@@ -12,7 +12,9 @@ namespace TelmeRix.Security {
     /// Pads short arrays on the left with default values, for example [1,2] at length 4 gives
     /// [0,0,1,2]; longer arrays keep only their last length items.
     /// </summary>
-    internal static a[] fitToLength<a>(a[] array, int length, Unit unitVar) {
+    internal static a[] fitToLength<a>(a[] array, int length, Unit unitVar) => adjustArray(array, length);
+
+    internal static a[] adjustArray<a>(a[] array, int length) {
       if (ArrayModule.Length<a>(array) < length) {
         a[] objArray = ArrayModule.ZeroCreate<a>(length);
         int num1 = length - ArrayModule.Length<a>(array);
