@@ -2,7 +2,6 @@ using System;
 using Android.Bluetooth;
 using Android.Bluetooth.LE;
 using Android.Content;
-using Android.Net.Wifi;
 using Android.OS;
 using Android.Runtime;
 

@@ -6,9 +6,7 @@ using Android.Bluetooth;
 using System.Threading;
 using Android.Bluetooth.LE;
 using Android.Content;
-using Android.Net.Wifi;
 using Torvavel.MCUConnect.Resources;
-using Java.Nio.Channels;
 using Xamarin.Forms;
 
 namespace Torvavel.MCUConnect.Bluetooth.Droid {

@@ -38,10 +38,6 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid
                 if (doEnableNotification)
                 {
                     descriptor?.SetValue(value);
-                    if (responseNeeded)
-                    {
-                        parent.BluetoothGattServer?.SendResponse(device, requestId, GattStatus.Success, offset, value);
-                    }
                     // The machine counts as connected only once it subscribes to notifications,
                     // not when the link comes up.
                     parent.DidConnectToMachine(device);
@@ -66,8 +62,7 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid
             {
                 return;
             }
-            // The disconnect is reported only when status compares equal to Connected.
-            if (status == ProfileState.Connected)
+            if (newState == ProfileState.Disconnected)
             {
                 parent.DidDisconnectFromMachine();
             }

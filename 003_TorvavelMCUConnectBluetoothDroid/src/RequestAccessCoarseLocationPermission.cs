@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Locations;
 using AndroidX.AppCompat.App;
 using Android.Widget;
 using Android.OS;
