@@ -1,5 +1,6 @@
-// Stand-in for PCLStorage: folders and files on the real file system. LocalStorage is the data
-// folder that the environment variable TORROVIK_DATA names (default: TorroVik in the temp folder).
+// Stand-in for PCLStorage: folders and files on the real file system. LocalStorage is the folder
+// "files" in the data folder that the environment variable TORROVIK_DATA names (default: TorroVik
+// in the temp folder), the same folder as the app data folder of the Xamarin.Essentials stand-in.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -52,7 +53,8 @@ namespace PCLStorage
             get
             {
                 string data = Environment.GetEnvironmentVariable("TORROVIK_DATA");
-                return new Folder(Directory.CreateDirectory(string.IsNullOrEmpty(data) ? Path.Combine(Path.GetTempPath(), "TorroVik") : data).FullName);
+                data = string.IsNullOrEmpty(data) ? Path.Combine(Path.GetTempPath(), "TorroVik") : data;
+                return new Folder(Directory.CreateDirectory(Path.Combine(data, "files")).FullName);
             }
         }
     }
