@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Threading.Tasks.Dataflow;
+using Android;
+using Android.Bluetooth;
+using Android.StandIn;
+using Android.Widget;
+using Java.Util;
+using Torvavel.MCUConnect;
+using Torvavel.MCUConnect.Bluetooth.Droid;
+using Torvavel.MCUConnect.Resources;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace TorroVik.Tests {
+    /// <summary>Part 003 on the Mono.Android stand-in; each test plays the machine as BLE central.</summary>
+    public class BluetoothTests {
+        static BluetoothTests() {
+            // The Android head registers 003's classes and Xamarin.Forms' platform; the scanner needs the main-thread dispatch only.
+            BTMachineScanner.Current = new BTMachineScanner_Droid();
+            BTNativeConnection.Create = () => new BTNativeConnection_Droid();
+            try { _ = Xamarin.Forms.Device.PlatformServices; }
+            catch (InvalidOperationException) { Xamarin.Forms.Device.PlatformServices = DispatchProxy.Create<IPlatformServices, MainThread>(); }
+        }
+
+        public class MainThread : DispatchProxy {
+            protected override object Invoke(MethodInfo method, object[] args) {
+                if (method.Name == nameof(IPlatformServices.BeginInvokeOnMainThread)) ((Action)args[0])();
+                return null;
+            }
+        }
+
+        [Fact]
+        public async Task ScanFindsTheMachineThatAnswersTheAdvertisement() {
+            PermissionDialog.Granted.Add(Manifest.Permission.AccessCoarseLocation);
+            using var stop = new CancellationTokenSource();
+            var scan = BTMachineScanner.Current.ScanAsync(stop.Token);
+
+            Assert.NotNull(Central.WaitForAdvertisement(BTConst.DeviceInfoServiceName(BTMachineScanner.GlobalScanID)));
+            var machine = new Central("00:11:22:33:44:55");
+            machine.Connect();
+            var serviceId = Guid.NewGuid();
+            machine.Write(BTConst.DeviceID.Characteristics.Name.ToUUID(), Encoding.UTF8.GetBytes("Machine 1"));
+            machine.Write(BTConst.DeviceID.Characteristics.Address.ToUUID(), new byte[] { 127, 0, 0, 1 });
+            machine.Write(BTConst.DeviceID.Characteristics.Serial.ToUUID(), Encoding.UTF8.GetBytes("30012345"));
+            machine.Write(BTConst.DeviceID.Characteristics.PlatformVersion.ToUUID(), Encoding.UTF8.GetBytes("3.2.1"));
+            machine.Write(BTConst.DeviceID.Characteristics.ConnectionServiceID.ToUUID(), serviceId.ToByteArray(true));
+            stop.Cancel();
+
+            var found = Assert.Single(await scan);
+            Assert.Equal(("Machine 1", "30012345", "3.2.1"), (found.Name, found.SerialNumber, found.PlatformVersion));
+            Assert.Equal(IPAddress.Loopback, Assert.Single(found.Addresses));
+            Assert.Equal(serviceId.ToString(), found.ConnectionServiceID);
+        }
+
+        [Fact]
+        public async Task BluetoothCheckAndLocationPermissionScreen() {
+            Assert.True(BTMachineScanner.Current.IsBluetoothAvailable);
+            BluetoothAdapter.DefaultAdapter.IsEnabled = false;
+            Assert.False(BTMachineScanner.Current.IsBluetoothAvailable);
+            BluetoothAdapter.DefaultAdapter.IsEnabled = true;
+
+            PermissionDialog.Granted.Clear();
+            foreach (bool grant in new[] { false, true }) {
+                RequestAccessCoarseLocationPermission.requestPermissionTaskCompletionSource = null; // asked once per process
+                var check = BTMachineScanner_Droid.CheckBTPermission();
+                var screen = PermissionDialog.Shown.Activity;
+                Assert.Equal(MachineSelectResources.BTPermissionNeeded, screen.FindViewById<TextView>(MCUConnect.Xamarin.Droid.Resource.Id.hintTextView).Text);
+                PermissionDialog.Shown.Answer(grant);
+                Assert.Equal(grant, await check);
+                Assert.True(screen.IsFinishing);
+            }
+        }
+
+        [Fact]
+        public async Task DataLinkToOneMachine() {
+            using var link = BTNativeConnection.Create();
+            int connected = 0, disconnected = 0;
+            link.ConnectedToMachine += (s, e) => connected++;
+            link.DisconnectedFromMachine += (s, e) => disconnected++;
+            var serviceId = Guid.NewGuid().ToString();
+            link.StartConnectingToMachine(serviceId);
+            Assert.Contains(Central.Advertisements, a => a.ServiceUuids.Contains(UUID.FromString(serviceId)));
+
+            var machine = new Central("66:77:88:99:AA:BB");
+            machine.Connect();
+            machine.EnableNotifications(BTConst.Connection.Characteristics.ClientWrite.ToUUID());
+            Assert.Single(machine.Responses);
+            Assert.True(link.IsConnected);
+            Assert.Equal(1, connected);
+
+            machine.Write(BTConst.Connection.Characteristics.ClientRead.ToUUID(), new byte[] { 1, 2, 3 });
+            Assert.Equal(new byte[] { 1, 2, 3 }, await link.ReceivedBytes.ReceiveAsync());
+            link.Send(new byte[] { 4, 5 });
+            link.Send(new byte[] { 6 });
+            Assert.Equal(new[] { new byte[] { 4, 5 }, new byte[] { 6 } }, machine.Notifications);
+
+            machine.Disconnect();
+            Assert.Equal(1, disconnected);
+            Assert.False(link.IsConnected);
+        }
+
+        [Fact]
+        public void PairingAdvertisingStartsAndStops() {
+            using var started = new ManualResetEvent(false);
+            var advertising = BTAdvertiseCallback.StartPairingAdvertising(started);
+            Assert.True(started.WaitOne(1000));
+            string name = BTConst.PairingCodeServiceName(BTMachineScanner.GlobalScanID);
+            Assert.Equal(BTConst.Pair.Service.ToUUID(), Assert.Single(Central.WaitForAdvertisement(name).ServiceUuids));
+
+            BTAdvertiseCallback.Advertiser.StopAdvertising(advertising);
+            Assert.DoesNotContain(Central.Advertisements, a => a.LocalName == name);
+        }
+    }
+}
