@@ -69,8 +69,10 @@ namespace TorroVik.Tests
         public async Task SignInStoresAccount()
         {
             await using var server = await StartAsync();
+            bool raised = false;
+            TorvavelIAM.GlobalPropertyChanged += (s, e) => raised |= e.PropertyName == "IsUserLoggedIn" && TorvavelIAM.IsUserLoggedIn;
             await SignInAsync();
-            Assert.True(TorvavelIAM.IsUserLoggedIn);
+            Assert.True(raised);
             Assert.Equal(User, (await TorvavelIAM.getAccountAsync()).Username);
             Assert.True(await TorvavelIAM.IsTorvavelEmployeeAsync());
             Assert.False(await TorvavelIAM.IsUserInDomainAsync("example"));
