@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace TorroVik.Utils.CustomViews
+{
+    /// <summary>
+    /// A flat blue button.
+    /// </summary>
+    public class ButtonFlatBlue : Button
+    {
+    }
+}
