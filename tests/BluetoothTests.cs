@@ -70,7 +70,7 @@ namespace TorroVik.Tests {
                 RequestAccessCoarseLocationPermission.requestPermissionTaskCompletionSource = null; // asked once per process
                 var check = BTMachineScanner_Droid.CheckBTPermission();
                 var screen = PermissionDialog.Shown.Activity;
-                Assert.Equal(MachineSelectResources.BTPermissionNeeded, screen.FindViewById<TextView>(MCUConnect.Xamarin.Droid.Resource.Id.hintTextView).Text);
+                Assert.Equal(MachineSelectResources.BTPermissionNeeded, screen.FindViewById<TextView>(global::MCUConnect.Xamarin.Droid.Resource.Id.hintTextView).Text);
                 PermissionDialog.Shown.Answer(grant);
                 Assert.Equal(grant, await check);
                 Assert.True(screen.IsFinishing);
