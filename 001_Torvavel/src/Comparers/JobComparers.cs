@@ -27,15 +27,15 @@ namespace Comparers {
             if (object.ReferenceEquals(obj, null)) {
                 return 1;
             }
-            int dateOrder = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(LanguagePrimitives.GenericComparer, @this.yp, obj.yp);
+            int dateOrder = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(LanguagePrimitives.GenericComparer, @this.changeDate, obj.changeDate);
             if (dateOrder < 0) {
                 return dateOrder;
             }
             if (dateOrder > 0) {
                 return dateOrder;
             }
-            int left = @this.yq;
-            int right = obj.yq;
+            int left = @this.revisionNo;
+            int right = obj.revisionNo;
             int order;
             if (left < right) {
                 order = -1;
@@ -51,15 +51,15 @@ namespace Comparers {
             }
             // FSharpOption compares None below Some, so a revision without a job sorts before one
             // with a job when the earlier fields tie.
-            left = HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<TpsiJob>>(LanguagePrimitives.GenericComparer, @this.yr, obj.yr);
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<TpsiJob>>(LanguagePrimitives.GenericComparer, @this.linkedJob, obj.linkedJob);
             if (left < 0) {
                 return left;
             }
             if (left > 0) {
                 return left;
             }
-            int thisLast = @this.ys;
-            int otherLast = obj.ys;
+            int thisLast = @this.jobNo;
+            int otherLast = obj.jobNo;
             if (thisLast < otherLast) {
                 return -1;
             }
@@ -77,15 +77,15 @@ namespace Comparers {
             if (revision == null) {
                 return 1;
             }
-            int dateOrder = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(comp, @this.yp, objTemp.yp);
+            int dateOrder = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(comp, @this.changeDate, objTemp.changeDate);
             if (dateOrder < 0) {
                 return dateOrder;
             }
             if (dateOrder > 0) {
                 return dateOrder;
             }
-            int left = @this.yq;
-            int right = objTemp.yq;
+            int left = @this.revisionNo;
+            int right = objTemp.revisionNo;
             int order;
             if (left < right) {
                 order = -1;
@@ -99,15 +99,15 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            left = HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<TpsiJob>>(comp, @this.yr, objTemp.yr);
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<TpsiJob>>(comp, @this.linkedJob, objTemp.linkedJob);
             if (left < 0) {
                 return left;
             }
             if (left > 0) {
                 return left;
             }
-            int thisLast = @this.ys;
-            int otherLast = objTemp.ys;
+            int thisLast = @this.jobNo;
+            int otherLast = objTemp.jobNo;
             if (thisLast < otherLast) {
                 return -1;
             }
@@ -123,8 +123,8 @@ namespace Comparers {
         internal static int CompareTpsiJobs(TpsiJob @this, TpsiJob obj, Unit unitVar) {
             int order;
             IComparer genericComparer = LanguagePrimitives.GenericComparer;
-            int left = @this.yu;
-            int right = obj.yu;
+            int left = @this.jobNo;
+            int right = obj.jobNo;
             if (left < right) {
                 order = -1;
             } else {
@@ -139,7 +139,7 @@ namespace Comparers {
             }
             // Generic array comparison compares the arrays element by element. When one array is a
             // prefix of the other, the shorter array sorts first.
-            left = HashCompare.GenericComparisonWithComparerIntrinsic<int[]>(LanguagePrimitives.GenericComparer, @this.yv, obj.yv);
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<int[]>(LanguagePrimitives.GenericComparer, @this.refs, obj.refs);
             if (left < 0) {
                 return left;
             }
@@ -147,8 +147,8 @@ namespace Comparers {
                 return left;
             }
             genericComparer = LanguagePrimitives.GenericComparer;
-            int thisValue = @this.yw;
-            int otherValue = obj.yw;
+            int thisValue = @this.typeCode;
+            int otherValue = obj.typeCode;
             int valueOrder;
             if (thisValue < otherValue) {
                 valueOrder = -1;
@@ -165,8 +165,8 @@ namespace Comparers {
             genericComparer = LanguagePrimitives.GenericComparer;
             // F# lists compare element by element, and the shorter list wins a tie on its common
             // prefix. An empty list sorts before any non-empty one.
-            FSharpList<Tag<float>> list = @this.yx;
-            FSharpList<Tag<float>> other = obj.yx;
+            FSharpList<Tag<float>> list = @this.valueList;
+            FSharpList<Tag<float>> other = obj.valueList;
             return list.CompareTo(other, genericComparer);
         }
         /// <summary>
@@ -175,8 +175,8 @@ namespace Comparers {
         /// </summary>
         internal static int CompareTpsiJobsWithComparer(IComparer comp, TpsiJob @this, TpsiJob objTemp, Unit unitVar) {
             int order;
-            int left = @this.yu;
-            int right = objTemp.yu;
+            int left = @this.jobNo;
+            int right = objTemp.jobNo;
             if (left < right) {
                 order = -1;
             } else {
@@ -189,15 +189,15 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            left = HashCompare.GenericComparisonWithComparerIntrinsic<int[]>(comp, @this.yv, objTemp.yv);
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<int[]>(comp, @this.refs, objTemp.refs);
             if (left < 0) {
                 return left;
             }
             if (left > 0) {
                 return left;
             }
-            int thisValue = @this.yw;
-            int otherValue = objTemp.yw;
+            int thisValue = @this.typeCode;
+            int otherValue = objTemp.typeCode;
             int valueOrder;
             if (thisValue < otherValue) {
                 valueOrder = -1;
@@ -211,8 +211,8 @@ namespace Comparers {
             if (right > 0) {
                 return right;
             }
-            FSharpList<Tag<float>> list = @this.yx;
-            FSharpList<Tag<float>> other = objTemp.yx;
+            FSharpList<Tag<float>> list = @this.valueList;
+            FSharpList<Tag<float>> other = objTemp.valueList;
             return list.CompareTo(other, comp);
         }
 
@@ -420,10 +420,10 @@ namespace Comparers {
             return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, thisUnit, otherUnit);
         }
         /// <summary>
-        /// JobInfo order is zj, then the name zk compared ordinally, then the zl timestamp, then
+        /// JobListEntry order is zj, then the name zk compared ordinally, then the zl timestamp, then
         /// zm. A null other sorts this instance after it.
         /// </summary>
-        internal static int CompareJobInfos(JobInfo @this, JobInfo obj, Unit unitVar) {
+        internal static int CompareJobInfos(JobListEntry @this, JobListEntry obj, Unit unitVar) {
             if (obj == null) {
                 return 1;
             }
@@ -470,8 +470,8 @@ namespace Comparers {
         /// The null check is on obj while the fields come from objTemp. Only the DateTime step uses
         /// comp; the int and string steps ignore it.
         /// </summary>
-        internal static int CompareJobInfosWithComparer(IComparer comp, JobInfo @this, object obj, JobInfo objTemp, Unit unitVar) {
-            JobInfo info = (JobInfo)obj;
+        internal static int CompareJobInfosWithComparer(IComparer comp, JobListEntry @this, object obj, JobListEntry objTemp, Unit unitVar) {
+            JobListEntry info = (JobListEntry)obj;
             if (info == null) {
                 return 1;
             }

@@ -15,6 +15,13 @@ namespace Torvavel.WeldOS
         public static class Little
         {
             /// <summary>
+            /// convert an int to a little endian byte array of 4 entries
+            /// </summary>
+            public static byte[] intToBytes(int value) {
+                return new byte[] { (byte) value, (byte) (value >> 8), (byte) (value >> 16), (byte) (value >> 24) };
+            }
+
+            /// <summary>
             /// convert a little endian byte array to an int
             /// </summary>
             public static int bytesToInt(byte[] bytes) {

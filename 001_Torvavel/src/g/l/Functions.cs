@@ -2,7 +2,7 @@ using System.Diagnostics;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
 
-namespace g.l
+namespace Comparers.l
 {
     internal static class Functions
     {

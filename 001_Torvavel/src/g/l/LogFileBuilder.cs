@@ -7,7 +7,7 @@ using Torvavel.WeldOS.Docu.Binary;
 using Microsoft.FSharp.Collections;
 using V0 = Torvavel.WeldOS.Docu.Binary.Builder.Version0;
 
-namespace g.l
+namespace Comparers.l
 {
   /// <summary>
   /// Shared defaults for writing log files; all fields are fixed once by the static constructor
@@ -58,20 +58,20 @@ namespace g.l
       // Repeats the field initializer, so the value stays TimeSpan.Zero either way.
       ZeroDuration = TimeSpan.Zero;
       // Maps each sample log item to its configuration record.
-      FSharpFunc<LogData, ConfigRecord> builder = new V0.mv();
+      FSharpFunc<LogData, ConfigRecord> builder = new V0.LogDataToConfigRecord();
       FSharpList<LogData> list = ListModule.OfArray<LogData>(new LogData[]
       {
-        LogData.NewWeldingStart(V0.weldingStartLogItems(V0.alk, 1f, "", "", V0.alm, "")),
-        LogData.NewSectionStart(V0.aex(0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f)),
-        V0.actualValue(V0.all, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f),
-        LogData.NewError(V0.errorLogItems(V0.alk, 0, false)),
-        LogData.NewNotification(V0.notificationLogItems(V0.alk, 0, false)),
-        LogData.NewWarning(V0.warningLogItems(V0.alk, 0, false)),
-        LogData.NewLimitMonitoringEvent(V0.limitMonitoringEventItems(V0.alk, V0.limitsToUInt32(V0.aln, V0.alo))),
-        V0.sectionEnd(V0.all, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f),
-        V0.weldingEnd(V0.all, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f),
-        LogData.NewUserEvent(V0.userEventLogItems(V0.alk, "")),
-        LogData.NewRlAlignmentEvent(V0.rlAlignmentEventLogItems(V0.alk, ""))
+        LogData.NewWeldingStart(V0.weldingStartLogItems(V0.DefaultTimestamp, 1f, "", "", V0.DefaultUserId, "")),
+        LogData.NewSectionStart(V0.SectionStartWithJobItems(0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f)),
+        V0.actualValue(V0.DefaultTime, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f),
+        LogData.NewError(V0.errorLogItems(V0.DefaultTimestamp, 0, false)),
+        LogData.NewNotification(V0.notificationLogItems(V0.DefaultTimestamp, 0, false)),
+        LogData.NewWarning(V0.warningLogItems(V0.DefaultTimestamp, 0, false)),
+        LogData.NewLimitMonitoringEvent(V0.limitMonitoringEventItems(V0.DefaultTimestamp, V0.limitsToUInt32(V0.DefaultActiveLimits, V0.DefaultViolations))),
+        V0.sectionEnd(V0.DefaultTime, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f),
+        V0.weldingEnd(V0.DefaultTime, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f, 0.0f),
+        LogData.NewUserEvent(V0.userEventLogItems(V0.DefaultTimestamp, "")),
+        LogData.NewRlAlignmentEvent(V0.rlAlignmentEventLogItems(V0.DefaultTimestamp, ""))
       });
       // ListModule.Map keeps list order, so the record order follows the sample list above.
       ConfigRecords = ListModule.Map<LogData, ConfigRecord>(builder, list);

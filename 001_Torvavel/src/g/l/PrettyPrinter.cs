@@ -1,10 +1,10 @@
-using Torvavel.WeldOS.Docu.PrettyPrinting;
+using static Torvavel.WeldOS.Docu.PrettyPrinting;
 using System;
 using System.Diagnostics;
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
 
-namespace g.l {
+namespace Comparers.l {
   /// <summary>
   /// Holds the pretty-printing functions as static F# function values, all built once in the static
   /// constructor below.

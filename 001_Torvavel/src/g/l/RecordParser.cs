@@ -1,11 +1,11 @@
 using System;
 using Torvavel.WeldOS.Docu.Binary;
-using Torvavel.WeldOS.Parsing;
+using static Torvavel.WeldOS.Parsing;
 using FS = Microsoft.FSharp.Core;
 using FSC = Microsoft.FSharp.Collections;
 using DocuRecordParser = Torvavel.WeldOS.Docu.Binary.RecordParser;
 
-namespace g.l {
+namespace Comparers.l {
     /// <summary>
     /// Each parser takes a tuple of the input buffer and a start offset. The fields are built once,
     /// when this type is first used, and every caller shares the same instances.

@@ -3,18 +3,18 @@ using Microsoft.FSharp.Core;
 using System;
 using System.Collections;
 
-namespace g.l
+namespace Comparers.l
 {
     internal static class Logbook
     {
         /// <summary>
-        /// Orders by machineConfigurationId, then machineConfigurationName, jobId, jobName and
-        /// weldingPositionName, returning at the first field that differs. eventAction and
-        /// userInterface take no part in the ordering, though hashing and equality use them.
+        /// Orders by userId, then userName, roleId, roleName and
+        /// sessionId, returning at the first field that differs. eventAction and
+        /// interfaceType take no part in the ordering, though hashing and equality use them.
         /// </summary>
         internal static int CompareUserEventDetails(UserEventDetails @this, UserEventDetails obj, Unit unitVar)
         {
-            int ret = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(LanguagePrimitives.GenericComparer, @this.machineConfigurationId, obj.machineConfigurationId);
+            int ret = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(LanguagePrimitives.GenericComparer, @this.userId, obj.userId);
             if (ret < 0)
             {
                 return ret;
@@ -25,7 +25,7 @@ namespace g.l
             }
             // Ordinal comparison, so ordering goes by character code and ignores culture and case
             // rules. Null strings are accepted and sort before non-null ones.
-            ret = string.CompareOrdinal(@this.machineConfigurationName, obj.machineConfigurationName);
+            ret = string.CompareOrdinal(@this.userName, obj.userName);
             if (ret < 0)
             {
                 return ret;
@@ -34,7 +34,7 @@ namespace g.l
             {
                 return ret;
             }
-            int ret2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(LanguagePrimitives.GenericComparer, @this.jobId, obj.jobId);
+            int ret2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(LanguagePrimitives.GenericComparer, @this.roleId, obj.roleId);
             if (ret2 < 0)
             {
                 return ret2;
@@ -43,7 +43,7 @@ namespace g.l
             {
                 return ret2;
             }
-            int ret3 = string.CompareOrdinal(@this.jobName, obj.jobName);
+            int ret3 = string.CompareOrdinal(@this.roleName, obj.roleName);
             if (ret3 < 0)
             {
                 return ret3;
@@ -52,7 +52,7 @@ namespace g.l
             {
                 return ret3;
             }
-            return string.CompareOrdinal(@this.weldingPositionName, obj.weldingPositionName);
+            return string.CompareOrdinal(@this.sessionId, obj.sessionId);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace g.l
         internal static int CompareUserEventDetailsWithComparer(IComparer comp, UserEventDetails @this, UserEventDetails objTemp, Unit unitVar)
         {
             UserEventDetails obj = objTemp;
-            int ret = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(comp, @this.machineConfigurationId, obj.machineConfigurationId);
+            int ret = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(comp, @this.userId, obj.userId);
             if (ret < 0)
             {
                 return ret;
@@ -71,7 +71,7 @@ namespace g.l
             {
                 return ret;
             }
-            int ret2 = string.CompareOrdinal(@this.machineConfigurationName, obj.machineConfigurationName);
+            int ret2 = string.CompareOrdinal(@this.userName, obj.userName);
             if (ret2 < 0)
             {
                 return ret2;
@@ -80,7 +80,7 @@ namespace g.l
             {
                 return ret2;
             }
-            int ret3 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(comp, @this.jobId, obj.jobId);
+            int ret3 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Guid>(comp, @this.roleId, obj.roleId);
             if (ret3 < 0)
             {
                 return ret3;
@@ -89,7 +89,7 @@ namespace g.l
             {
                 return ret3;
             }
-            int ret4 = string.CompareOrdinal(@this.jobName, obj.jobName);
+            int ret4 = string.CompareOrdinal(@this.roleName, obj.roleName);
             if (ret4 < 0)
             {
                 return ret4;
@@ -98,19 +98,19 @@ namespace g.l
             {
                 return ret4;
             }
-            return string.CompareOrdinal(@this.weldingPositionName, obj.weldingPositionName);
+            return string.CompareOrdinal(@this.sessionId, obj.sessionId);
         }
 
         /// <summary>
         /// Folds each field into the running value as h = -1640531527 + (fieldHash + (h &lt;&lt; 6)
-        /// + (h &gt;&gt; 2)), starting from weldingPositionName and ending with userInterface. With
-        /// h = 0 and a null weldingPositionName, the first step gives -1640531527. Overflow wraps
+        /// + (h &gt;&gt; 2)), starting from sessionId and ending with interfaceType. With
+        /// h = 0 and a null sessionId, the first step gives -1640531527. Overflow wraps
         /// silently in the default unchecked context.
         /// </summary>
         internal static int HashUserEventDetails(IEqualityComparer comp, UserEventDetails @this, Unit unitVar)
         {
             int hashResult = 0;
-            string text = @this.weldingPositionName;
+            string text = @this.sessionId;
             int textHash;
             // A null string contributes 0 instead of throwing.
             if (!(text == null))
@@ -124,7 +124,7 @@ namespace g.l
                 textHash = 0;
             }
             hashResult = -1640531527 + (textHash + ((hashResult << 6) + (hashResult >> 2)));
-            text = @this.jobName;
+            text = @this.roleName;
             if (!(text == null))
             {
                 textHash = text.GetHashCode();
@@ -136,8 +136,8 @@ namespace g.l
             hashResult = -1640531527 + (textHash + ((hashResult << 6) + (hashResult >> 2)));
             // Guids are hashed through comp, so the result depends on the comparer that is passed
             // in.
-            hashResult = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Guid>(comp, @this.jobId) + ((hashResult << 6) + (hashResult >> 2)));
-            text = @this.machineConfigurationName;
+            hashResult = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Guid>(comp, @this.roleId) + ((hashResult << 6) + (hashResult >> 2)));
+            text = @this.userName;
             if (!(text == null))
             {
                 textHash = text.GetHashCode();
@@ -147,16 +147,16 @@ namespace g.l
                 textHash = 0;
             }
             hashResult = -1640531527 + (textHash + ((hashResult << 6) + (hashResult >> 2)));
-            hashResult = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Guid>(comp, @this.machineConfigurationId) + ((hashResult << 6) + (hashResult >> 2)));
+            hashResult = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Guid>(comp, @this.userId) + ((hashResult << 6) + (hashResult >> 2)));
             hashResult = -1640531527 + (@this.eventAction.GetHashCode(comp) + ((hashResult << 6) + (hashResult >> 2)));
-            hashResult = -1640531527 + (@this.userInterface.GetHashCode(comp) + ((hashResult << 6) + (hashResult >> 2)));
+            hashResult = -1640531527 + (@this.interfaceType.GetHashCode(comp) + ((hashResult << 6) + (hashResult >> 2)));
             return hashResult;
         }
 
         /// <summary>
         /// Any obj that is not a UserEventDetails, including null, gives false. The fields are
-        /// checked in this order: userInterface, eventAction, machineConfigurationId,
-        /// machineConfigurationName, jobId, jobName, weldingPositionName. The first mismatch ends
+        /// checked in this order: interfaceType, eventAction, userId,
+        /// userName, roleId, roleName, sessionId. The first mismatch ends
         /// the check.
         /// </summary>
         internal static bool EqualsUserEventDetails(UserEventDetails @this, object obj, IEqualityComparer comp, Unit unitVar)
@@ -164,23 +164,23 @@ namespace g.l
             if (obj is UserEventDetails)
             {
                 UserEventDetails that = (UserEventDetails)obj;
-                UserInterface thisInterface = @this.userInterface;
-                UserInterface thatInterface = that.userInterface;
+                UserInterface thisInterface = @this.interfaceType;
+                UserInterface thatInterface = that.interfaceType;
                 if (thisInterface.Equals((object)thatInterface, comp))
                 {
                     EventAction thisAction = @this.eventAction;
                     EventAction thatAction = that.eventAction;
                     if (thisAction.Equals((object)thatAction, comp))
                     {
-                        if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Guid>(comp, @this.machineConfigurationId, that.machineConfigurationId))
+                        if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Guid>(comp, @this.userId, that.userId))
                         {
                             // Ordinal string equality, so two nulls are equal and null never
                             // equals a non-null string.
-                            if (string.Equals(@this.machineConfigurationName, that.machineConfigurationName))
+                            if (string.Equals(@this.userName, that.userName))
                             {
-                                if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Guid>(comp, @this.jobId, that.jobId))
+                                if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Guid>(comp, @this.roleId, that.roleId))
                                 {
-                                    return string.Equals(@this.jobName, that.jobName) && string.Equals(@this.weldingPositionName, that.weldingPositionName);
+                                    return string.Equals(@this.roleName, that.roleName) && string.Equals(@this.sessionId, that.sessionId);
                                 }
                                 return false;
                             }

@@ -1,4 +1,4 @@
-namespace g.q {
+namespace Comparers.q {
     using System.Diagnostics;
     using Microsoft.FSharp.Collections;
     using Microsoft.FSharp.Core;

@@ -322,7 +322,7 @@ namespace Torvavel.Tpsi.Docu
 
             return toDomainSection(tagFormatter, section, ListModule.Map(
               FSharpFunc<BinaryActualValue, DomainActualValue>.FromConverter(
-                x => toDomainActualValue(floatTagFormatter, tagFormatter, culture, x)),
+                x => Torvavel.WeldOS.Docu.Functions.toDomainActualValue(floatTagFormatter, tagFormatter, culture, x)),
               actualValues),
               culture);
           }), ListModule.ToArray(sections)));

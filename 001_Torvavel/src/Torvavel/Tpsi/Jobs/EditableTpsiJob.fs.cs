@@ -19,6 +19,12 @@ namespace Torvavel.Tpsi.Jobs
     internal string label;
     internal int id;
     internal bool readOnlyFlag;
+    public EditableTpsiJobValue(string name, int valueId, bool isReadOnly)
+    {
+      this.label = name;
+      this.id = valueId;
+      this.readOnlyFlag = isReadOnly;
+    }
     public string Name
     {
       get
@@ -47,6 +53,12 @@ namespace Torvavel.Tpsi.Jobs
   {
     internal IReadOnlyDictionary<string, string> enumChoices;
     internal string selectedId;
+    public EnumEditableTpsiJobValue(string name, int valueId, bool isReadOnly, IReadOnlyDictionary<string, string> enumValues, string selectedId)
+      : base(name, valueId, isReadOnly)
+    {
+      this.enumChoices = enumValues;
+      this.selectedId = selectedId;
+    }
     public IReadOnlyDictionary<string, string> EnumValues
     {
       get
@@ -71,6 +83,15 @@ namespace Torvavel.Tpsi.Jobs
     internal string unitText;
     internal string formatText;
     internal IReadOnlyDictionary<string, string> enumChoices;
+    public NumericEnumEditableTpsiJobValue(string name, int valueId, bool isReadOnly, float numericValue, string selectedEnumValue, string unit, string valueFormat, IReadOnlyDictionary<string, string> enumValues)
+      : base(name, valueId, isReadOnly)
+    {
+      this.numeric = numericValue;
+      this.selectedEnum = selectedEnumValue;
+      this.unitText = unit;
+      this.formatText = valueFormat;
+      this.enumChoices = enumValues;
+    }
     public float NumericValue
     {
       get
@@ -112,6 +133,11 @@ namespace Torvavel.Tpsi.Jobs
   public class StringEditableTpsiJobValue : EditableTpsiJobValue
   {
     internal string text;
+    public StringEditableTpsiJobValue(string name, int valueId, bool isReadOnly, string stringValue)
+      : base(name, valueId, isReadOnly)
+    {
+      this.text = stringValue;
+    }
     public string StringValue
     {
       get
@@ -129,6 +155,10 @@ namespace Torvavel.Tpsi.Jobs
   public class TpsiJobValueChangeRule
   {
     internal int id;
+    public TpsiJobValueChangeRule(int valueId)
+    {
+      this.id = valueId;
+    }
     public int ValueId
     {
       get
@@ -145,6 +175,10 @@ namespace Torvavel.Tpsi.Jobs
     /// The getter returns this array itself, so edits through RefPoints show up here.
     /// </summary>
     internal RefPoint<float>[] refPointList;
+    public InterpolationChangeRule(int valueId, RefPoint<float>[] refPoints) : base(valueId)
+    {
+      this.refPointList = refPoints;
+    }
     public RefPoint<float>[] RefPoints
     {
       get
@@ -383,6 +417,11 @@ namespace Torvavel.Tpsi.Jobs
   {
     internal float minLimit;
     internal float maxLimit;
+    public RangeConstraintChangeRule(int valueId, float minValue, float maxValue) : base(valueId)
+    {
+      this.minLimit = minValue;
+      this.maxLimit = maxValue;
+    }
     public float MinValue
     {
       get
@@ -403,6 +442,10 @@ namespace Torvavel.Tpsi.Jobs
   public class FormatChangeRule : TpsiJobValueChangeRule
   {
     internal string formatText;
+    public FormatChangeRule(int valueId, string format) : base(valueId)
+    {
+      this.formatText = format;
+    }
     public string Format
     {
       get
@@ -418,6 +461,12 @@ namespace Torvavel.Tpsi.Jobs
     internal float minLimit;
     internal float maxLimit;
     internal float stepSize;
+    public FixedStepChangeRule(int valueId, float minValue, float maxValue, float step) : base(valueId)
+    {
+      this.minLimit = minValue;
+      this.maxLimit = maxValue;
+      this.stepSize = step;
+    }
     public float MinValue
     {
       get

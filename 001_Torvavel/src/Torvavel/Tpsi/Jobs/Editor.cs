@@ -10,9 +10,9 @@ using Microsoft.FSharp.Collections;
 using Torvavel.WeldOS;
 using Torvavel.WeldOS.Tags;
 using tags = Torvavel.WeldOS.Tags;
-using Torvavel.Synergiclines.Synergiclines;
+using static Torvavel.Synergiclines.Synergiclines;
 using static Torvavel.WeldOS.Functions;
-using strings = Translations;
+using strings = Torvavel.Tpsi.Jobs.Translations;
 
 namespace Torvavel.Tpsi.Jobs
 {

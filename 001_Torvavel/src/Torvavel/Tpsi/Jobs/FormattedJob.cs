@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Linq;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
-using Torvavel.Synergiclines.Synergiclines;
+using static Torvavel.Synergiclines.Synergiclines;
 using Torvavel.WeldOS;
 using Torvavel.WeldOS.Tags;
 namespace Torvavel.Tpsi.Jobs
@@ -65,8 +65,8 @@ namespace Torvavel.Tpsi.Jobs
 
     public static FormattedTpsiJob toCommonDomainJob(TpsiJob job, TagMetaData metaData, FSharpOption<Synergicline> synergicLine, UnitSystem unitSystem, FSharpFunc<string, string> translateValueName, int revisionNumber, CultureInfo culture, bool groupValues)
     {
-      FSharpMap<float, string> constantsMap = Xml.toConstantsMapFromXml.Invoke(metaData.uy);
-      var formatters = FSharpFunc<TagMetaData, UnitSystem>.InvokeFast<CultureInfo, Tuple<FSharpFunc<Tag<float>, FSharpOption<FormattedTagValue>>, FSharpFunc<Tag<float>, FSharpOption<float>>>>(Xml.createTagFormatter, metaData, unitSystem, culture);
+      FSharpMap<float, string> constantsMap = Torvavel.WeldOS.Tags.Xml.toConstantsMapFromXml.Invoke(metaData.uy);
+      var formatters = FSharpFunc<TagMetaData, UnitSystem>.InvokeFast<CultureInfo, Tuple<FSharpFunc<Tag<float>, FSharpOption<FormattedTagValue>>, FSharpFunc<Tag<float>, FSharpOption<float>>>>(Torvavel.WeldOS.Tags.Xml.createTagFormatter, metaData, unitSystem, culture);
       FSharpFunc<Tag<float>, FSharpOption<FormattedTagValue>> tagFormatter = formatters.Item1;
       // The first tag with id 102 drives all three command values. If the job has no such tag,
       // each value stays None.

@@ -116,22 +116,22 @@ namespace Torvavel.Tpsi.Jobs
 
     internal static XmlElement singleJobToJobXml(TpsiJob job)
     {
-      FSharpOption<string> fsharpOption1 = string.IsNullOrWhiteSpace(job.Name) ? (FSharpOption<string>)null : FSharpOption<string>.Some(job.Name);
+      FSharpOption<string> fsharpOption1 = string.IsNullOrWhiteSpace(job.name) ? (FSharpOption<string>)null : FSharpOption<string>.Some(job.name);
       // Tags are joined with ";" in the same format toTpsiJob splits on.
-      FSharpOption<string> fsharpOption2 = FSharpOption<string>.Some(string.Join<int>(";", (IEnumerable<int>)job.Tags));
-      FSharpOption<int> fsharpOption3 = FSharpOption<int>.Some(job.Type);
+      FSharpOption<string> fsharpOption2 = FSharpOption<string>.Some(string.Join<int>(";", (IEnumerable<int>)job.references));
+      FSharpOption<int> fsharpOption3 = FSharpOption<int>.Some(job.jobType);
       // Created and modified are always left out on output.
       FSharpOption<string> fsharpOption4 = (FSharpOption<string>)null;
       FSharpOption<string> fsharpOption5 = (FSharpOption<string>)null;
       XmlElement xmlElement1 = (XmlElement)XmlRuntime.CreateRecord<object>("values", new Tuple<string, object>[0], new Tuple<string, object>[1]
       {
-        new Tuple<string, object>("value", (object) ListModule.ToArray<XmlElement>(ListModule.Map<Tag<float>, XmlElement>((Microsoft.FSharp.Core.FSharpFunc<Tag<float>, XmlElement>) new Xml.TagToXmlConverter(), job.SequenceValues)))
+        new Tuple<string, object>("value", (object) ListModule.ToArray<XmlElement>(ListModule.Map<Tag<float>, XmlElement>((Microsoft.FSharp.Core.FSharpFunc<Tag<float>, XmlElement>) new Xml.TagToXmlConverter(), job.values)))
       }, "");
       FSharpOption<XmlElement> fsharpOption6 = FSharpOption<XmlElement>.Some(xmlElement1);
       // Child order here fixes the element order in the written job.
       return (XmlElement)XmlRuntime.CreateRecord<object>("job", new Tuple<string, object>[1]
       {
-        new Tuple<string, object>("uid", (object) job.SequenceUid)
+        new Tuple<string, object>("uid", (object) job.number)
       }, new Tuple<string, object>[6]
       {
         new Tuple<string, object>("name", (object) fsharpOption1),
@@ -267,7 +267,7 @@ namespace Torvavel.Tpsi.Jobs
         int num = v.Number;
         // Widening the float back to double for output can print extra digits, e.g. 0.1f is
         // written near 0.100000001.
-        double data = (double) v.Data;
+        double data = (double) v.Value;
         // The empty name puts the number in as the element's own text, next to the tag attribute.
         return (XmlElement)XmlRuntime.CreateRecord<object>("value", new Tuple<string, object>[1]
         {

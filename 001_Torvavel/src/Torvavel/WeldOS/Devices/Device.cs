@@ -48,6 +48,14 @@ namespace Torvavel.WeldOS.Devices
             DeviceId = deviceId;
         }
 
+        /// <summary>
+        /// Creates a device from the fields of the device XML, in the constructor's order.
+        /// </summary>
+        public static Device New(string name, string torvavelNumber, string serialNumber, DateTime productionDate, string type,
+            Pcb[] pcbs, Device[] subcomponents, FunctionPackage[] licenses, string image, string locName,
+            string plant, string hall, string cell, string userItem) =>
+            new Device(name, torvavelNumber, serialNumber, productionDate, type, pcbs, subcomponents, licenses, image, locName, plant, hall, cell, userItem);
+
         public int CompareTo(Device other)
         {
             // Any device sorts after null.

@@ -14,6 +14,18 @@ namespace Torvavel.WeldOS.Docu {
   [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
   [CompilationMapping(SourceConstructFlags.SumType)]
   public sealed class DocuValueType : IEquatable<DocuValueType>, System.Collections.IStructuralEquatable, IComparable<DocuValueType>, IComparable, System.Collections.IStructuralComparable  {
+    /// <summary>The case numbers of DocuValueType, as Tag returns them.</summary>
+    public static class Tags {
+      public const int Current = 0;
+      public const int Voltage = 1;
+      public const int WirefeedSpeed = 2;
+      public const int Power = 3;
+      public const int WeldingSpeed = 4;
+      public const int MotorCurrent = 5;
+      public const int MotorForce = 6;
+      public const int Unknown = 7;
+    }
+
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal DocuValueType (int _tag) {
       this._tag = _tag;
@@ -166,10 +178,10 @@ namespace Torvavel.WeldOS.Docu {
 
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal object __DebugDisplay() {
-      return PrintfModule.PrintFormatToString<FSharpFunc<DocuValueType,string>>(new PrintfFormat<FSharpFunc<DocuValueType,string>,Unit,string,string,string>("%+0.8A")).Invoke(this); }
+      return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<DocuValueType,string>>(new PrintfFormat<FSharpFunc<DocuValueType,string>,Unit,string,string,string>("%+0.8A")).Invoke(this); }
     public override string ToString() {
       // The %+A format prints the case name, for example "Voltage".
-      return PrintfModule.PrintFormatToString<FSharpFunc<DocuValueType,string>>(new PrintfFormat<FSharpFunc<DocuValueType,string>,Unit,string,string,DocuValueType>("%+A")).Invoke(this); }
+      return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<DocuValueType,string>>(new PrintfFormat<FSharpFunc<DocuValueType,string>,Unit,string,string,DocuValueType>("%+A")).Invoke(this); }
     public int CompareTo(DocuValueType obj) {
       // A null sorts before any case, and two nulls compare equal.
       if (ReferenceEquals(this,null)) {

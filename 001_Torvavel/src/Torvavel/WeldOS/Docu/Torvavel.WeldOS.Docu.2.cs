@@ -16,6 +16,14 @@ namespace Torvavel.WeldOS.Docu
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
     public sealed class LimitViolationType : IEquatable<LimitViolationType>, IComparable<LimitViolationType>, IComparable, IStructuralEquatable, IStructuralComparable
     {
+        /// <summary>The case numbers of LimitViolationType, as Tag returns them.</summary>
+        public static class Tags
+        {
+            public const int Lower = 0;
+            public const int Upper = 1;
+            public const int LowerAndUpper = 2;
+        }
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal readonly int _tag;
 

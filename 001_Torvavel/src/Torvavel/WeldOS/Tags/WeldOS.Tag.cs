@@ -171,8 +171,8 @@ namespace Comparers
       TagFormatCache.FormatterCache = new ConcurrentDictionary<Tuple<Torvavel.WeldOS.Tags.TagMetaData, UnitSystem, CultureInfo>, Tuple<FSharpFunc<Torvavel.WeldOS.Tags.Tag<float>, FSharpOption<Torvavel.WeldOS.Tags.FormattedTagValue>>, FSharpFunc<Torvavel.WeldOS.Tags.Tag<float>, FSharpOption<float>>>>();
       TagFormatCache.DefaultFormatterFactory = new Torvavel.WeldOS.Tags.Xml.TagFormatterFactory();
       TagFormatCache.DefaultTagFormatter = FSharpFunc<Torvavel.WeldOS.Tags.TagMetaData, UnitSystem>.InvokeFast<CultureInfo, Tuple<FSharpFunc<Torvavel.WeldOS.Tags.Tag<float>, FSharpOption<Torvavel.WeldOS.Tags.FormattedTagValue>>, FSharpFunc<Torvavel.WeldOS.Tags.Tag<float>, FSharpOption<float>>>>(Torvavel.WeldOS.Tags.Xml.createTagFormatter, new Torvavel.WeldOS.Tags.TagMetaData(Torvavel.WeldOS.Tags.Xml.defaultTagsXml, Torvavel.WeldOS.Tags.Xml.defaultConstantsXml), UnitSystem.Metric, CultureInfo.InvariantCulture);
-      TagFormatCache.FormatTagValue = Torvavel.WeldOS.Tags.Xml.alq.Item1;
-      TagFormatCache.ToNumericValue = Torvavel.WeldOS.Tags.Xml.alq.Item2;
+      TagFormatCache.FormatTagValue = Torvavel.WeldOS.Tags.Xml.DefaultFormatterPair.Item1;
+      TagFormatCache.ToNumericValue = Torvavel.WeldOS.Tags.Xml.DefaultFormatterPair.Item2;
       // The translator captures the UI culture current when the type initializes. Later changes to
       // CultureInfo.CurrentUICulture do not affect LocalizeString.
       CultureInfo currentUiCulture = CultureInfo.CurrentUICulture;

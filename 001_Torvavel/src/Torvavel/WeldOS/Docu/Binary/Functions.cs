@@ -12,17 +12,17 @@ namespace Torvavel.WeldOS.Docu.Binary
       switch (_arg1.Tag)
       {
         case LogbookEvent.Tags.NotificationEvent:
-          return ((LogbookEvent.NotificationEvent) _arg1).item.xq;
+          return ((LogbookEvent.NotificationEvent) _arg1).item.endPosition;
         case LogbookEvent.Tags.WarningEvent:
-          return ((LogbookEvent.WarningEvent) _arg1).item.xq;
+          return ((LogbookEvent.WarningEvent) _arg1).item.endPosition;
         case LogbookEvent.Tags.UserEvent:
-          return ((LogbookEvent.UserEvent) _arg1).item.xq;
+          return ((LogbookEvent.UserEvent) _arg1).item.endPosition;
         case LogbookEvent.Tags.RlAlignmentEvent:
-          return ((LogbookEvent.RlAlignmentEvent) _arg1).item.xq;
+          return ((LogbookEvent.RlAlignmentEvent) _arg1).item.endPosition;
         // Any tag not listed is cast as an error event; a different kind would throw
         // InvalidCastException.
         default:
-          return ((LogbookEvent.ErrorEvent) _arg1).item.xq;
+          return ((LogbookEvent.ErrorEvent) _arg1).item.endPosition;
       }
     }
   }

@@ -14,6 +14,27 @@ namespace Torvavel.WeldOS.Docu.Binary
     [System.Diagnostics.CodeAnalysis.SuppressMessage("StyleCop.CSharp.NamingRules", "SA1313:ParameterNamesMustBeginWithLowerCaseLetter")]
     public abstract class LogDataItem : IEquatable<LogDataItem>, System.Collections.IStructuralEquatable, IComparable<LogDataItem>, IComparable, System.Collections.IStructuralComparable
     {
+        /// <summary>The case numbers of LogDataItem, as Tag returns them.</summary>
+        public static class Tags
+        {
+            public const int FloatMean = 0;
+            public const int FloatMinMeanMax = 1;
+            public const int FloatActual = 2;
+            public const int XmlData = 3;
+            public const int Time = 4;
+            public const int PartSerialNumber = 5;
+            public const int PartArticleNumber = 6;
+            public const int Error = 7;
+            public const int Notification = 8;
+            public const int Warning = 9;
+            public const int UInt32 = 10;
+            public const int UnknownItem = 11;
+            public const int UserId = 12;
+            public const int UserName = 13;
+            public const int WireType = 14;
+            public const int GasType = 15;
+        }
+
         #region Use case objects
         /// <summary>
         /// Single float value.

@@ -19,6 +19,16 @@ namespace Torvavel.WeldOS.Docu.Binary
     [CompilationMapping(SourceConstructFlags.SumType)]
     public abstract class LogbookEvent : IEquatable<LogbookEvent>, IStructuralEquatable, IComparable<LogbookEvent>, IComparable, IStructuralComparable
     {
+        /// <summary>The case numbers of LogbookEvent, as Tag returns them.</summary>
+        public static class Tags
+        {
+            public const int ErrorEvent = 0;
+            public const int NotificationEvent = 1;
+            public const int WarningEvent = 2;
+            public const int UserEvent = 3;
+            public const int RlAlignmentEvent = 4;
+        }
+
         /// <summary>
         /// Case number from 0 to 4, fixed by each nested case's constructor: 0 ErrorEvent, 1
         /// NotificationEvent, 2 WarningEvent, 3 UserEvent, 4 RlAlignmentEvent. The Is* properties,

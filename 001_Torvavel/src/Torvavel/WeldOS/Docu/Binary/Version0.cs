@@ -199,15 +199,15 @@ namespace Torvavel.WeldOS.Docu.Binary
             }
 
             /// <summary>
-            /// Overflow maps to [1], Underflow to [2], and any other case to [1; 2].
+            /// Lower (the min flag) maps to [1], Upper (the max flag) to [2], and LowerAndUpper to [1; 2].
             /// </summary>
             internal static FSharpList<int> ViolationTypeCodes(LimitViolationType _arg2)
             {
                 switch (_arg2.Tag)
                 {
-                    case LimitViolationType.Tags.Overflow:
+                    case LimitViolationType.Tags.Lower:
                         return FSharpList<int>.Cons(1, FSharpList<int>.Empty);
-                    case LimitViolationType.Tags.Underflow:
+                    case LimitViolationType.Tags.Upper:
                         return FSharpList<int>.Cons(2, FSharpList<int>.Empty);
                     default:
                         return FSharpList<int>.Cons(1, FSharpList<int>.Cons(2, FSharpList<int>.Empty));
@@ -216,7 +216,7 @@ namespace Torvavel.WeldOS.Docu.Binary
 
             /// <summary>
             /// The codes 0, 3, 6, 9 and 12 sit three apart. Adding a code from ViolationTypeCodes
-            /// (1 or 2) therefore stays below the next one: MAX_VOLTAGE gives 6..8 and Energy gives
+            /// (1 or 2) therefore stays below the next one: WirefeedSpeed gives 6..8 and Energy gives
             /// 9..11.
             /// </summary>
             internal static int LimitValueCode(LimitMonitoringValueType _arg1)
@@ -231,11 +231,11 @@ namespace Torvavel.WeldOS.Docu.Binary
                 LimitMonitoringValueType.DocuValue docuValue = (LimitMonitoringValueType.DocuValue)_arg1;
                 switch (docuValue.item.Tag)
                 {
-                    case LimitMonitoredValue.Tags.MAX_CURRENT:
+                    case DocuValueType.Tags.Voltage:
                         return 0;
-                    case LimitMonitoredValue.Tags.MIN_CURRENT:
+                    case DocuValueType.Tags.Current:
                         return 3;
-                    case LimitMonitoredValue.Tags.MAX_VOLTAGE:
+                    case DocuValueType.Tags.WirefeedSpeed:
                         return 6;
                     // Any other DocuValue tag throws here.
                     default:
@@ -247,6 +247,21 @@ namespace Torvavel.WeldOS.Docu.Binary
             /// Each public builder pairs a LogData case with its item list. The case alone picks
             /// the record id in logDataRecordToBytes and logRecordToConfig.
             /// </summary>
+            /// <summary>
+            /// Sets the bit of each active value's code, and for each violation the bits of its
+            /// code plus the violation codes (min +1, max +2).
+            /// </summary>
+            public static uint limitsToUInt32(IEnumerable<LimitMonitoringValueType> active, IEnumerable<Tuple<LimitMonitoringValueType, LimitViolationType>> violations)
+            {
+                uint bits = 0U;
+                foreach (LimitMonitoringValueType value in active)
+                    bits |= 1U << LimitValueCode(value);
+                foreach (Tuple<LimitMonitoringValueType, LimitViolationType> violation in violations)
+                    foreach (int bit in ListModule.Map<int, int>(new OffsetAdder(LimitValueCode(violation.Item1)), ViolationTypeCodes(violation.Item2)))
+                        bits |= 1U << bit;
+                return bits;
+            }
+
             public static LogData weldingStart(DateTimeOffset dateTimeOffset, float seamNumber, string partSerialNumber, string partArticleNumber, byte[] userId, string userName)
             {
                 return LogData.NewWeldingStart(Builder.Version0.weldingStartLogItems(dateTimeOffset, seamNumber, partSerialNumber, partArticleNumber, userId, userName));

@@ -13,21 +13,21 @@ namespace Torvavel.WeldOS.Docu.Logbook
     {
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickErrorEntriesFromList(LogbookEvent e)
         {
-            if (e.details is LogbookEntryDetails.ErrorEvent errorEvent)
+            if (e.eventDetails is LogbookEntryDetails.ErrorEvent errorEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(errorEvent.Item1, errorEvent.Item2, e, AlertType.Error));
             return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.None;
         }
 
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickNotificationEntriesFromList(LogbookEvent e)
         {
-            if (e.details is LogbookEntryDetails.NotificationEvent notificationEvent)
+            if (e.eventDetails is LogbookEntryDetails.NotificationEvent notificationEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(notificationEvent.Item1, notificationEvent.Item2, e, AlertType.Notification));
             return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.None;
         }
 
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickWarningEntriesFromList(LogbookEvent e)
         {
-            if (e.details is LogbookEntryDetails.WarningEvent warningEvent)
+            if (e.eventDetails is LogbookEntryDetails.WarningEvent warningEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(warningEvent.Item1, warningEvent.Item2, e, AlertType.Warning));
             return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.None;
         }
@@ -38,7 +38,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
         /// </summary>
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickAlertEntriesFromList(LogbookEvent e)
         {
-            var details = e.details;
+            var details = e.eventDetails;
             if (details is LogbookEntryDetails.ErrorEvent errorEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(errorEvent.Item1, errorEvent.Item2, e, AlertType.Error));
             if (details is LogbookEntryDetails.NotificationEvent notificationEvent)
@@ -206,15 +206,15 @@ namespace Torvavel.WeldOS.Docu.Logbook
             switch (@event)
             {
                 case Binary.LogbookEvent.ErrorEvent logbook:
-                    return toDomainErrorEvent(seriaNumber, logbook.Item.xp);
+                    return toDomainErrorEvent(seriaNumber, logbook.Item.itemList);
                 case Binary.LogbookEvent.NotificationEvent logbook:
-                    return toDomainNotificationEvent(seriaNumber, logbook.Item.xp);
+                    return toDomainNotificationEvent(seriaNumber, logbook.Item.itemList);
                 case Binary.LogbookEvent.WarningEvent logbook:
-                    return toDomainWarningEvent(seriaNumber, logbook.Item.xp);
+                    return toDomainWarningEvent(seriaNumber, logbook.Item.itemList);
                 case Binary.LogbookEvent.UserEvent logbook:
-                    return toDomainUserEvent(seriaNumber, logbook.Item.xp);
+                    return toDomainUserEvent(seriaNumber, logbook.Item.itemList);
                 case Binary.LogbookEvent.RlAlignmentEvent logbook:
-                    return toDomainRLAdjustmentEvent(seriaNumber, logbook.Item.xp);
+                    return toDomainRLAdjustmentEvent(seriaNumber, logbook.Item.itemList);
                 default:
                     throw new ArgumentException("Unknown logbook event", nameof(@event));
             }

@@ -1,0 +1,383 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
+using FSharp.Data.Runtime;
+using FSharp.Data.Runtime.BaseTypes;
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
+using Torvavel.WeldOS;
+using Torvavel.WeldOS.Tags;
+using static Torvavel.Synergiclines.Synergiclines;
+using HashCompare = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare;
+
+namespace Torvavel.Tpsi.Jobs
+{
+  /// <summary>
+  /// A job formatted for display: name, number, revision and the groups of display rows.
+  /// Ordered by Comparers.JobComparers.
+  /// </summary>
+  [Serializable]
+  [CompilationMapping(SourceConstructFlags.RecordType)]
+  public sealed class FormattedTpsiJob : IEquatable<FormattedTpsiJob>, IComparable<FormattedTpsiJob>, IComparable, IStructuralComparable
+  {
+    internal string za;
+    internal int zb;
+    internal int zc;
+    internal JobValueGroup<TpsiJobValue>[] zd;
+    [CompilationMapping(SourceConstructFlags.Field, 0)]
+    public string Name { get { return this.za; } }
+    [CompilationMapping(SourceConstructFlags.Field, 1)]
+    public int Number { get { return this.zb; } }
+    [CompilationMapping(SourceConstructFlags.Field, 2)]
+    public int Revision { get { return this.zc; } }
+    [CompilationMapping(SourceConstructFlags.Field, 3)]
+    public JobValueGroup<TpsiJobValue>[] Groups { get { return this.zd; } }
+    public FormattedTpsiJob(string name, int number, int revision, JobValueGroup<TpsiJobValue>[] groups)
+    {
+      this.za = name;
+      this.zb = number;
+      this.zc = revision;
+      this.zd = groups;
+    }
+    public int CompareTo(FormattedTpsiJob obj) { return Comparers.JobComparers.CompareFormattedJobs(this, obj, null); }
+    public int CompareTo(object obj) { return this.CompareTo((FormattedTpsiJob) obj); }
+    public int CompareTo(object obj, IComparer comp) { return Comparers.JobComparers.CompareFormattedJobsWithComparer(comp, this, obj, (FormattedTpsiJob) obj, null); }
+    public bool Equals(FormattedTpsiJob obj)
+    {
+      return obj != null && string.Equals(this.za, obj.za) && this.zb == obj.zb && this.zc == obj.zc
+        && HashCompare.GenericEqualityERIntrinsic<JobValueGroup<TpsiJobValue>[]>(this.zd, obj.zd);
+    }
+    public override bool Equals(object obj) { return this.Equals(obj as FormattedTpsiJob); }
+    public override int GetHashCode() { return HashCompare.GenericHashIntrinsic(this.zd) ^ this.zb ^ (this.za ?? "").GetHashCode(); }
+  }
+
+  /// <summary>
+  /// One display row of a formatted job: name, value text, value id (-1 for rows that are no
+  /// tag), whether the icon is shown and the icon key.
+  /// </summary>
+  [Serializable]
+  [CompilationMapping(SourceConstructFlags.RecordType)]
+  public sealed class TpsiJobValue : IEquatable<TpsiJobValue>, IComparable<TpsiJobValue>, IComparable, IStructuralComparable
+  {
+    internal string ze;
+    internal string zf;
+    internal int zg;
+    internal bool zh;
+    internal FSharpOption<string> zi;
+    [CompilationMapping(SourceConstructFlags.Field, 0)]
+    public string Name { get { return this.ze; } }
+    [CompilationMapping(SourceConstructFlags.Field, 1)]
+    public string Value { get { return this.zf; } }
+    [CompilationMapping(SourceConstructFlags.Field, 2)]
+    public int ValueId { get { return this.zg; } }
+    [CompilationMapping(SourceConstructFlags.Field, 3)]
+    public bool IsIconShown { get { return this.zh; } }
+    [CompilationMapping(SourceConstructFlags.Field, 4)]
+    public FSharpOption<string> Icon { get { return this.zi; } }
+    public TpsiJobValue(string name, string value, int valueId, bool isIconShown, FSharpOption<string> icon)
+    {
+      this.ze = name;
+      this.zf = value;
+      this.zg = valueId;
+      this.zh = isIconShown;
+      this.zi = icon;
+    }
+    public int CompareTo(TpsiJobValue obj)
+    {
+      if (obj == null) return 1;
+      int n = string.CompareOrdinal(this.ze, obj.ze);
+      return n < 0 ? n : Comparers.JobComparers.CompareTpsiJobValues(this, obj, n, null);
+    }
+    public int CompareTo(object obj) { return this.CompareTo((TpsiJobValue) obj); }
+    public int CompareTo(object obj, IComparer comp)
+    {
+      TpsiJobValue other = (TpsiJobValue) obj;
+      if (other == null) return 1;
+      int n = string.CompareOrdinal(this.ze, other.ze);
+      return n < 0 ? n : Comparers.JobComparers.CompareTpsiJobValuesWithComparer(comp, this, other, n, null);
+    }
+    public bool Equals(TpsiJobValue obj)
+    {
+      return obj != null && string.Equals(this.ze, obj.ze) && string.Equals(this.zf, obj.zf) && this.zg == obj.zg && this.zh == obj.zh
+        && HashCompare.GenericEqualityERIntrinsic<FSharpOption<string>>(this.zi, obj.zi);
+    }
+    public override bool Equals(object obj) { return this.Equals(obj as TpsiJobValue); }
+    public override int GetHashCode() { return (this.ze ?? "").GetHashCode() ^ (this.zf ?? "").GetHashCode() ^ this.zg; }
+    public override string ToString() { return string.Format("{0}: {1}", this.ze, this.zf); }
+  }
+
+  /// <summary>One job of a job list: uid, name, last change and job type. Ordered by Comparers.JobComparers.</summary>
+  [Serializable]
+  [CompilationMapping(SourceConstructFlags.RecordType)]
+  public sealed class JobListEntry : IEquatable<JobListEntry>, IComparable<JobListEntry>, IComparable, IStructuralComparable
+  {
+    internal int zj;
+    internal string zk;
+    internal DateTime zl;
+    internal int zm;
+    [CompilationMapping(SourceConstructFlags.Field, 0)]
+    public int Number { get { return this.zj; } }
+    [CompilationMapping(SourceConstructFlags.Field, 1)]
+    public string Name { get { return this.zk; } }
+    [CompilationMapping(SourceConstructFlags.Field, 2)]
+    public DateTime Modified { get { return this.zl; } }
+    [CompilationMapping(SourceConstructFlags.Field, 3)]
+    public int JobType { get { return this.zm; } }
+    public JobListEntry(int number, string name, DateTime modified, int jobType)
+    {
+      this.zj = number;
+      this.zk = name;
+      this.zl = modified;
+      this.zm = jobType;
+    }
+    public int CompareTo(JobListEntry obj) { return Comparers.JobComparers.CompareJobInfos(this, obj, null); }
+    public int CompareTo(object obj) { return this.CompareTo((JobListEntry) obj); }
+    public int CompareTo(object obj, IComparer comp) { return Comparers.JobComparers.CompareJobInfosWithComparer(comp, this, obj, (JobListEntry) obj, null); }
+    public bool Equals(JobListEntry obj) { return obj != null && this.zj == obj.zj && string.Equals(this.zk, obj.zk) && this.zl == obj.zl && this.zm == obj.zm; }
+    public override bool Equals(object obj) { return this.Equals(obj as JobListEntry); }
+    public override int GetHashCode() { return this.zj ^ (this.zk ?? "").GetHashCode() ^ this.zl.GetHashCode() ^ this.zm; }
+  }
+
+  /// <summary>A job list: its stamp and the entries in document order.</summary>
+  [Serializable]
+  [CompilationMapping(SourceConstructFlags.RecordType)]
+  public sealed class JobList
+  {
+    internal int stamp;
+    internal JobListEntry[] entries;
+    [CompilationMapping(SourceConstructFlags.Field, 0)]
+    public int Stamp { get { return this.stamp; } }
+    [CompilationMapping(SourceConstructFlags.Field, 1)]
+    public JobListEntry[] Jobs { get { return this.entries; } }
+    public JobList(int stamp, JobListEntry[] jobs)
+    {
+      this.stamp = stamp;
+      this.entries = jobs;
+    }
+  }
+
+  public static partial class Xml
+  {
+    /// <summary>uid is required; a missing name is "", a missing modified date MinValue, a missing type -1.</summary>
+    internal static JobListEntry toJobListEntry(XmlElement job)
+    {
+      var uid = XmlRuntime.TryGetAttribute(job, "uid");
+      var name = XmlRuntime.ConvertOptional<string>(job, "name", t => Operators.DefaultArg(XmlRuntime.TryGetValue(t), ""));
+      var modified = XmlRuntime.ConvertOptional<string>(job, "modified", t => Operators.DefaultArg(XmlRuntime.TryGetValue(t), ""));
+      var type = XmlRuntime.ConvertOptional<FSharpOption<int>>(job, "type", t => TextRuntime.ConvertInteger("", XmlRuntime.TryGetValue(t)));
+      DateTime date;
+      return new JobListEntry(TextRuntime.GetNonOptionalValue<int>("Attribute uid", TextRuntime.ConvertInteger("", uid), uid),
+        Operators.DefaultArg(name, ""),
+        modified != null && DateTime.TryParse(modified.Value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date) ? date : DateTime.MinValue,
+        type != null && type.Value != null ? type.Value.Value : -1);
+    }
+
+    /// <summary>Writes one job the way tpsiJobsToXml writes a list of one.</summary>
+    public static string tpsiJobToXml(TpsiJob job) => tpsiJobsToXml(FSharpList<TpsiJob>.Cons(job, FSharpList<TpsiJob>.Empty));
+  }
+
+  public static partial class Formatted
+  {
+    internal static TpsiJobValue aav(string name, string value, int valueId, bool isIconShown, FSharpOption<string> icon)
+    {
+      return new TpsiJobValue(name, value, valueId, isIconShown, icon);
+    }
+
+    /// <summary>The intermediate-arc icon shows when the wire feed speed lies in the line's intermediate-arc range.</summary>
+    internal static bool isIntermediateIconShown(FSharpOption<Synergicline> synergicLine, float wireFeedSpeed)
+    {
+      return synergicLine != null && synergicLine.Value.FdMinIntermediateArc <= wireFeedSpeed && wireFeedSpeed <= synergicLine.Value.FdMaxIntermediateArc;
+    }
+  }
+
+  public static partial class Editor
+  {
+    /// <summary>
+    /// A tag without ranges (or tag 110) edits as text, one whose ranges all carry constants as
+    /// an enum, one with a formatted range as a number; anything else is shown read-only.
+    /// </summary>
+    internal static EditableTpsiJobValue toEditableValue(FSharpFunc<string, string> translateValueName, XmlElement tagDefinition, FSharpMap<float, string> constantsMap, Tag<float> tag)
+    {
+      FSharpOption<EditableTpsiJobValue> value = ValueEditors.stringEditableJobValue(translateValueName, constantsMap, tagDefinition, tag)
+        ?? ValueEditors.enumEditableJobValue(translateValueName, constantsMap, tagDefinition, tag)
+        ?? ValueEditors.numericEditableJobValue(translateValueName, constantsMap, tagDefinition, tag);
+      if (value != null)
+      {
+        return value.Value;
+      }
+      var parName = XmlRuntime.TryGetAttribute(XmlRuntime.GetChild(tagDefinition, "parname"), "def");
+      return new StringEditableTpsiJobValue(translateValueName.Invoke(Operators.DefaultArg(parName, "")), tag.ur, true, tag.us.ToString(CultureInfo.InvariantCulture));
+    }
+
+    public static partial class Utils
+    {
+      /// <summary>The computed values (16, 13, 10) follow the wire feed speed and are not edited directly.</summary>
+      public static bool isReadOnlyTag(int id)
+      {
+        return compuatedTags.Contains(id);
+      }
+    }
+  }
+
+  /// <summary>Helpers shared by the editor and the formatter: visible tags, wire texts, unit factors.</summary>
+  [CompilationMapping(SourceConstructFlags.Module)]
+  public static class Shared
+  {
+    internal static FSharpList<FSharpSet<int>> tagGroups => Comparers.q.Functions.GroupedTagIds;
+
+    /// <summary>The tags the line corrects (its corrections' tag uids); empty without a line.</summary>
+    public static FSharpSet<int> getCorrectionTagsOrEmpty(FSharpOption<Synergicline> synergicLine)
+    {
+      return synergicLine == null ? SetModule.Empty<int>() : new FSharpSet<int>(synergicLine.Value.corrections.Select(c => c.tagUid));
+    }
+
+    /// <summary>
+    /// A grouped tag is shown only when the line corrects a tag of its group; every other tag is
+    /// always shown.
+    /// </summary>
+    public static bool isTagVisible(FSharpSet<int> correctionTags, int id)
+    {
+      FSharpOption<FSharpSet<int>> group = Comparers.q.Functions.TagGroupMap.TryFind(id);
+      return group == null || !SetModule.IsEmpty(SetModule.Intersect(group.Value, correctionTags));
+    }
+
+    /// <summary>The line's wire materials, each named by its constant when one is known, joined with ", ".</summary>
+    public static string getWireMaterial(FSharpMap<float, string> constantsMap, Synergicline line)
+    {
+      return string.Join(", ", line.material.Select(m => Operators.DefaultArg(constantsMap.TryFind(m.ID), m.name)));
+    }
+
+    /// <summary>The line's wire diameters (stored in mm), in mm or in inches.</summary>
+    public static string getWireDiameter(UnitSystem unitSystem, Synergicline line)
+    {
+      return string.Join(", ", line.diameter.Select(d => unitSystem == UnitSystem.Metric
+        ? d.ID.ToString("0.0#", CultureInfo.InvariantCulture) + " mm"
+        : (d.ID / 25.4f).ToString("0.0##", CultureInfo.InvariantCulture) + " in"));
+    }
+
+    /// <summary>The factor of a tag definition (1 without one).</summary>
+    public static float getUnitSystemFactor(XmlElement tagDefinition)
+    {
+      return Torvavel.WeldOS.Tags.Xml.factorValue(tagDefinition, 1f);
+    }
+
+    /// <summary>Reads "tag uid → index → value" maps from &lt;maps&gt;&lt;map uid&gt;&lt;value index&gt;v&lt;/value&gt;.</summary>
+    [Serializable]
+    internal sealed class ValueMapParser : FSharpFunc<string, FSharpMap<int, FSharpMap<int, float>>>
+    {
+      public override FSharpMap<int, FSharpMap<int, float>> Invoke(string xml)
+      {
+        XmlElement root = XmlElement.Create(new System.IO.StringReader(xml));
+        return MapModule.OfSeq(XmlRuntime.ConvertArray(root, "map", t => t).Select(m => Tuple.Create(
+          int.Parse(XmlRuntime.TryGetAttribute(m, "uid").Value, CultureInfo.InvariantCulture),
+          MapModule.OfSeq(XmlRuntime.ConvertArray(m, "value", t => t).Select(v => Tuple.Create(
+            int.Parse(XmlRuntime.TryGetAttribute(v, "index").Value, CultureInfo.InvariantCulture),
+            float.Parse(XmlRuntime.TryGetValue(v).Value, CultureInfo.InvariantCulture)))))));
+      }
+    }
+
+    [Serializable]
+    internal sealed class TagListToSet : FSharpFunc<FSharpList<int>, FSharpSet<int>>
+    {
+      public override FSharpSet<int> Invoke(FSharpList<int> tags) => new FSharpSet<int>(tags);
+    }
+
+    [Serializable]
+    internal sealed class GroupToPairs : FSharpFunc<FSharpSet<int>, IEnumerable<Tuple<int, FSharpSet<int>>>>
+    {
+      public override IEnumerable<Tuple<int, FSharpSet<int>>> Invoke(FSharpSet<int> group) => group.Select(id => Tuple.Create(id, group));
+    }
+
+    [Serializable]
+    internal sealed class GroupSelector : FSharpFunc<FSharpSet<int>, FSharpSet<int>>
+    {
+      public override FSharpSet<int> Invoke(FSharpSet<int> group) => group;
+    }
+  }
+
+  /// <summary>Groups display values by the fixed tag grouping.</summary>
+  [CompilationMapping(SourceConstructFlags.Module)]
+  public static class Groups
+  {
+    public static FSharpList<Tuple<string, FSharpList<int>>> grouping => Comparers.q.Functions.TagGroupDefinitions;
+
+    public static FSharpMap<int, string> valueIdLookup => Comparers.q.Functions.GroupNameById;
+
+    /// <summary>Maps each id to the name of the group listing it.</summary>
+    public static FSharpMap<c, a> createValueIdLookup<a, b, c>(FSharpList<Tuple<a, b>> groups) where b : IEnumerable<c>
+    {
+      return MapModule.OfSeq(groups.SelectMany(g => g.Item2.Select(id => Tuple.Create(id, g.Item1))));
+    }
+
+    /// <summary>
+    /// One group per grouping entry that holds values, in grouping order; a value whose id is in
+    /// no group goes to the last group ("CommandValues"). Values keep their order.
+    /// </summary>
+    public static JobValueGroup<v>[] BuildValueGroups<k, v>(FSharpList<Tuple<string, FSharpList<k>>> groups, FSharpMap<k, string> lookup, FSharpFunc<v, k> idOf, v[] values)
+    {
+      string fallback = ListModule.Last(groups).Item1;
+      var byGroup = values.ToLookup(x => Operators.DefaultArg(lookup.TryFind(idOf.Invoke(x)), fallback));
+      return groups.Where(g => byGroup.Contains(g.Item1)).Select(g => new JobValueGroup<v>(g.Item1, byGroup[g.Item1].ToArray())).ToArray();
+    }
+  }
+
+  /// <summary>Labels of the job rows (neutral resource Torvavel.Tpsi.Jobs.Translations).</summary>
+  public class Translations
+  {
+    static System.Resources.ResourceManager resourceMan;
+
+    public static System.Resources.ResourceManager ResourceManager
+    {
+      get
+      {
+        if (resourceMan == null)
+          resourceMan = new System.Resources.ResourceManager("Torvavel.Tpsi.Jobs.Translations", typeof(Translations).Assembly);
+        return resourceMan;
+      }
+    }
+
+    public static CultureInfo Culture { get; set; }
+
+    public static string Name => ResourceManager.GetString("Name", Culture);
+    public static string Gas => ResourceManager.GetString("Gas", Culture);
+    public static string Wire => ResourceManager.GetString("Wire", Culture);
+    public static string WireDiameter => ResourceManager.GetString("WireDiameter", Culture);
+    public static string Characteristic => ResourceManager.GetString("Characteristic", Culture);
+    public static string SynergicLineProperty => ResourceManager.GetString("SynergicLineProperty", Culture);
+    public static string Common => ResourceManager.GetString("Common", Culture);
+    public static string CommandValues => ResourceManager.GetString("CommandValues", Culture);
+  }
+}
+
+namespace Torvavel.Tpsi.SynergicLines
+{
+  [CompilationMapping(SourceConstructFlags.Module)]
+  public static class Functions
+  {
+    /// <summary>
+    /// The value of the curve (values over positions) at position x, interpolated linearly
+    /// between the neighbouring points and held at the ends.
+    /// </summary>
+    public static float getValueWhere(List<float> values, List<float> positions, float x)
+    {
+      int n = Math.Min(values.Count, positions.Count);
+      if (x <= positions[0]) return values[0];
+      for (int i = 1; i < n; i++)
+      {
+        if (x <= positions[i])
+          return values[i - 1] + (values[i] - values[i - 1]) * (x - positions[i - 1]) / (positions[i] - positions[i - 1]);
+      }
+      return values[n - 1];
+    }
+
+    /// <summary>The line whose humanID is the job's reference, or None.</summary>
+    public static FSharpOption<Synergicline> tryFindSynergicLine(int reference, List<Synergicline> lines)
+    {
+      Synergicline line = lines.FirstOrDefault(l => l.humanID == reference);
+      return line == null ? null : FSharpOption<Synergicline>.Some(line);
+    }
+  }
+}
