@@ -24,7 +24,7 @@ namespace TorroVik.Utils.PackageList
             Content = new ScrollView { Content = list };
         }
 
-        internal static List<KeyValuePair<string, string>> ReadPackages()
+        private static List<KeyValuePair<string, string>> ReadPackages()
         {
             using (Stream stream = typeof(ThirdPartyPage).Assembly.GetManifestResourceStream("TorroVik.Utils.PackageList.packages.txt"))
             using (var reader = new StreamReader(stream))
