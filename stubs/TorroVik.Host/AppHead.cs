@@ -4,7 +4,10 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Net;
+using System.Threading.Tasks;
 using TorroVik.DependecyServices;
+using Xamarin.Auth.Presenters;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -18,7 +21,24 @@ namespace TorroVik.Host
             DependencyService.RegisterSingleton<IUnitPreference>(new UnitPreference());
             DependencyService.RegisterSingleton<IFCMTopicSub>(new FCMTopicSub());
             DependencyService.RegisterSingleton<ICheckBluetoothState>(new CheckBluetoothState());
+            // The sign-in page asks for user name and password, unless TORROVIK_IAM_USER gives them.
+            Func<Xamarin.Auth.Authenticator, Task<NetworkCredential>> fromSettings = OAuthLoginPresenter.Prompt;
+            OAuthLoginPresenter.Prompt = async authenticator =>
+            {
+                if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("TORROVIK_IAM_USER")))
+                {
+                    return await fromSettings(authenticator);
+                }
+                string user = await Ask("User name");
+                string password = user == null ? null : await Ask("Password");
+                return password == null ? null : new NetworkCredential(user, password);
+            };
             return new TorroVik.App(migmag, wig);
+        }
+
+        private static Task<string> Ask(string question)
+        {
+            return Device.InvokeOnMainThreadAsync(() => Application.Current.MainPage.DisplayPromptAsync("Sign in", question));
         }
     }
 

@@ -53,6 +53,10 @@ namespace TorroVik.Host
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, args) => dialogs.Add(args));
             MessagingCenter.Subscribe<Page, PromptArguments>(this, Page.PromptSignalName, (page, args) => dialogs.Add(args));
             App = createApp();
+            // The main page is shown from the start, as the platform does before it sends start.
+            var main = new List<Page>();
+            AddShown(App.MainPage, main);
+            main.ForEach(page => page.IsPlatformEnabled = true);
             App.SendStart();
             Screen = Settle();
         }
@@ -190,7 +194,7 @@ namespace TorroVik.Host
                 ?? targets.FirstOrDefault(t => Same(t.Text, what));
             if (found == null)
             {
-                List<Target> partial = targets.Where(t => t.Text != null && t.Text.IndexOf(what, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+                List<Target> partial = targets.Where(t => t.Line.IndexOf(what, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
                 found = partial.Count == 1 ? partial[0] : null;
             }
             return found ?? throw new InvalidOperationException("nothing shown is named or reads \"" + what + "\"");
@@ -294,13 +298,18 @@ namespace TorroVik.Host
         }
 
         /// <summary>
-        /// Android's back button: the top modal page, else the main page, handles it; a modal page that
-        /// doesn't is closed.
+        /// Android's back button: it closes an open side menu; else the top modal page, else the main page,
+        /// handles it; a modal page that doesn't is closed.
         /// </summary>
         private void Back()
         {
             IReadOnlyList<Page> modals = App.MainPage.Navigation.ModalStack;
-            if (modals.Count > 0)
+            FlyoutPage menu = TorroVik.Host.Screen.Chain(App).OfType<FlyoutPage>().FirstOrDefault(f => f.IsPresented);
+            if (menu != null)
+            {
+                menu.IsPresented = false;
+            }
+            else if (modals.Count > 0)
             {
                 if (!modals[modals.Count - 1].SendBackButtonPressed())
                 {
@@ -335,7 +344,7 @@ namespace TorroVik.Host
                 }
                 foreach (Page page in shown.Where(p => !appeared.Contains(p)))
                 {
-                    // As when a renderer shows the page: it now shows the alerts asked for so far.
+                    // As when a renderer shows the page: its alerts asked for so far now come up.
                     page.IsPlatformEnabled = true;
                     page.SendAppearing();
                 }

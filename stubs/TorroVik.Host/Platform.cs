@@ -37,6 +37,7 @@ namespace TorroVik.Host
             initialized = true;
             Device.PlatformServices = new PlatformServices(Loop);
             Device.Info = new HostDeviceInfo();
+            Device.SetIdiom(TargetIdiom.Phone);
             Device.SetFlags(Array.Empty<string>());
             DependencyService.RegisterSingleton<ISystemResourcesProvider>(new SystemResources());
             DependencyService.RegisterSingleton<IDeserializer>(new PropertiesStore());

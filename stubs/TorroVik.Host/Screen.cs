@@ -21,6 +21,11 @@ namespace TorroVik.Host
 
         public string Text;
 
+        /// <summary>
+        /// The printed line: kind, text and details.
+        /// </summary>
+        public string Line;
+
         public Element Element;
 
         public Action Tap;
@@ -92,8 +97,9 @@ namespace TorroVik.Host
         {
             // A tappable view without a name of its own goes by its tap recognizer's name.
             string name = Lookup(element) ?? (element as View)?.GestureRecognizers.Select(Lookup).FirstOrDefault(n => n != null);
-            Targets.Add(new Target { Name = name, Text = shown, Element = element, Tap = tap });
-            text.Append(' ', depth * 2).Append(name != null ? "[" + name + "] " : "").Append(kind).Append(": ").Append(shown).AppendLine(detail);
+            string line = kind + ": " + shown + detail;
+            Targets.Add(new Target { Name = name, Text = shown, Line = line, Element = element, Tap = tap });
+            text.Append(' ', depth * 2).Append(name != null ? "[" + name + "] " : "").AppendLine(line);
         }
 
         private string Lookup(object element) => element is Element e && names.TryGetValue(e, out string name) ? name : null;
