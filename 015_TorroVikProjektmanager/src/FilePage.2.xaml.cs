@@ -2,21 +2,27 @@ using System;
 
 using FFImageLoading.Svg.Forms;
 
-using TorroVik.Projektmanager.ViewModels;
+using TorroVik.Projektmanager.ViewModel;
 
 using TorroVik.Utils;
 using TorroVik.Utils.Extensions;
+#if FILEPAGE_VARIANT
 using TorroVik.Utils.Resources.Translation;
+#endif
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace TorroVik.Projektmanager
 {
+#if FILEPAGE_VARIANT
     [XamlCompilation (XamlCompilationOptions.Compile)]
+#endif
     public partial class FilePage : ContentPage
     {
+#if FILEPAGE_VARIANT
         FileOverviewPageModel model;
+#endif
 
         FilePage FileOverviewPage;
         Grid SearchStack;
@@ -41,6 +47,7 @@ namespace TorroVik.Projektmanager
         Grid BottomTaskbar;
         Label CounterInfoLabel;
 
+#if FILEPAGE_VARIANT // another app variant's member, conflicts with FilePage.xaml.cs (see the README's "Left out")
         /// <summary>
         /// Any exception during layout, model creation or command wiring is only logged, not
         /// rethrown. The page can then appear partly built or without handlers.
@@ -61,6 +68,7 @@ namespace TorroVik.Projektmanager
                 LogMessage.LogError(this, ex);
             }
         }
+#endif
 
         /// <summary>
         /// Baut das Layout der Seite auf
@@ -270,13 +278,7 @@ namespace TorroVik.Projektmanager
             lstView.SetBinding (ListView.IsRefreshingProperty, "IsRefreshing");
             lstView.SetBinding (VisualElement.IsEnabledProperty, "IsEnabled");
 
-            var itemTemplateLoader = new FileItemTemplate { root = this };
-            var itemTemplate = new DataTemplate (itemTemplateLoader.LoadDataTemplate);
-            // parentValues is assigned after the DataTemplate exists because it has to hold that
-            // template itself. The loader receives the template, list, main grid and page in this
-            // order.
-            itemTemplateLoader.parentValues = new object[] { itemTemplate, lstView, mainGrid, this };
-            lstView.ItemTemplate = itemTemplate;
+            lstView.ItemTemplate = CreateItemTemplate ();
 
             mainGrid.Children.Add (lstView);
             Grid.SetRow (lstView, 1);
@@ -388,6 +390,7 @@ namespace TorroVik.Projektmanager
             return null;
         }
 
+#if FILEPAGE_VARIANT // another app variant's member, conflicts with FilePage.xaml.cs (see the README's "Left out")
         protected override void OnAppearing ()
         {
             (Application.Current as App).ShowNavigationBar(true);
@@ -534,5 +537,6 @@ namespace TorroVik.Projektmanager
             // well.
             model.SearchFile (e.NewTextValue);
         }
+#endif
     }
 }

@@ -3,17 +3,24 @@ using System.Threading.Tasks;
 using FFImageLoading.Forms;
 using FFImageLoading.Svg.Forms;
 using TorroVik.Utils;
+#if FILEPAGE_VARIANT
 using TorroVik.Utils.LocalStorage.FileStorage;
-using TorroVik.WebApi.Client.Models;
+#endif
+using TorroVik.Api.Client.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+#if FILEPAGE_VARIANT
 using FileProvider = TorroVik.Projektmanager.Services.Storage.FileProvider;
+#endif
 
 namespace TorroVik.Projektmanager
 {
+#if FILEPAGE_VARIANT
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class FilePage : ContentPage
     {
+#if FILEPAGE_VARIANT // another app variant's member, conflicts with FilePage.xaml.cs (see the README's "Left out")
         public FilePage()
         {
             InitializeComponent();
@@ -39,6 +46,7 @@ namespace TorroVik.Projektmanager
             // The close button shows only when the transfer model is a folder.
             btnCloseProject.IsVisible = printFolder.Type == FileType.Folder;
         }
+#endif
 
         private DataTemplate CreateItemTemplate()
         {
@@ -76,7 +84,7 @@ namespace TorroVik.Projektmanager
                     VerticalOptions = LayoutOptions.Center,
                     HorizontalOptions = LayoutOptions.Center
                 };
-                fileIcon.SetBinding(CachedImage.SourceProperty, "UrlToImg");
+                fileIcon.SetBinding(SvgCachedImage.SourceProperty, "UrlToImg");
                 Grid.SetRow(fileIcon, 0);
                 Grid.SetColumn(fileIcon, 0);
                 // Spanning both content rows centres the icon beside the name and the modified

@@ -5,12 +5,22 @@ using Xamarin.Forms.Xaml;
 using TorroVik.Utils;
 using TorroVik.Utils.Extensions;
 using TorroVik.Utils.CustomViews;
-using TorroVik.WebApi.Client.Model;
+using TorroVik.Api.Client.Models;
 
 namespace TorroVik.Projektmanager
 {
     public partial class ProjektmanagerPage : ContentPage
     {
+        BindableToolbarItem MenuItemAdd;
+        ToolbarItem MenuItemSearch, MenuItemEdit, MenuItemDelete, MenuItemSelectAll, MenuItemDeSelectAll, MenuItemSort;
+        Grid SearchStack, BottomTaskbar;
+        SearchBar Search;
+        Label InfoText, CounterInfoLabel;
+        TapGestureRecognizer Tab_CancelSearch, tap_info, Tab_Frame_AZ_Down, Tab_Frame_AZ_Up, Tab_Frame_Date_Down, Tab_Frame_Date_Up, Tab_CancelSort;
+        Frame Frame_AZ_Down, Frame_AZ_Up, Frame_Date_Down, Frame_Date_Up;
+        SvgCachedImage Image_AZ_Down, Image_AZ_Up, Image_Date_Down, Image_Date_Up;
+        ListView lstView;
+
         #region Private Methods
         /// <summary>
         /// Resources is replaced first, so later lookups see "Size1". The search, info and sort
@@ -240,10 +250,7 @@ namespace TorroVik.Projektmanager
             lstView.SetBinding(ListView.RefreshCommandProperty, "RefreshCommand");
             lstView.SetBinding(ListView.IsRefreshingProperty, "IsRefreshing");
 
-            var itemTemplateLoader = new ac { root = this };
-            var itemTemplate = new DataTemplate(itemTemplateLoader.LoadDataTemplate);
-            itemTemplateLoader.parentValues = new object[] { itemTemplate, lstView, layoutGrid, this };
-            lstView.ItemTemplate = itemTemplate;
+            lstView.ItemTemplate = new DataTemplate(CreateFolderCell);
             layoutGrid.Children.Add(lstView, 0, 1);
 
             // Bottom taskbar

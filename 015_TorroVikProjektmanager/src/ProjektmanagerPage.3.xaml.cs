@@ -2,14 +2,8 @@ using FFImageLoading.Svg.Forms;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
-using TorroVik.Projektmanager.ViewModels;
-using TorroVik.Projektmanager.Menu;
+using TorroVik.Projektmanager.ViewModel;
 using TorroVik.Utils;
-using TorroVik.Utils.API;
-using TorroVik.Utils.Interfaces;
-using TorroVik.Utils.Models;
-using TorroVik.Utils.Navigation;
-using TorroVik.Utils.Messages;
 
 namespace TorroVik.Projektmanager
 {

@@ -504,7 +504,7 @@ namespace TorroVik.Projektmanager
             // This counter is shared with the tap handlers, so a checkbox toggle and a tap on the
             // same row both change it. It is never clamped and could go negative if unchecked
             // events outnumber checked ones.
-            if ((sender as CheckBox).Checked)
+            if ((sender as TorroVik.Utils.CustomViews.CheckBox).Checked)
             {
                 _localVM.CounterSelected++;
             }

@@ -116,10 +116,10 @@ namespace TorroVik.Projektmanager.Helper {
                                 }
                             }
                             if (currentType == Enum_DataType.all) {
-                                counter += localFilesMain.Count;
+                                counter += localFilesMain.Count(f => !f.IsDeleted);
                             }
                             else if(currentType == type) {
-                                counter += localFilesMain.Count;
+                                counter += localFilesMain.Count(f => !f.IsDeleted);
                             }
                             await RW_File.WriteBlobAsync(project.ID.ToString(), type, localFilesMain);
                         }
@@ -179,7 +179,7 @@ namespace TorroVik.Projektmanager.Helper {
 
         private static async Task<TorroVikAPI> getTorroVikAPIAsync() {
             Account account = await TorvavelIAM.getAccountAsync();
-            return new TorroVikAPI(new Uri("https://projectsync-api.example/"), new TokenCredentials(account.Properties["access_token"]));
+            return new TorroVikAPI(CloudSettings.BaseUri, new TokenCredentials(account.Properties["access_token"]));
         }
         /// <summary>
         /// A null or empty lastEtag leaves LastEtag unchanged, so the two etags differ afterwards

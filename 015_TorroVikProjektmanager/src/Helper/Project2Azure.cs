@@ -125,7 +125,7 @@ namespace TorroVik.Projektmanager.Helper
             // Builds a new client with the current account's access token on every call, so each
             // request uses the token held at that moment.
             Microsoft.Rest.ServiceClientCredentials serviceClientCredentials = new Microsoft.Rest.TokenCredentials((await TorvavelIAM.getAccountAsync()).Properties["access_token"]);
-            return new TorroVikAPI(new Uri("https://projectapi.example/"), serviceClientCredentials);
+            return new TorroVikAPI(CloudSettings.BaseUri, serviceClientCredentials);
         }
 
         /// <summary>

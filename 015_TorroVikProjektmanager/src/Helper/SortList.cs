@@ -25,7 +25,8 @@ namespace TorroVik.Projektmanager.Helper
         /// <summary>
         /// "all" selects every type when searching; writeBlob never stores it as a file.
         /// </summary>
-        all //Achtung für Search
+        all, //Achtung für Search
+        csv
     }
 
 

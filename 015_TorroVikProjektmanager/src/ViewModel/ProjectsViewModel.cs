@@ -14,17 +14,14 @@ using TorroVik.Api.Client.Models;
 using TorroVik.IAM;
 using TorroVik.Projektmanager.Helper;
 using TorroVik.Projektmanager.Model;
-using TorroVik.Projektmanager.Views;
 using Newtonsoft.Json;
 using PCLStorage;
 using TorroVik.Utils.CustomViews.Popup;
-using TorroVik.Utils.ExceptionManager;
 using TorroVik.Utils.Resources;
 using Xamarin.Auth;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Exception = System.Exception;
-using TorroVik.Utils.Settings;
 
 namespace TorroVik.Projektmanager.ViewModel
 {
@@ -114,7 +111,7 @@ namespace TorroVik.Projektmanager.ViewModel
                     {
                         List<FileModel> localProgramsMain =
                             await RW_File.ReadLocalFilesAsync(localProjekt.ID.ToString(), item);
-                        localProjekt.CountFiles += localProgramsMain.Count;
+                        localProjekt.CountFiles += localProgramsMain.Count(f => !f.IsDeleted);
                     }
                 }
 
