@@ -117,6 +117,34 @@ namespace Comparers
         /// at any time.
         /// </summary>
         internal static int ModelCount;
+
+        /// <summary>
+        /// Reads the embedded data model once: the bytes, the parsed models, and the model with
+        /// Datamodelid 1 for the TPSi, WIG and general permissions.
+        /// </summary>
+        static DataCache()
+        {
+            using (System.IO.Stream stream = Torvavel.Tpsi.UserManagement.UserDataModel.DataModelPbStream())
+            using (System.IO.MemoryStream copy = new System.IO.MemoryStream())
+            {
+                stream.CopyTo(copy);
+                Buffer = copy.ToArray();
+            }
+            MemoryBuffer = new System.IO.MemoryStream(Buffer, false);
+            DataModelStore = ProtoBuf.Serializer.Deserialize<Torvavel.UserDatabase.V2.DataModels>(MemoryBuffer);
+            InputStream = MemoryBuffer;
+            ModelList = DataModelStore.Datamodels;
+            ModelFilter = new Torvavel.Tpsi.UserManagement.UserDataModel.DataModelIdOneFilter();
+            FilteredModels = ModelList.FindAll(ModelFilter.Invoke);
+            CurrentModel = FilteredModels.Find(ModelFilter.Invoke);
+            ModelHistory = ModelList;
+            HistoryFilter = new Torvavel.Tpsi.UserManagement.UserDataModel.DataModelIdOneCheck();
+            SelectedModel = ModelHistory.Find(HistoryFilter.Invoke);
+            PendingModels = FilteredModels;
+            PendingModel = PendingModels.Find(ModelFilter.Invoke);
+            OutputStream = new System.IO.MemoryStream(Buffer, false);
+            ModelCount = ModelList.Count;
+        }
     }
 }
 namespace Torvavel.WeldOS
