@@ -346,7 +346,7 @@ namespace CommandHandlers
     }
 
     [Serializable]
-    internal sealed class MapConcatClosure : FSharpFunc<FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>>, FSharpFunc<FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>>, FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>>>>
+    internal sealed partial class MapConcatClosure : FSharpFunc<FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>>, FSharpFunc<FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>>, FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>>>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public TelmeRixCommunication @this;

@@ -4,7 +4,7 @@ namespace CommandHandlers {
     /// <summary>
     /// Partially applies mapConcat to the first map of setters.
     /// </summary>
-    [global::System.Serializable]internal sealed class MapConcatClosure2 : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, global::Microsoft.FSharp.Core.FSharpFunc<float/*float*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>>>, global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, global::Microsoft.FSharp.Core.FSharpFunc<float/*float*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>>>, global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, global::Microsoft.FSharp.Core.FSharpFunc<float/*float*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>>>>> {
+    [global::System.Serializable]internal sealed partial class MapConcatClosure2 : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, global::Microsoft.FSharp.Core.FSharpFunc<float/*float*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>>>, global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, global::Microsoft.FSharp.Core.FSharpFunc<float/*float*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>>>, global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, global::Microsoft.FSharp.Core.FSharpFunc<float/*float*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>>>>> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// mapConcat is curried: this returns a function that still needs the second map.
@@ -69,14 +69,14 @@ namespace CommandHandlers {
       /// </summary>
       public override global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/> Invoke(int value) { return inner.Invoke(value); }
     }
-    [global::System.Serializable]internal sealed class AsyncNothingClosure : global::Microsoft.FSharp.Core.FSharpFunc<int/*int*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
+    [global::System.Serializable]internal sealed partial class AsyncNothingClosure : global::Microsoft.FSharp.Core.FSharpFunc<int/*int*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// Forwards the value to asyncNothing unchanged.
       /// </summary>
       public override global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/> Invoke(int value) { return this.@this.asyncNothing<int/*int*/>(value); }
     }
-    [global::System.Serializable]internal sealed class AsyncNothingRelay : global::Microsoft.FSharp.Core.FSharpFunc<int/*int*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
+    [global::System.Serializable]internal sealed partial class AsyncNothingRelay : global::Microsoft.FSharp.Core.FSharpFunc<int/*int*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// Forwards the value to asyncNothing unchanged.
@@ -110,7 +110,7 @@ namespace CommandHandlers {
     /// <summary>
     /// Curried poster that turns a uint id and a value into a cache update message.
     /// </summary>
-    [global::System.Serializable]internal sealed class NotifierUpdatePoster : global::Microsoft.FSharp.Core.OptimizedClosures.FSharpFunc<uint/*uint32*/, byte[]/*byte[]*/, global::Microsoft.FSharp.Core.Unit/*unit*/> {
+    [global::System.Serializable]internal sealed partial class NotifierUpdatePoster : global::Microsoft.FSharp.Core.OptimizedClosures.FSharpFunc<uint/*uint32*/, byte[]/*byte[]*/, global::Microsoft.FSharp.Core.Unit/*unit*/> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// The uint id is cast to int unchecked, so ids above int.MaxValue wrap around to negative
@@ -121,7 +121,7 @@ namespace CommandHandlers {
                                                                                                                                                  // Unit is represented by null here.
                                                                                                                                                  return null; }
     }
-    [global::System.Serializable]internal sealed class RoutingInfoInverter : global::Microsoft.FSharp.Core.FSharpFunc<byte[]/*byte[]*/, byte[]/*byte[]*/> {
+    [global::System.Serializable]internal sealed partial class RoutingInfoInverter : global::Microsoft.FSharp.Core.FSharpFunc<byte[]/*byte[]*/, byte[]/*byte[]*/> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// Delegates to invertRoutingInfo with the byte array it was given.
@@ -178,7 +178,7 @@ namespace CommandHandlers {
     /// <summary>
     /// The object-valued counterpart of the setter map concatenation.
     /// </summary>
-    [global::System.Serializable]internal sealed class MapConcatFunction : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, object/*obj*/>, global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, object/*obj*/>, global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, object/*obj*/>>> {
+    [global::System.Serializable]internal sealed partial class MapConcatFunction : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, object/*obj*/>, global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, object/*obj*/>, global::Microsoft.FSharp.Collections.FSharpMap<int/*int*/, object/*obj*/>>> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// Curried as above, with object values instead of setters.
@@ -188,7 +188,7 @@ namespace CommandHandlers {
     /// <summary>
     /// Runs the mailbox body with the captured tables and a fresh empty state.
     /// </summary>
-    [global::System.Serializable]internal sealed class MailboxLoopStarter : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Control.FSharpMailboxProcessor<global::ZenroTra.Commands>, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
+    [global::System.Serializable]internal sealed partial class MailboxLoopStarter : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Control.FSharpMailboxProcessor<global::ZenroTra.Commands>, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// The fields below are captured when the starter is built and passed unchanged to every loop
@@ -261,7 +261,7 @@ namespace CommandHandlers {
     /// <summary>
     /// Builds the endless receive loop.
     /// </summary>
-    [global::System.Serializable]internal sealed class ReceiveLoopWhile : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Core.Unit/*unit*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
+    [global::System.Serializable]internal sealed partial class ReceiveLoopWhile : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Core.Unit/*unit*/, global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/>> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       /// <summary>
       /// The condition never returns false, so this loop cannot end on its own. It stops only
@@ -281,7 +281,7 @@ namespace CommandHandlers {
     /// <summary>
     /// Wraps the receive loop so failures go to the recovery handler.
     /// </summary>
-    [global::System.Serializable]internal sealed class ReceiveTryWith : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Control.AsyncActivation<global::Microsoft.FSharp.Core.Unit/*unit*/>, global::Microsoft.FSharp.Control.AsyncReturn> {
+    [global::System.Serializable]internal sealed partial class ReceiveTryWith : global::Microsoft.FSharp.Core.FSharpFunc<global::Microsoft.FSharp.Control.AsyncActivation<global::Microsoft.FSharp.Core.Unit/*unit*/>, global::Microsoft.FSharp.Control.AsyncReturn> {
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::ZenroTra.TelmeRixCommunication @this;
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]public global::Microsoft.FSharp.Control.FSharpAsync<global::Microsoft.FSharp.Core.Unit/*unit*/> computation;
       /// <summary>

@@ -24,7 +24,7 @@ namespace CommandHandlers
 		/// it cannot mask the exception that ended the loop.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class LogStoppedReceiving : FSharpFunc<Unit, Unit>
+		internal sealed partial class LogStoppedReceiving : FSharpFunc<Unit, Unit>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public TelmeRixCommunication @this;
@@ -62,7 +62,7 @@ namespace CommandHandlers
 		}
 
 		[global::System.Serializable]
-		internal sealed class ReceiveWithStopLogAsync : FSharpFunc<Unit, FSharpAsync<Unit>>
+		internal sealed partial class ReceiveWithStopLogAsync : FSharpFunc<Unit, FSharpAsync<Unit>>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public TelmeRixCommunication @this;
@@ -84,7 +84,7 @@ namespace CommandHandlers
 		/// integer notifier id.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class IntCommandPoster : FSharpFunc<int, FSharpAsync<Unit>>
+		internal sealed partial class IntCommandPoster : FSharpFunc<int, FSharpAsync<Unit>>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public PrintfFormat<FSharpFunc<int, string>, Unit, string, string> command;
@@ -103,7 +103,7 @@ namespace CommandHandlers
 		/// notificationCommand.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class IntCommandSender : FSharpFunc<int, FSharpAsync<Unit>>
+		internal sealed partial class IntCommandSender : FSharpFunc<int, FSharpAsync<Unit>>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public PrintfFormat<FSharpFunc<int, string>, Unit, string, string> command;
@@ -180,7 +180,7 @@ namespace CommandHandlers
 		/// async runs changes what is sent.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class SendPacketAsync : FSharpFunc<Unit, FSharpAsync<Unit>>
+		internal sealed partial class SendPacketAsync : FSharpFunc<Unit, FSharpAsync<Unit>>
 		{
 			public byte[] packet;
 
@@ -202,7 +202,7 @@ namespace CommandHandlers
 		/// rethrown through this handler.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class ReceiveErrorHandler : FSharpFunc<Exception, FSharpOption<FSharpAsync<Unit>>>
+		internal sealed partial class ReceiveErrorHandler : FSharpFunc<Exception, FSharpOption<FSharpAsync<Unit>>>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public FSharpMailboxProcessor<Commands> inbox;
@@ -221,7 +221,7 @@ namespace CommandHandlers
 		/// can reach waiting requests instead of ending the caller's workflow.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class TryWithReceiveAsync : FSharpFunc<AsyncActivation<Unit>, AsyncReturn>
+		internal sealed partial class TryWithReceiveAsync : FSharpFunc<AsyncActivation<Unit>, AsyncReturn>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public FSharpMailboxProcessor<Commands> inbox;
@@ -239,7 +239,7 @@ namespace CommandHandlers
 		}
 
 		[global::System.Serializable]
-		internal sealed class PacketSendClosure : FSharpFunc<Unit, FSharpAsync<Unit>>
+		internal sealed partial class PacketSendClosure : FSharpFunc<Unit, FSharpAsync<Unit>>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public FSharpMailboxProcessor<Commands> inbox;
@@ -288,7 +288,7 @@ namespace CommandHandlers
 		/// None.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class BatchResponseConverter : FSharpFunc<Message.SNCommand, FSharpOption<TelmeRixReponse>>
+		internal sealed partial class BatchResponseConverter : FSharpFunc<Message.SNCommand, FSharpOption<TelmeRixReponse>>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public TelmeRixCommunication @this;
@@ -304,7 +304,7 @@ namespace CommandHandlers
 		/// site.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class ClientBatchResponseConverter : FSharpFunc<Message.SNCommand, FSharpOption<TelmeRixReponse>>
+		internal sealed partial class ClientBatchResponseConverter : FSharpFunc<Message.SNCommand, FSharpOption<TelmeRixReponse>>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public TelmeRixCommunication @this;
@@ -360,7 +360,7 @@ namespace CommandHandlers
 		/// commands of the batch in list order.
 		/// </summary>
 		[global::System.Serializable]
-		internal sealed class BatchReceiver : FSharpFunc<FSharpList<FSharpOption<Message.SNCommand>>, Unit>
+		internal sealed partial class BatchReceiver : FSharpFunc<FSharpList<FSharpOption<Message.SNCommand>>, Unit>
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public TelmeRixCommunication @this;

@@ -4,13 +4,12 @@ using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
 using ZenroTra;
-using ZenroTra.Message;
+using static ZenroTra.Message;
 
 namespace CommandHandlers
 {
     internal static partial class AsyncClosures
     {
-        [Serializable]
         internal sealed partial class GetRequestHandler : FSharpFunc<Unit, FSharpAsync<SNCommand>>
         {
             /// <summary>
@@ -292,7 +291,7 @@ namespace CommandHandlers
         /// id, then wraps it as a function call reply in Some.
         /// </summary>
         [Serializable]
-        internal sealed class FunctionResultHandler : FSharpFunc<object, FSharpAsync<FSharpOption<SNCommand>>>
+        internal sealed partial class FunctionResultHandler : FSharpFunc<object, FSharpAsync<FSharpOption<SNCommand>>>
         {
             public TelmeRixCommunication @this; public int functionId;
             public override FSharpAsync<FSharpOption<SNCommand>> Invoke(object result)
@@ -330,7 +329,7 @@ namespace CommandHandlers
         /// binds its result to the logging reply handler.
         /// </summary>
         [Serializable]
-        internal sealed class FunctionCallHandler : FSharpFunc<Unit, FSharpAsync<FSharpOption<SNCommand>>>
+        internal sealed partial class FunctionCallHandler : FSharpFunc<Unit, FSharpAsync<FSharpOption<SNCommand>>>
         {
             public TelmeRixCommunication @this; public FSharpList<object> parameters; public int functionId; public FSharpFunc<FSharpList<object>, FSharpAsync<object>> callFunction;
             public override FSharpAsync<FSharpOption<SNCommand>> Invoke(Unit unitVar)
@@ -348,7 +347,7 @@ namespace CommandHandlers
         /// every exception is treated as handled, never rethrown.
         /// </summary>
         [Serializable]
-        internal sealed class FunctionErrorHandler : FSharpFunc<Exception, FSharpOption<FSharpAsync<FSharpOption<SNCommand>>>>
+        internal sealed partial class FunctionErrorHandler : FSharpFunc<Exception, FSharpOption<FSharpAsync<FSharpOption<SNCommand>>>>
         {
             public TelmeRixCommunication @this; public int functionId;
             public override FSharpOption<FSharpAsync<FSharpOption<SNCommand>>> Invoke(Exception exception)
@@ -362,7 +361,7 @@ namespace CommandHandlers
         /// building the reply both go to HandleFunctionError with the same functionId.
         /// </summary>
         [Serializable]
-        internal sealed class FunctionCallGuard : FSharpFunc<AsyncActivation<FSharpOption<SNCommand>>, AsyncReturn>
+        internal sealed partial class FunctionCallGuard : FSharpFunc<AsyncActivation<FSharpOption<SNCommand>>, AsyncReturn>
         {
             public TelmeRixCommunication @this; public int functionId; public FSharpAsync<FSharpOption<SNCommand>> computation;
             public override AsyncReturn Invoke(AsyncActivation<FSharpOption<SNCommand>> ctxt)

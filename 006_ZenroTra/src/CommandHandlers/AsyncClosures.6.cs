@@ -5,7 +5,7 @@ using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
 using ZenroTra;
-using ZenroTra.Message;
+using static ZenroTra.Message;
 using Unit = Microsoft.FSharp.Core.Unit;
 
 namespace CommandHandlers
@@ -131,7 +131,7 @@ namespace CommandHandlers
         /// maps and the full packet so unhandled commands can be logged with their context.
         /// </summary>
         [Serializable]
-        internal sealed class BatchItemProcessor : FSharpFunc<SNCommand, FSharpAsync<FSharpOption<SNCommand>>>
+        internal sealed partial class BatchItemProcessor : FSharpFunc<SNCommand, FSharpAsync<FSharpOption<SNCommand>>>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>> getables;

@@ -15,7 +15,7 @@ namespace CommandHandlers
     using global::Microsoft.FSharp.Linq;
     using global::Microsoft.FSharp.Linq.RuntimeHelpers;
     using global::ZenroTra;
-    using global::ZenroTra.Message;
+    using static global::ZenroTra.Message;
 
     internal static partial class AsyncClosures
     {
@@ -51,7 +51,7 @@ namespace CommandHandlers
         /// next command. The getter, setter and function maps are fixed when the closure is made.
         /// </summary>
         [Serializable]
-        internal sealed class CommunicationLoopClosure : FSharpFunc<Unit, FSharpAsync<Unit>>
+        internal sealed partial class CommunicationLoopClosure : FSharpFunc<Unit, FSharpAsync<Unit>>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public TelmeRixCommunication @this;

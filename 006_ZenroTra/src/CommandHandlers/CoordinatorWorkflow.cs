@@ -69,7 +69,7 @@ namespace CommandHandlers
             }
         }
         [Serializable]
-        internal sealed class CoordinatorMailboxHandler : FSharpFunc<FSharpMailboxProcessor<ZenroTra.Authenticated.SingletonScCmds>, FSharpAsync<Unit>>
+        internal sealed partial class CoordinatorMailboxHandler : FSharpFunc<FSharpMailboxProcessor<ZenroTra.Authenticated.SingletonScCmds>, FSharpAsync<Unit>>
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             public ZenroTra.Authenticated.SingletonSmartCardCoordinator @this;

@@ -9,8 +9,8 @@ namespace CommandHandlers {
         /// decides, and all four equal gives 0.
         /// </summary>
         internal static int CompareDevices(TelmeRixDevice _this, TelmeRixDevice obj, Unit unitVar0) {
-            int num = _this.dID;
-            int num2 = obj.dID;
+            int num = _this.DeviceIdValue;
+            int num2 = obj.DeviceIdValue;
             int num3;
             if (num < num2) {
                 num3 = -1;
@@ -25,8 +25,8 @@ namespace CommandHandlers {
             if (num4 > 0) {
                 return num4;
             }
-            num2 = _this.cID;
-            int num5 = obj.cID;
+            num2 = _this.ClientIdValue;
+            int num5 = obj.ClientIdValue;
             int num6;
             if (num2 < num5) {
                 num6 = -1;
@@ -41,7 +41,7 @@ namespace CommandHandlers {
             if (num7 > 0) {
                 return num7;
             }
-            num5 = String.CompareOrdinal(_this.IPv4, obj.IPv4);
+            num5 = String.CompareOrdinal(_this.IpAddressValue, obj.IpAddressValue);
             // The ordinal difference can be any magnitude, not just -1 or 1; callers should test
             // only its sign.
             if (num5 < 0) {
@@ -50,8 +50,8 @@ namespace CommandHandlers {
             if (num5 > 0) {
                 return num5;
             }
-            int num8 = _this.vID;
-            int num9 = obj.vID;
+            int num8 = _this.VendorIdValue;
+            int num9 = obj.VendorIdValue;
             if (num8 < num9) {
                 return -1;
             }
@@ -63,8 +63,8 @@ namespace CommandHandlers {
         /// </summary>
         internal static int CompareDevicesFast(TelmeRixDevice _this, TelmeRixDevice objTemp, Unit unitVar0) {
             int num0;
-            int num = _this.dID;
-            int num2 = objTemp.dID;
+            int num = _this.DeviceIdValue;
+            int num2 = objTemp.DeviceIdValue;
             int num3;
             if (num < num2) {
                 num3 = -1;
@@ -79,8 +79,8 @@ namespace CommandHandlers {
             if (num0 > 0) {
                 return num0;
             }
-            num2 = _this.cID;
-            int num4 = objTemp.cID;
+            num2 = _this.ClientIdValue;
+            int num4 = objTemp.ClientIdValue;
             int num5;
             if (num2 < num4) {
                 num5 = -1;
@@ -97,15 +97,15 @@ namespace CommandHandlers {
             }
             // Ordinal comparison does not depend on culture, so the order stays the same on every
             // machine.
-            int num6 = String.CompareOrdinal(_this.IPv4, objTemp.IPv4);
+            int num6 = String.CompareOrdinal(_this.IpAddressValue, objTemp.IpAddressValue);
             if (num6 < 0) {
                 return num6;
             }
             if (num6 > 0) {
                 return num6;
             }
-            int num7 = _this.vID;
-            int num8 = objTemp.vID;
+            int num7 = _this.VendorIdValue;
+            int num8 = objTemp.VendorIdValue;
             if (num7 < num8) {
                 return -1;
             }

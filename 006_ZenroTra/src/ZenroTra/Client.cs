@@ -3,17 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using CertificateValidation;
-using Crypto;
-using Logging;
-using Messages;
+using static ZenroTra.Authenticated.CertificateValidation;
+using static ZenroTra.Logging;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
 using SecuritySmartCard;
-using Transport;
-using PelderaFSharpExtensions;
-using File = Messages.File;
+using static ZenroTra.Transport;
 using static Microsoft.FSharp.Core.ExtraTopLevelOperators;
 namespace ZenroTra
 {

@@ -156,7 +156,7 @@ namespace ZenroTra
         }
 
         [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 8)]
-        internal static Commands NewDoBatch(global::TelmeRixRequest[] item1, FSharpAsyncReplyChannel<global::TelmeRixReponse[]> item2)
+        internal static Commands NewDoBatch(TelmeRixRequest[] item1, FSharpAsyncReplyChannel<TelmeRixReponse[]> item2)
         {
             // The request array is kept by reference like the packet bytes. Changing it after
             // posting changes what the handler sees.
@@ -172,7 +172,7 @@ namespace ZenroTra
         }
 
         [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 9)]
-        internal static Commands NewDoBatchClient(global::TelmeRixRequest[] item1, int _srcId, int _destId, FSharpAsyncReplyChannel<global::TelmeRixReponse[]> item4)
+        internal static Commands NewDoBatchClient(TelmeRixRequest[] item1, int _srcId, int _destId, FSharpAsyncReplyChannel<TelmeRixReponse[]> item4)
         {
             // The request array is passed through by reference together with the pair. The reply
             // channel comes last, the same as in the non-client batch case.
@@ -692,17 +692,17 @@ namespace ZenroTra
         internal class DoBatch : Commands
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            internal readonly global::TelmeRixRequest[] item1;
+            internal readonly TelmeRixRequest[] item1;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            internal readonly FSharpAsyncReplyChannel<global::TelmeRixReponse[]> item2;
+            internal readonly FSharpAsyncReplyChannel<TelmeRixReponse[]> item2;
 
             /// <summary>
             /// The batch and its reply channel are stored without checks. A null or empty request
             /// array reaches the handler unchanged.
             /// </summary>
             [DebuggerNonUserCode]
-            internal DoBatch(global::TelmeRixRequest[] item1, FSharpAsyncReplyChannel<global::TelmeRixReponse[]> item2) : base(8)
+            internal DoBatch(TelmeRixRequest[] item1, FSharpAsyncReplyChannel<TelmeRixReponse[]> item2) : base(8)
             {
                 this.item1 = item1;
                 this.item2 = item2;
@@ -710,14 +710,14 @@ namespace ZenroTra
 
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 8, 0)]
             [DebuggerNonUserCode]
-            internal global::TelmeRixRequest[] Item1
+            internal TelmeRixRequest[] Item1
             {
                 [DebuggerNonUserCode] get { return this.item1; }
             }
 
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 8, 1)]
             [DebuggerNonUserCode]
-            internal FSharpAsyncReplyChannel<global::TelmeRixReponse[]> Item2
+            internal FSharpAsyncReplyChannel<TelmeRixReponse[]> Item2
             {
                 [DebuggerNonUserCode] get { return this.item2; }
             }
@@ -730,7 +730,7 @@ namespace ZenroTra
         internal class DoBatchClient : Commands
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            internal readonly global::TelmeRixRequest[] item1;
+            internal readonly TelmeRixRequest[] item1;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             internal readonly int _srcId;
@@ -739,14 +739,14 @@ namespace ZenroTra
             internal readonly int _destId;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            internal readonly FSharpAsyncReplyChannel<global::TelmeRixReponse[]> item4;
+            internal readonly FSharpAsyncReplyChannel<TelmeRixReponse[]> item4;
 
             /// <summary>
             /// This is the same as DoBatch plus the source and destination ids, which sit between
             /// the array and the channel.
             /// </summary>
             [DebuggerNonUserCode]
-            internal DoBatchClient(global::TelmeRixRequest[] item1, int _srcId, int _destId, FSharpAsyncReplyChannel<global::TelmeRixReponse[]> item4) : base(9)
+            internal DoBatchClient(TelmeRixRequest[] item1, int _srcId, int _destId, FSharpAsyncReplyChannel<TelmeRixReponse[]> item4) : base(9)
             {
                 this.item1 = item1;
                 this._srcId = _srcId;
@@ -756,7 +756,7 @@ namespace ZenroTra
 
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 9, 0)]
             [DebuggerNonUserCode]
-            internal global::TelmeRixRequest[] Item1
+            internal TelmeRixRequest[] Item1
             {
                 [DebuggerNonUserCode] get { return this.item1; }
             }
@@ -777,7 +777,7 @@ namespace ZenroTra
 
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 9, 3)]
             [DebuggerNonUserCode]
-            internal FSharpAsyncReplyChannel<global::TelmeRixReponse[]> Item4
+            internal FSharpAsyncReplyChannel<TelmeRixReponse[]> Item4
             {
                 [DebuggerNonUserCode] get { return this.item4; }
             }
@@ -1049,13 +1049,13 @@ namespace ZenroTra
             public DoBatchDebugView(Commands.DoBatch obj) { _obj = obj; }
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 8, 0)]
             [DebuggerNonUserCode]
-            public global::TelmeRixRequest[] Item1
+            public TelmeRixRequest[] Item1
             {
                 [DebuggerNonUserCode] get { return _obj.item1; }
             }
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 8, 1)]
             [DebuggerNonUserCode]
-            public FSharpAsyncReplyChannel<global::TelmeRixReponse[]> Item2
+            public FSharpAsyncReplyChannel<TelmeRixReponse[]> Item2
             {
                 [DebuggerNonUserCode] get { return _obj.item2; }
             }
@@ -1070,7 +1070,7 @@ namespace ZenroTra
             public DoBatchClientDebugView(Commands.DoBatchClient obj) { _obj = obj; }
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 9, 0)]
             [DebuggerNonUserCode]
-            public global::TelmeRixRequest[] Item1
+            public TelmeRixRequest[] Item1
             {
                 [DebuggerNonUserCode] get { return _obj.item1; }
             }
@@ -1088,7 +1088,7 @@ namespace ZenroTra
             }
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 9, 3)]
             [DebuggerNonUserCode]
-            public FSharpAsyncReplyChannel<global::TelmeRixReponse[]> Item4
+            public FSharpAsyncReplyChannel<TelmeRixReponse[]> Item4
             {
                 [DebuggerNonUserCode] get { return _obj.item4; }
             }

@@ -168,11 +168,11 @@ namespace ZenroTra {
         }
         [CompilationMapping(SourceConstructFlags.ObjectType)]
         public interface ILogger {
-            T Debug<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex);
-            T Info<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex);
-            T Warn<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex);
-            T Error<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex);
-            T Fatal<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex);
+            T Debug<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex = null);
+            T Info<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex = null);
+            T Warn<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex = null);
+            T Error<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex = null);
+            T Fatal<T>(PrintfFormat<T,Unit,string,Unit> text, [OptionalArgument] FSharpOption<Exception> ex = null);
         }
     }
 }

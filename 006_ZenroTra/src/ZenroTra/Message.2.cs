@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
-using State = System.Tuple<byte[], int>;
+using ParserState = System.Tuple<byte[], int>;
 using CharList = Microsoft.FSharp.Collections.FSharpList<char>;
 
 namespace ZenroTra
@@ -13,14 +13,14 @@ namespace ZenroTra
         {
             public static partial class InternalParsers
             {
-                internal sealed partial class NumberParsers : FSharpFunc<CharList, FSharpFunc<State, Parsing.ParseResult<CharList>>>
+                internal sealed partial class NumberParsers : FSharpFunc<CharList, FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>
                 {
                     /// <summary>
                     /// The argument is the sign list read by pSignOpt (see SignedNumberParser). It
                     /// goes back in front of whichever body form matches, so float.Parse receives
                     /// the sign.
                     /// </summary>
-                    public override FSharpFunc<State, Parsing.ParseResult<CharList>> Invoke(CharList sign)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<CharList>> Invoke(CharList sign)
                     {
                         // The first form is integer digits followed by an optional fraction, for
                         // example "12" or "12.5". The two parts are parsed as a pair and joined
@@ -29,11 +29,11 @@ namespace ZenroTra
                         // The alternatives are tried in this order. A leading-dot form such as
                         // ".5" has no integer digits, so the first form fails on it and only the
                         // bare fraction form can match.
-                        var alternatives = FSharpList<FSharpFunc<State, Parsing.ParseResult<CharList>>>.Cons(
+                        var alternatives = FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>.Cons(
                             withFraction,
-                            FSharpList<FSharpFunc<State, Parsing.ParseResult<CharList>>>.Cons(
+                            FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>.Cons(
                                 pFractionalPart,
-                                FSharpList<FSharpFunc<State, Parsing.ParseResult<CharList>>>.Empty));
+                                FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>.Empty));
                         return Parsing.parse.Bind<CharList, CharList>(new ListChoiceParser(alternatives), new AppendPrefixParser(sign));
                     }
                 }
@@ -43,14 +43,14 @@ namespace ZenroTra
                 /// "+" is accepted only before the first digit or dot.
                 /// </summary>
                 [Serializable]
-                internal sealed class SignedNumberParser : FSharpFunc<Unit, FSharpFunc<State, Parsing.ParseResult<CharList>>>
+                internal sealed class SignedNumberParser : FSharpFunc<Unit, FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>
                 {
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt;
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pSignOpt;
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pFractionalPart;
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pFractionalPartOpt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pSignOpt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pFractionalPart;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pFractionalPartOpt;
 
-                    internal SignedNumberParser(FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt, FSharpFunc<State, Parsing.ParseResult<CharList>> pSignOpt, FSharpFunc<State, Parsing.ParseResult<CharList>> pFractionalPart, FSharpFunc<State, Parsing.ParseResult<CharList>> pFractionalPartOpt)
+                    internal SignedNumberParser(FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt, FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pSignOpt, FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pFractionalPart, FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pFractionalPartOpt)
                     {
                         this.pUnsignedInt = pUnsignedInt;
                         this.pSignOpt = pSignOpt;
@@ -58,7 +58,7 @@ namespace ZenroTra
                         this.pFractionalPartOpt = pFractionalPartOpt;
                     }
 
-                    public override FSharpFunc<State, Parsing.ParseResult<CharList>> Invoke(Unit unitVar)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<CharList>> Invoke(Unit unitVar)
                     {
                         // The sign result feeds NumberParsers.Invoke, so every body alternative
                         // has access to the same sign.
@@ -67,23 +67,23 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class ChoiceParser : FSharpFunc<State, Parsing.ParseResult<char>>
+                internal sealed class ChoiceParser : FSharpFunc<ParserState, Parsing.ParseResult<char>>
                 {
-                    public FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>> parsers;
+                    public FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>> parsers;
 
-                    internal ChoiceParser(FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>> parsers)
+                    internal ChoiceParser(FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>> parsers)
                     {
                         this.parsers = parsers;
                     }
 
-                    public override Parsing.ParseResult<char> Invoke(State tupledArg)
+                    public override Parsing.ParseResult<char> Invoke(ParserState tupledArg)
                     {
                         return Parsing.choice<char>(parsers, tupledArg.Item1, tupledArg.Item2);
                     }
                 }
 
                 [Serializable]
-                internal sealed class AppendCharsParser : FSharpFunc<CharList, FSharpFunc<State, Parsing.ParseResult<CharList>>>
+                internal sealed class AppendCharsParser : FSharpFunc<CharList, FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>
                 {
                     public char exponentMarker;
                     public CharList sign;
@@ -98,7 +98,7 @@ namespace ZenroTra
                     /// The digits are the exponent digits that follow the marker and the optional
                     /// exponent sign.
                     /// </summary>
-                    public override FSharpFunc<State, Parsing.ParseResult<CharList>> Invoke(CharList digits)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<CharList>> Invoke(CharList digits)
                     {
                         // The order is marker, then sign, then digits. For example, 'e', '-' and
                         // "3" give "e-3". The marker keeps the case it had in the input.
@@ -107,18 +107,18 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class CharSequenceParser : FSharpFunc<CharList, FSharpFunc<State, Parsing.ParseResult<CharList>>>
+                internal sealed class CharSequenceParser : FSharpFunc<CharList, FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>
                 {
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt;
                     public char exponentMarker;
 
-                    internal CharSequenceParser(FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt, char exponentMarker)
+                    internal CharSequenceParser(FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt, char exponentMarker)
                     {
                         this.pUnsignedInt = pUnsignedInt;
                         this.exponentMarker = exponentMarker;
                     }
 
-                    public override FSharpFunc<State, Parsing.ParseResult<CharList>> Invoke(CharList sign)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<CharList>> Invoke(CharList sign)
                     {
                         // The exponent digits use the same unsigned-integer parser as the
                         // mantissa.
@@ -127,18 +127,18 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class SignCharParser : FSharpFunc<char, FSharpFunc<State, Parsing.ParseResult<CharList>>>
+                internal sealed class SignCharParser : FSharpFunc<char, FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>
                 {
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt;
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pSignOpt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pSignOpt;
 
-                    internal SignCharParser(FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt, FSharpFunc<State, Parsing.ParseResult<CharList>> pSignOpt)
+                    internal SignCharParser(FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt, FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pSignOpt)
                     {
                         this.pUnsignedInt = pUnsignedInt;
                         this.pSignOpt = pSignOpt;
                     }
 
-                    public override FSharpFunc<State, Parsing.ParseResult<CharList>> Invoke(char exponentMarker)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<CharList>> Invoke(char exponentMarker)
                     {
                         // The exponent reuses the mantissa's sign parser, so "e+3", "e-3" and "e3"
                         // are all accepted.
@@ -147,41 +147,41 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class ExponentMarkerParser : FSharpFunc<Unit, FSharpFunc<State, Parsing.ParseResult<CharList>>>
+                internal sealed class ExponentMarkerParser : FSharpFunc<Unit, FSharpFunc<ParserState, Parsing.ParseResult<CharList>>>
                 {
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt;
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pSignOpt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pSignOpt;
 
-                    internal ExponentMarkerParser(FSharpFunc<State, Parsing.ParseResult<CharList>> pUnsignedInt, FSharpFunc<State, Parsing.ParseResult<CharList>> pSignOpt)
+                    internal ExponentMarkerParser(FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pUnsignedInt, FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pSignOpt)
                     {
                         this.pUnsignedInt = pUnsignedInt;
                         this.pSignOpt = pSignOpt;
                     }
 
-                    public override FSharpFunc<State, Parsing.ParseResult<CharList>> Invoke(Unit unitVar)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<CharList>> Invoke(Unit unitVar)
                     {
                         // Only 'E' or 'e' can start an exponent. Any other character makes the
                         // exponent parser fail at this point.
-                        var markers = FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>>.Cons(
+                        var markers = FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>>.Cons(
                             Parsing.matchChar('E'),
-                            FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>>.Cons(
+                            FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>>.Cons(
                                 Parsing.matchChar('e'),
-                                FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>>.Empty));
+                                FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>>.Empty));
                         return Parsing.parse.Bind<char, CharList>(new ChoiceParser(markers), new SignCharParser(pUnsignedInt, pSignOpt));
                     }
                 }
 
                 [Serializable]
-                internal sealed class OptionalExponentParser : FSharpFunc<State, Parsing.ParseResult<FSharpOption<CharList>>>
+                internal sealed class OptionalExponentParser : FSharpFunc<ParserState, Parsing.ParseResult<FSharpOption<CharList>>>
                 {
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pExponent;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pExponent;
 
-                    internal OptionalExponentParser(FSharpFunc<State, Parsing.ParseResult<CharList>> pExponent)
+                    internal OptionalExponentParser(FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pExponent)
                     {
                         this.pExponent = pExponent;
                     }
 
-                    public override Parsing.ParseResult<FSharpOption<CharList>> Invoke(State tupledArg)
+                    public override Parsing.ParseResult<FSharpOption<CharList>> Invoke(ParserState tupledArg)
                     {
                         // A missing exponent becomes None here instead of a failure, so a number
                         // without an exponent still parses.
@@ -203,25 +203,25 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class MappedParser2 : FSharpFunc<State, Parsing.ParseResult<CharList>>
+                internal sealed class MappedParser2 : FSharpFunc<ParserState, Parsing.ParseResult<CharList>>
                 {
-                    public FSharpFunc<State, Parsing.ParseResult<FSharpOption<CharList>>> parser;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<FSharpOption<CharList>>> parser;
                     public FSharpFunc<FSharpOption<CharList>, CharList> Mapper;
 
-                    internal MappedParser2(FSharpFunc<State, Parsing.ParseResult<FSharpOption<CharList>>> parser, FSharpFunc<FSharpOption<CharList>, CharList> mapper)
+                    internal MappedParser2(FSharpFunc<ParserState, Parsing.ParseResult<FSharpOption<CharList>>> parser, FSharpFunc<FSharpOption<CharList>, CharList> mapper)
                     {
                         this.parser = parser;
                         this.Mapper = mapper;
                     }
 
-                    public override Parsing.ParseResult<CharList> Invoke(State state)
+                    public override Parsing.ParseResult<CharList> Invoke(ParserState state)
                     {
-                        return Parsing.op_BarGreaterGreater<State, FSharpOption<CharList>, CharList>(parser, Mapper, state);
+                        return Parsing.op_BarGreaterGreater<ParserState, FSharpOption<CharList>, CharList>(parser, Mapper, state);
                     }
                 }
 
                 [Serializable]
-                internal sealed class FloatValueParser : FSharpFunc<CharList, FSharpFunc<State, Parsing.ParseResult<float>>>
+                internal sealed class FloatValueParser : FSharpFunc<CharList, FSharpFunc<ParserState, Parsing.ParseResult<float>>>
                 {
                     public CharList mantissa;
 
@@ -235,7 +235,7 @@ namespace ZenroTra
                     /// concatenation therefore gives valid number text. For example, "-1.25" and
                     /// "e3" give "-1.25e3", which parses to 1250.
                     /// </summary>
-                    public override FSharpFunc<State, Parsing.ParseResult<float>> Invoke(CharList exponent)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<float>> Invoke(CharList exponent)
                     {
                         string text = new string(ListModule.ToArray<char>(Operators.op_Append<char>(mantissa, exponent)));
                         // The invariant culture makes '.' the decimal separator no matter what the
@@ -246,11 +246,11 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class FloatWithExponentParser : FSharpFunc<CharList, FSharpFunc<State, Parsing.ParseResult<float>>>
+                internal sealed class FloatWithExponentParser : FSharpFunc<CharList, FSharpFunc<ParserState, Parsing.ParseResult<float>>>
                 {
-                    public FSharpFunc<State, Parsing.ParseResult<CharList>> pExponent;
+                    public FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pExponent;
 
-                    internal FloatWithExponentParser(FSharpFunc<State, Parsing.ParseResult<CharList>> pExponent)
+                    internal FloatWithExponentParser(FSharpFunc<ParserState, Parsing.ParseResult<CharList>> pExponent)
                     {
                         this.pExponent = pExponent;
                     }
@@ -260,7 +260,7 @@ namespace ZenroTra
                     /// exponent is parsed only after the mantissa, so it can never come before the
                     /// digits.
                     /// </summary>
-                    public override FSharpFunc<State, Parsing.ParseResult<float>> Invoke(CharList mantissa)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<float>> Invoke(CharList mantissa)
                     {
                         var exponentOrEmpty = new MappedParser2(new OptionalExponentParser(pExponent), new DefaultEmptyListSelector());
                         return Parsing.parse.Bind<CharList, float>(exponentOrEmpty, new FloatValueParser(mantissa));
@@ -268,7 +268,7 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class DelayedFloatParser : FSharpFunc<Unit, FSharpFunc<State, Parsing.ParseResult<float>>>
+                internal sealed class DelayedFloatParser : FSharpFunc<Unit, FSharpFunc<ParserState, Parsing.ParseResult<float>>>
                 {
                     internal DelayedFloatParser()
                     {
@@ -278,15 +278,15 @@ namespace ZenroTra
                     /// All sub-parsers are assembled here and shared by the mantissa and exponent
                     /// stages.
                     /// </summary>
-                    public override FSharpFunc<State, Parsing.ParseResult<float>> Invoke(Unit unitVar)
+                    public override FSharpFunc<ParserState, Parsing.ParseResult<float>> Invoke(Unit unitVar)
                     {
                         var unsignedInt = new MappedParser(new DigitThenParser(new CharListParser()), new PrependCharFunction());
 
-                        var signChars = FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>>.Cons(
+                        var signChars = FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>>.Cons(
                             Parsing.matchChar('+'),
-                            FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>>.Cons(
+                            FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>>.Cons(
                                 Parsing.matchChar('-'),
-                                FSharpList<FSharpFunc<State, Parsing.ParseResult<char>>>.Empty));
+                                FSharpList<FSharpFunc<ParserState, Parsing.ParseResult<char>>>.Empty));
                         // Only '+' and '-' are recognised as signs.
                         var optionalSign = new OptionalCharParser(new CharChoice(signChars));
                         var signAsList = new OptionalCharMappedParser(optionalSign, new OptionCharMapper(new SingletonCharFunction()));
@@ -294,16 +294,16 @@ namespace ZenroTra
 
                         // A fraction has to be a '.' followed by at least what the
                         // unsigned-integer parser accepts.
-                        var dotThenDigits = Parsing.op_GreaterGreaterDot<State, char, CharList>(Parsing.matchChar('.'), unsignedInt);
+                        var dotThenDigits = Parsing.op_GreaterGreaterDot<ParserState, char, CharList>(Parsing.matchChar('.'), unsignedInt);
                         var fractionalPart = new MappedListParser(dotThenDigits, new PrependDotFunction());
                         var fractionalPartOpt = new OptionalListDefaultParser(new OptionalFractionParser(fractionalPart), new FractionOrEmptyFunction());
 
                         // Delay holds back building the sign-and-body parser until the composed
                         // parser is actually run.
-                        var number = Parsing.parse.Delay<State, Parsing.ParseResult<CharList>>(new SignedNumberParser(unsignedInt, signOpt, fractionalPart, fractionalPartOpt));
+                        var number = Parsing.parse.Delay<ParserState, Parsing.ParseResult<CharList>>(new SignedNumberParser(unsignedInt, signOpt, fractionalPart, fractionalPartOpt));
                         // The exponent parser is delayed in the same way, and it gets the same
                         // digit and sign parsers as the mantissa.
-                        var exponent = Parsing.parse.Delay<State, Parsing.ParseResult<CharList>>(new ExponentMarkerParser(unsignedInt, signOpt));
+                        var exponent = Parsing.parse.Delay<ParserState, Parsing.ParseResult<CharList>>(new ExponentMarkerParser(unsignedInt, signOpt));
                         // The mantissa is parsed first and the exponent afterwards. Reordering
                         // these steps would put the exponent text before the mantissa when the two
                         // are concatenated.
@@ -329,7 +329,7 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed class ObjectFromBytesParser : FSharpFunc<State, Parsing.ParseResult<object>>
+                internal sealed class ObjectFromBytesParser : FSharpFunc<ParserState, Parsing.ParseResult<object>>
                 {
                     public FSharpFunc<byte[], object> Converter;
 
@@ -338,11 +338,11 @@ namespace ZenroTra
                         this.Converter = converter;
                     }
 
-                    public override Parsing.ParseResult<object> Invoke(State state)
+                    public override Parsing.ParseResult<object> Invoke(ParserState state)
                     {
                         // The parseBinary result is passed through Converter, which lets the
                         // decoder store binary payloads as a generic object.
-                        return Parsing.op_BarGreaterGreater<State, byte[], object>(InternalParsers.parseBinary, Converter, state);
+                        return Parsing.op_BarGreaterGreater<ParserState, byte[], object>(InternalParsers.parseBinary, Converter, state);
                     }
                 }
 
@@ -364,7 +364,7 @@ namespace ZenroTra
                 }
 
                 [Serializable]
-                internal sealed partial class FloatObjectParser : FSharpFunc<State, Parsing.ParseResult<object>>
+                internal sealed partial class FloatObjectParser : FSharpFunc<ParserState, Parsing.ParseResult<object>>
                 {
                     public FSharpFunc<float, object> Converter;
 

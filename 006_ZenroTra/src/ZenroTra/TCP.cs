@@ -36,6 +36,11 @@ namespace ZenroTra
             public class ServerTcpTransport
             {
                 /// <summary>
+                /// The local address Start listens on.
+                /// </summary>
+                public static IPAddress BindAddress { get; set; } = IPAddress.Any;
+
+                /// <summary>
                 /// Nothing happens until the returned async is run. Each run creates, starts and
                 /// binds a new listener on port p, so running it twice while the first is alive
                 /// tries to bind the same port again.
@@ -61,8 +66,9 @@ namespace ZenroTra
 
                 public override FSharpAsync<ITelmeRixTransport> Invoke(Unit unitVar)
                 {
-                    // IPAddress.Any listens on every local interface, not just loopback.
-                    TcpListener tcpListener = new TcpListener(IPAddress.Any, port2);
+                    // BindAddress is IPAddress.Any (every local interface) unless a host sets it,
+                    // e.g. to IPAddress.Loopback.
+                    TcpListener tcpListener = new TcpListener(ServerTcpTransport.BindAddress, port2);
                     tcpListener.Start();
                     // Waits for exactly one incoming client. Later clients get no accept call on
                     // this listener.

@@ -12,7 +12,7 @@ namespace ZenroTra
     /// Task-based routed calls. srcId and dstId are forwarded with each request, and each method
     /// wraps its ITelmeRixClientCommunicationFS counterpart with FSharpAsync.StartAsTask.
     /// </summary>
-    public interface ITelmeRixClientCommunicationCS
+    public interface ITelmeRixClientCommunicationCS : IMyDisposable
     {
         Task ClientFunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null);
         Task<TReturn> ClientFunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null);
@@ -23,7 +23,7 @@ namespace ZenroTra
         Task<TelmeRixReponse[]> ExecuteClientBatchTaskAsync(TelmeRixRequest[] batchRequest, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null);
     }
 
-    public interface ITelmeRixClientCommunicationFS
+    public interface ITelmeRixClientCommunicationFS : IMyDisposable
     {
         FSharpAsync<TReturn> ClientFunctionCallAsync<TReturn>(int functionId, FSharpList<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null);
         FSharpAsync<Result<float>> GetClientTagAsync(int tagId, int srcId, int dstId, FSharpOption<int> timeout = null);
@@ -36,7 +36,7 @@ namespace ZenroTra
     /// Task-based direct calls. Each method wraps the matching ITelmeRixCommunicationFS method with
     /// FSharpAsync.StartAsTask.
     /// </summary>
-    public interface ITelmeRixCommunicationCS
+    public interface ITelmeRixCommunicationCS : ITelmeRixNotification
     {
         Task FunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null);
         Task<TReturn> FunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null);
@@ -47,7 +47,7 @@ namespace ZenroTra
         Task<TelmeRixReponse[]> ExecuteBatchTaskAsync(TelmeRixRequest[] batchRequest, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null);
     }
 
-    public interface ITelmeRixCommunicationFS
+    public interface ITelmeRixCommunicationFS : ITelmeRixNotification
     {
         FSharpAsync<TReturn> FunctionCallAsync<TReturn>(int functionId, FSharpList<object> parameters, FSharpOption<int> timeout = null);
 
@@ -57,7 +57,7 @@ namespace ZenroTra
         FSharpAsync<TelmeRixReponse[]> ExecuteBatch(TelmeRixRequest[] batchRequest, FSharpOption<int> timeout = null);
     }
 
-    public interface ITelmeRixNotification
+    public interface ITelmeRixNotification : IMyDisposable
     {
         void NotifyTag(int tagId, float value);
         IObservable<byte[]> GetNotification(int tagId);
@@ -73,7 +73,7 @@ namespace ZenroTra
     /// subscriptions go through the two caches, one for raw bytes and one for float tag values.
     /// </summary>
     [Serializable]
-    public class TelmeRixCommunication : ITelmeRixClientCommunicationCS, ITelmeRixClientCommunicationFS, ITelmeRixCommunicationCS, ITelmeRixCommunicationFS, ITelmeRixNotification, IMyDisposable
+    public partial class TelmeRixCommunication : ITelmeRixClientCommunicationCS, ITelmeRixClientCommunicationFS, ITelmeRixCommunicationCS, ITelmeRixCommunicationFS, ITelmeRixNotification, IMyDisposable
     {
         internal ZenroTra.Authentication.ITelmeRixAuthentication connection;
         internal Logging.ILogger logger;
@@ -129,30 +129,26 @@ namespace ZenroTra
 
         IObservable<byte[]> ITelmeRixNotification.GetNotification(int tagId)
         {
-            FSharpAsync<IObservable<byte[]>> reply = notifierCache.PostAndAsyncReply<IObservable<byte[]>>(
-                Fun<AsyncReplyChannel<IObservable<byte[]>>, NotificationCache.NotificationCacheCommands<byte[]>>(ch => NotificationCache.NotificationCacheCommands<byte[]>.NewAdd(tagId, ch)), null);
+            FSharpAsync<IObservable<byte[]>> reply = notifierCache.PostAndAsyncReply<IObservable<byte[]>>(new CommandHandlers.AsyncClosures.ByteTagObservableCommand(tagId), null);
             // Blocks the calling thread until the cache actor replies. No timeout is passed.
             return FSharpAsync.RunSynchronously(reply, null, null);
         }
 
         IObservable<float> ITelmeRixNotification.GetTagNotification(int tagId)
         {
-            FSharpAsync<IObservable<float>> reply = tagNotificationCache.PostAndAsyncReply<IObservable<float>>(
-                Fun<AsyncReplyChannel<IObservable<float>>, NotificationCache.NotificationCacheCommands<float>>(ch => NotificationCache.NotificationCacheCommands<float>.NewAdd(tagId, ch)), null);
+            FSharpAsync<IObservable<float>> reply = tagNotificationCache.PostAndAsyncReply<IObservable<float>>(new CommandHandlers.AsyncClosures.FloatTagObservableCommand(tagId), null);
             // Same blocking wait as GetNotification, on the float cache.
             return FSharpAsync.RunSynchronously(reply, null, null);
         }
 
         FSharpAsync<IObservable<float>> ITelmeRixNotification.GetTagNotificationAsync(int tagId)
         {
-            return tagNotificationCache.PostAndAsyncReply<IObservable<float>>(
-                Fun<AsyncReplyChannel<IObservable<float>>, NotificationCache.NotificationCacheCommands<float>>(ch => NotificationCache.NotificationCacheCommands<float>.NewAdd(tagId, ch)), null);
+            return tagNotificationCache.PostAndAsyncReply<IObservable<float>>(new CommandHandlers.AsyncClosures.FloatTagObservableRequest(tagId), null);
         }
 
         FSharpAsync<IObservable<byte[]>> ITelmeRixNotification.GetNotificationAsync(int tagId, FSharpOption<int> timeout)
         {
-            return notifierCache.PostAndAsyncReply<IObservable<byte[]>>(
-                Fun<AsyncReplyChannel<IObservable<byte[]>>, NotificationCache.NotificationCacheCommands<byte[]>>(ch => NotificationCache.NotificationCacheCommands<byte[]>.NewAdd(tagId, ch)), timeout);
+            return notifierCache.PostAndAsyncReply<IObservable<byte[]>>(new CommandHandlers.AsyncClosures.ByteTagObservableRequest(tagId), timeout);
         }
 
         Task<IObservable<float>> ITelmeRixNotification.GetTagNotificationTaskAsync(int tagId, FSharpOption<CancellationToken> cancellationToken)
@@ -170,48 +166,26 @@ namespace ZenroTra
 
         FSharpAsync<TelmeRixReponse[]> ITelmeRixCommunicationFS.ExecuteBatch(TelmeRixRequest[] batchRequest, FSharpOption<int> timeout)
         {
-            // Sends the same Authenticate command as ExecuteClientBatch, with -1 for both source
-            // and destination where that method passes the caller's ids.
-            return commandHandler.PostAndAsyncReply<TelmeRixReponse[]>(
-                Fun<AsyncReplyChannel<TelmeRixReponse[]>, Commands>(ch => Commands.NewAuthenticate(batchRequest, -1, -1, ch)), timeout);
+            return commandHandler.PostAndAsyncReply<TelmeRixReponse[]>(new CommandHandlers.AsyncClosures.DoBatchCommand(batchRequest), timeout);
         }
 
+        /// <summary>
+        /// The result is converted to TReturn by Functions.convertTelmeRixType (strings arrive as
+        /// bytes, ints as floats); a remote error code is raised as an exception.
+        /// </summary>
         FSharpAsync<TReturn> ITelmeRixCommunicationFS.FunctionCallAsync<TReturn>(int functionId, FSharpList<object> parameters, FSharpOption<int> timeout)
         {
-            FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
-            return builder.Delay(Fun<Unit, FSharpAsync<TReturn>>(_ =>
-                builder.Bind(
-                    ((ITelmeRixCommunicationFS)this).ExecuteBatch(new[] { TelmeRixRequest.NewFunctionCall(functionId, ArrayModule.OfList(parameters)) }, timeout),
-                    Fun<TelmeRixReponse[], FSharpAsync<TReturn>>(response =>
-                    {
-                        // Only the first response is read, since exactly one request was sent. A
-                        // Unit return type, used by the non-generic FunctionCallTaskAsync, yields
-                        // default(Unit) without touching result.value. Any other type is cast
-                        // directly and throws if the value is not a TReturn.
-                        if (response[0] is TelmeRixReponse.FunctionCallResult result)
-                        {
-                            if (typeof(TReturn) == typeof(Unit))
-                                return builder.Return(default(TReturn));
-                            return builder.Return((TReturn)result.value);
-                        }
-                        // A FunctionCallErrorResult becomes an exception carrying the remote error
-                        // code. Any other response kind is reported as a logic error.
-                        if (response[0] is TelmeRixReponse.FunctionCallErrorResult error)
-                            throw new Exception($"Internal telmerix error code: {error.errorCode}");
-                        throw new Exception("Logic error");
-                    }))));
+            return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new CommandHandlers.AsyncClosures.RemoteFunctionCallAsync<TReturn>(this, functionId, parameters, timeout));
         }
 
         FSharpAsync<Result<float>> ITelmeRixCommunicationFS.GetTagAsync(int id, FSharpOption<int> timeout)
         {
-            return commandHandler.PostAndAsyncReply<Result<float>>(
-                Fun<AsyncReplyChannel<Result<float>>, Commands>(ch => Commands.NewGetTag(id, ch)), timeout);
+            return commandHandler.PostAndAsyncReply<Result<float>>(new CommandHandlers.AsyncClosures.GetRequestCommand(id), timeout);
         }
 
         FSharpAsync<Result<Unit>> ITelmeRixCommunicationFS.SetTagAsync(int id, float value, FSharpOption<int> timeout)
         {
-            return commandHandler.PostAndAsyncReply<Result<Unit>>(
-                Fun<AsyncReplyChannel<Result<Unit>>, Commands>(ch => Commands.NewSetTag(id, value, ch)), timeout);
+            return commandHandler.PostAndAsyncReply<Result<Unit>>(new CommandHandlers.AsyncClosures.SetRequestCommand(id, value), timeout);
         }
 
         Task<TelmeRixReponse[]> ITelmeRixCommunicationCS.ExecuteBatchTaskAsync(TelmeRixRequest[] batchRequest, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
@@ -245,38 +219,22 @@ namespace ZenroTra
 
         FSharpAsync<Result<float>> ITelmeRixClientCommunicationFS.GetClientTagAsync(int tagId, int srcId, int dstId, FSharpOption<int> timeout)
         {
-            return commandHandler.PostAndAsyncReply<Result<float>>(
-                Fun<AsyncReplyChannel<Result<float>>, Commands>(ch => Commands.NewClientGetTag(tagId, ch, srcId, dstId)), timeout);
+            return commandHandler.PostAndAsyncReply<Result<float>>(new CommandHandlers.AsyncClosures.ClientGetRequestCommand(tagId, srcId, dstId), timeout);
         }
 
         FSharpAsync<Result<Unit>> ITelmeRixClientCommunicationFS.SetClientTagAsync(int tagId, float value, int srcId, int dstId, FSharpOption<int> timeout)
         {
-            return commandHandler.PostAndAsyncReply<Result<Unit>>(
-                Fun<AsyncReplyChannel<Result<Unit>>, Commands>(ch => Commands.NewClientSetTag(tagId, value, ch, srcId, dstId)), timeout);
+            return commandHandler.PostAndAsyncReply<Result<Unit>>(new CommandHandlers.AsyncClosures.ClientSetRequestCommand(tagId, value, srcId, dstId), timeout);
         }
 
         FSharpAsync<TelmeRixReponse[]> ITelmeRixClientCommunicationFS.ExecuteClientBatch(TelmeRixRequest[] batchRequest, int srcId, int dstId, FSharpOption<int> timeout)
         {
-            return commandHandler.PostAndAsyncReply<TelmeRixReponse[]>(
-                Fun<AsyncReplyChannel<TelmeRixReponse[]>, Commands>(ch => Commands.NewAuthenticate(batchRequest, srcId, dstId, ch)), timeout);
+            return commandHandler.PostAndAsyncReply<TelmeRixReponse[]>(new CommandHandlers.AsyncClosures.BatchClientCommand(batchRequest, srcId, dstId), timeout);
         }
 
         FSharpAsync<TReturn> ITelmeRixClientCommunicationFS.ClientFunctionCallAsync<TReturn>(int functionId, FSharpList<object> parameters, int srcId, int dstId, FSharpOption<int> timeout)
         {
-            FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
-            return builder.Delay(Fun<Unit, FSharpAsync<TReturn>>(_ =>
-                builder.Bind(
-                    ((ITelmeRixClientCommunicationFS)this).ExecuteClientBatch(new[] { TelmeRixRequest.NewFunctionCall(functionId, ArrayModule.OfList(parameters)) }, srcId, dstId, timeout),
-                    Fun<TelmeRixReponse[], FSharpAsync<TReturn>>(response =>
-                    {
-                        // Only the first response is read, one per request sent. Here result.value
-                        // is cast to TReturn for every type, Unit included.
-                        if (response[0] is TelmeRixReponse.FunctionCallResult result)
-                            return builder.Return((TReturn)result.value);
-                        if (response[0] is TelmeRixReponse.FunctionCallErrorResult error)
-                            throw new Exception($"Internal telmerix error code: {error.errorCode}");
-                        throw new Exception("Logic error");
-                    }))));
+            return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new CommandHandlers.AsyncClosures.ClientFunctionCallAsync<TReturn>(this, functionId, parameters, srcId, dstId, timeout));
         }
 
         Task<Result<float>> ITelmeRixClientCommunicationCS.GetClientTagTaskAsync(int tagId, int srcId, int dstId, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)

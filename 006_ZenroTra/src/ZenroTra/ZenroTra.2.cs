@@ -56,7 +56,7 @@ namespace ZenroTra
   }
 
   [CompilationMappingAttribute(SourceConstructFlags.Module)]
-  public static class Endian
+  public static partial class Endian
   {
     [CompilationMappingAttribute(SourceConstructFlags.Module)]
     public static class Big
@@ -81,7 +81,7 @@ namespace ZenroTra
     }
 
     [CompilationMappingAttribute(SourceConstructFlags.Module)]
-    public static class Little
+    public static partial class Little
     {
       public static int bytesToInt(byte[] bytes)
       {
@@ -102,39 +102,8 @@ namespace ZenroTra
     }
   }
 
-  [CompilationMappingAttribute(SourceConstructFlags.ObjectType)]
-  public interface ITelmeRixNotification : IMyDisposable
-  {
-    IObservable<float> GetTagNotification(int tagId);
-    IObservable<byte[]> GetNotification(int tagId);
-    void NotifyTag(int tagId, float value);
-    FSharpAsync<IObservable<float>> GetTagNotificationAsync(int tagId);
-    /// <summary>
-    /// When timeout is None, the implementation chooses how long to wait.
-    /// </summary>
-    FSharpAsync<IObservable<byte[]>> GetNotificationAsync(int tagId, [OptionalArgument] FSharpOption<int> timeout);
-    Task<IObservable<float>> GetTagNotificationTaskAsync(int tagId, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task<IObservable<byte[]>> GetNotificationTaskAsync(int tagId, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-  }
 
-  [CompilationMappingAttribute(SourceConstructFlags.ObjectType)]
-  public interface ITelmeRixCommunicationCS : ITelmeRixNotification
-  {
-    Task<Result<float>> GetTagTaskAsync(int tagId, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task<Result<Microsoft.FSharp.Core.Unit>> SetTagTaskAsync(int tagId, float value, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task FunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task<TReturn> FunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task<TelmeRixReponse[]> ExecuteBatchTaskAsync(TelmeRixRequest[] batchRequest, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-  }
 
-  [CompilationMappingAttribute(SourceConstructFlags.ObjectType)]
-  public interface ITelmeRixCommunicationFS : ITelmeRixNotification
-  {
-    FSharpAsync<Result<float>> GetTagAsync(int tagId, [OptionalArgument] FSharpOption<int> timeout);
-    FSharpAsync<Result<Microsoft.FSharp.Core.Unit>> SetTagAsync(int tagId, float value, [OptionalArgument] FSharpOption<int> timeout);
-    FSharpAsync<TReturn> FunctionCallAsync<TReturn>(int functionId, FSharpList<object> parameters, [OptionalArgument] FSharpOption<int> timeout);
-    FSharpAsync<TelmeRixReponse[]> ExecuteBatch(TelmeRixRequest[] batchRequest, [OptionalArgument] FSharpOption<int> timeout);
-  }
 
   namespace Authenticated
   {
@@ -159,27 +128,7 @@ namespace ZenroTra
     }
   }
 
-  [CompilationMappingAttribute(SourceConstructFlags.ObjectType)]
-  public interface ITelmeRixClientCommunicationFS : IMyDisposable
-  {
-    /// <summary>
-    /// srcId and dstId select the sending and receiving endpoints for a client-routed request.
-    /// </summary>
-    FSharpAsync<Result<float>> GetClientTagAsync(int tagId, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout);
-    FSharpAsync<Result<Microsoft.FSharp.Core.Unit>> SetClientTagAsync(int tagId, float value, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout);
-    FSharpAsync<TReturn> ClientFunctionCallAsync<TReturn>(int functionId, FSharpList<object> parameters, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout);
-    FSharpAsync<TelmeRixReponse[]> ExecuteClientBatch(TelmeRixRequest[] batchRequest, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout);
-  }
 
-  [CompilationMappingAttribute(SourceConstructFlags.ObjectType)]
-  public interface ITelmeRixClientCommunicationCS : IMyDisposable
-  {
-    Task<Result<float>> GetClientTagTaskAsync(int tagId, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task<Result<Microsoft.FSharp.Core.Unit>> SetClientTagTaskAsync(int tagId, float value, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task ClientFunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task<TReturn> ClientFunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-    Task<TelmeRixReponse[]> ExecuteClientBatchTaskAsync(TelmeRixRequest[] batchRequest, int srcId, int dstId, [OptionalArgument] FSharpOption<int> timeout, [OptionalArgument] FSharpOption<CancellationToken> cancellationToken);
-  }
 }
 
 namespace CommandHandlers
@@ -193,7 +142,7 @@ namespace CommandHandlers
     internal static int StateValue;
 
     /// <summary>
-    /// Configures the process-wide Crypto.AES object, so every holder of SharedAes sees CBC, PKCS7
+    /// Configures the process-wide Crypto.PrimaryAes object, so every holder of SharedAes sees CBC, PKCS7
     /// and 128-bit key and block sizes.
     /// </summary>
     static AesSetup()
@@ -201,15 +150,13 @@ namespace CommandHandlers
       // LocalAes is a separate instance and gets none of the settings applied to the shared
       // cipher.
       LocalAes = new AesManaged();
-      ZenroTra.Crypto.AES.Mode = CipherMode.CBC;
-      ZenroTra.Crypto.AES.Padding = PaddingMode.PKCS7;
+      SharedAes = new AesManaged();
+      SharedAes.Mode = CipherMode.CBC;
+      SharedAes.Padding = PaddingMode.PKCS7;
       // Setting KeySize drops any key already held by this object, so a key must be assigned after
       // this constructor runs, not before.
-      ZenroTra.Crypto.AES.KeySize = 128;
-      ZenroTra.Crypto.AES.BlockSize = 128;
-      // SharedAes refers to the same object as Crypto.AES, so later changes through either name
-      // affect both.
-      SharedAes = ZenroTra.Crypto.AES;
+      SharedAes.KeySize = 128;
+      SharedAes.BlockSize = 128;
     }
   }
 }

@@ -13,7 +13,7 @@ namespace FSharpx.Control
     /// </summary>
     [Serializable]
     [CompilationMapping(SourceConstructFlags.ObjectType)]
-    public class ReplaySubject<T> : IDisposable, ISubject<T, T>
+    public partial class ReplaySubject<T> : IDisposable, ISubject<T, T>
     {
         /// <summary>
         /// Every operation of this class goes through this agent. Observers, values and state are
@@ -457,7 +457,6 @@ namespace FSharpx.Control
         [DebuggerTypeProxy(typeof(global::FSharpx.Control.BufferAgentState.NormalDebugView))]
         internal class _Normal : global::FSharpx.Control.BufferAgentState
         {
-            [SpecialName]
             [DebuggerNonUserCode]
             internal _Normal() : base()
             {
@@ -476,7 +475,6 @@ namespace FSharpx.Control
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             internal readonly Exception item;
 
-            [SpecialName]
             [DebuggerNonUserCode]
             internal Faulted(Exception item) : base()
             {
@@ -501,7 +499,6 @@ namespace FSharpx.Control
         [DebuggerTypeProxy(typeof(global::FSharpx.Control.BufferAgentState.FinishedDebugView))]
         internal class _Finished : global::FSharpx.Control.BufferAgentState
         {
-            [SpecialName]
             [DebuggerNonUserCode]
             internal _Finished() : base()
             {

@@ -1,3 +1,4 @@
+using System.Text;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -292,7 +293,10 @@ namespace ZenroTra.Authenticated
                 FSharpAsync<Unit> sendAuth = transport.Send(Messages.createAuthMsg.Invoke(versionBlock));
                 // The same card goes into the continuation, so the next authentication step uses
                 // the card whose nonce and certificate were just sent.
-                FSharpFunc<Unit, FSharpAsync<Unit>> continuation = new ContinueAfterAuthenticationWorkflow<TValidation, TErrors>(logger, transport, smartCardCoordinator, authTimeout, validateCertificate, inbox, handleDataReceived, sendData, state, smartCard);
+                // The sent block goes on in the state: the session key and the key acquisition
+                // are derived from it.
+                State sentState = new State(state.sessionKeyStore, state.clientMsgTally, state.serverVersionText, Encoding.UTF8.GetString(versionBlock), state.pendingPackets, state.pendingReceivers);
+                FSharpFunc<Unit, FSharpAsync<Unit>> continuation = new ContinueAfterAuthenticationWorkflow<TValidation, TErrors>(logger, transport, smartCardCoordinator, authTimeout, validateCertificate, inbox, handleDataReceived, sendData, sentState, smartCard);
                 // These steps are sequenced so authentication begins only after the auth message
                 // send completes. If the send throws, the handshake stops here and the exception
                 // goes to the enclosing async.

@@ -6,9 +6,9 @@ using System.Threading.Tasks;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
-using Transport;
+using static ZenroTra.Transport;
 using SecuritySmartCard;
-using Logging;
+using static ZenroTra.Logging;
 using ZenroTra.Authentication;
 using ReceiveResult = Microsoft.FSharp.Core.FSharpChoice<byte[], System.Exception>;
 using ReplyChannel = Microsoft.FSharp.Control.FSharpAsyncReplyChannel<Microsoft.FSharp.Core.FSharpChoice<byte[], System.Exception>>;
@@ -143,7 +143,7 @@ namespace ZenroTra.Authenticated
     /// <summary>Base class for all authenticated communications in telmerix</summary>
     [Serializable]
     [CompilationMapping(SourceConstructFlags.ObjectType)]
-    public class CommunicationBase : ITelmeRixAuthentication, IDisposable
+    public partial class CommunicationBase : ITelmeRixAuthentication, IDisposable
     {
         internal ITelmeRixTransport transport;
         internal ILogger logger;
@@ -177,13 +177,12 @@ namespace ZenroTra.Authenticated
         public FSharpAsync<byte[]> GetK2()
         {
             // Delay means nothing is posted until the async runs, and each run posts a fresh
-            // request. The request is a send with no data and -1 as the last argument, and the
-            // reply bytes are returned as the key.
+            // GetK2 request; the reply bytes are returned as the key.
             return AsyncBuilder.Delay(FuncConvert.FromFunc<Unit, FSharpAsync<byte[]>>(_ =>
             {
                 LogDebug("Getting K2 key for communication ...");
                 var request = worker.PostAndAsyncReply(
-                    FuncConvert.FromFunc<ReplyChannel, Commands>(nc => Commands.NewClientSend(nc, null, -1)));
+                    FuncConvert.FromFunc<ReplyChannel, Commands>(nc => Commands.NewGetK2(nc)));
                 return AsyncBuilder.Bind(request, FuncConvert.FromFunc<ReceiveResult, FSharpAsync<byte[]>>(res =>
                 {
                     LogDebug("Got K2.");
@@ -217,7 +216,7 @@ namespace ZenroTra.Authenticated
             return AsyncBuilder.Delay(FuncConvert.FromFunc<Unit, FSharpAsync<byte[]>>(_ =>
             {
                 var request = worker.PostAndAsyncReply(
-                    FuncConvert.FromFunc<ReplyChannel, Commands>(nc => Commands.NewClientReceive(nc)));
+                    FuncConvert.FromFunc<ReplyChannel, Commands>(nc => Commands.NewGetMessage(nc)));
                 return AsyncBuilder.Bind(request, FuncConvert.FromFunc<ReceiveResult, FSharpAsync<byte[]>>(res =>
                     AsyncBuilder.Return(Unwrap(res))));
             }));
@@ -226,15 +225,18 @@ namespace ZenroTra.Authenticated
         /// <summary>Send a message</summary>
         FSharpAsync<Unit> ITelmeRixAuthentication.Send(byte[] data)
         {
-            // The worker replies to a send as well. The reply bytes are discarded and only an
-            // error reply matters, which Unwrap throws.
+            // The worker replies to a send as well; only an error reply matters, and it is
+            // thrown.
             return AsyncBuilder.Delay(FuncConvert.FromFunc<Unit, FSharpAsync<Unit>>(_ =>
             {
                 var request = worker.PostAndAsyncReply(
-                    FuncConvert.FromFunc<ReplyChannel, Commands>(nc => Commands.NewClientSend(nc, data, 0)));
-                return AsyncBuilder.Bind(request, FuncConvert.FromFunc<ReceiveResult, FSharpAsync<Unit>>(res =>
+                    FuncConvert.FromFunc<FSharpAsyncReplyChannel<FSharpChoice<Unit, Exception>>, Commands>(nc => Commands.NewSend(data, nc)));
+                return AsyncBuilder.Bind(request, FuncConvert.FromFunc<FSharpChoice<Unit, Exception>, FSharpAsync<Unit>>(res =>
                 {
-                    Unwrap(res);
+                    if (res is FSharpChoice<Unit, Exception>.Choice2Of2 error)
+                    {
+                        throw error.Item;
+                    }
                     return AsyncBuilder.Return<Unit>(null);
                 }));
             }));
@@ -285,12 +287,14 @@ namespace ZenroTra.Authenticated
         public ITelmeRixTransport Transport
         {
             get { return transportSetting; }
+            set { transportSetting = value; }
         }
 
         /// <summary>Way of establishing access with smartcard resource manager(s)</summary>
         public ISmartCardResourceManager SmartCardCoordinator
         {
             get { return smartCardResources; }
+            set { smartCardResources = value; }
         }
 
         /// <summary>Validator of the hmac of a particular K2</summary>

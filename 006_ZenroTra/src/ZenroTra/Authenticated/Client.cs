@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using SecuritySmartCard;
-using Logging;
+using static ZenroTra.Logging;
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Control;
-using Transport;
+using static ZenroTra.Transport;
 
 namespace ZenroTra.Authenticated
 {

@@ -7,7 +7,7 @@ namespace ZenroTra.Authenticated
 {
     [AutoOpen]
     [CompilationMapping(SourceConstructFlags.Module)]
-    public static class Functions
+    public static partial class Functions
     {
         /// <summary>
         /// The nonce becomes uppercase hex with no dashes, e.g. {0x0A, 0xFF} gives "0AFF". The

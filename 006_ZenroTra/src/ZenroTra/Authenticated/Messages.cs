@@ -1,5 +1,5 @@
 using Microsoft.FSharp.Core;
-using ZenroTra.Message.Validation;
+using static ZenroTra.Message.Validation;
 using static Microsoft.FSharp.Core.Operators;
 using static Microsoft.FSharp.Collections.ArrayModule;
 

@@ -14,7 +14,7 @@ namespace ZenroTra.Authenticated {
     /// after a failed handshake. Every dispatcher handles one command and returns the async of the
     /// next state (or Zero to stop), so only one reader consumes the inbox at a time.
     /// </summary>
-    public static class Server {
+    public static partial class Server {
         /// <summary>
         /// Wraps an exception as an already completed Choice2Of2 result, so nothing is rethrown.
         /// The handshake's catch handler uses it, which lets a failure reach ChoiceDispatcher as a

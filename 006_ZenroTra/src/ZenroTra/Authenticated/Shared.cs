@@ -6,7 +6,7 @@ using static Microsoft.FSharp.Core.ExtraTopLevelOperators;
 using static Microsoft.FSharp.Core.LanguagePrimitives;
 using static Microsoft.FSharp.Core.Operators;
 using SecuritySmartCard;
-using Logging;
+using static ZenroTra.Logging;
 
 
 namespace ZenroTra.Authenticated

@@ -8,7 +8,7 @@ using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
 using ZenroTra.Authentication;
-using ZenroTra.Transport;
+using static ZenroTra.Transport;
 
 namespace ZenroTra.Unauthenticated
 {
@@ -278,7 +278,7 @@ namespace ZenroTra.Unauthenticated
 
     [Serializable]
     [CompilationMapping(SourceConstructFlags.ObjectType)]
-    public class Communication : ITelmeRixAuthentication
+    public partial class Communication : ITelmeRixAuthentication
     {
         internal ITelmeRixTransport transport;
         /// <summary>
