@@ -31,8 +31,8 @@ namespace TorroVik.Tests {
 
     [Fact]
     public void TapsAnswersAndGoesBack() {
-      var menu = new MenuPage();
-      using (var host = new TorroVik.Host.Host(() => new Application { MainPage = new NavigationPage(menu) })) {
+      MenuPage menu = null;
+      using (var host = new TorroVik.Host.Host(() => new Application { MainPage = new NavigationPage(menu = new MenuPage()) })) {
         Assert.Contains("[tapSettings] Tap: Settings", host.Screen);
         Assert.Contains("== Settings", host.Do("tap Settings"));
         Assert.Contains("?? Reset: Sure?  [Yes | No]", host.Do("tap Reset"));

@@ -66,6 +66,7 @@ namespace TorroVik.Host
         /// </summary>
         public string Do(string line)
         {
+            HostPlatform.Init();
             HostPlatform.Loop.Enter();
             output.Clear();
             try

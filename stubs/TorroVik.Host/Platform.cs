@@ -20,27 +20,29 @@ using Xamarin.Forms.Internals;
 namespace TorroVik.Host
 {
     /// <summary>
-    /// Sets up Xamarin.Forms on this machine; Init may be called any number of times.
+    /// Sets up Xamarin.Forms on this machine. Init may be called any number of times; each call puts the
+    /// host's services back in place where other code has replaced them.
     /// </summary>
     public static class HostPlatform
     {
         public static readonly MainLoop Loop = new MainLoop();
 
-        private static bool initialized;
+        private static readonly PlatformServices services = new PlatformServices(Loop);
+
+        private static readonly HostDeviceInfo info = new HostDeviceInfo();
+
+        private static readonly SystemResources resources = new SystemResources();
+
+        private static readonly PropertiesStore store = new PropertiesStore();
 
         public static void Init()
         {
-            if (initialized)
-            {
-                return;
-            }
-            initialized = true;
-            Device.PlatformServices = new PlatformServices(Loop);
-            Device.Info = new HostDeviceInfo();
+            Device.PlatformServices = services;
+            Device.Info = info;
             Device.SetIdiom(TargetIdiom.Phone);
             Device.SetFlags(Array.Empty<string>());
-            DependencyService.RegisterSingleton<ISystemResourcesProvider>(new SystemResources());
-            DependencyService.RegisterSingleton<IDeserializer>(new PropertiesStore());
+            DependencyService.RegisterSingleton<ISystemResourcesProvider>(resources);
+            DependencyService.RegisterSingleton<IDeserializer>(store);
         }
     }
 

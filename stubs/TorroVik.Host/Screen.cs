@@ -185,7 +185,7 @@ namespace TorroVik.Host
                     descend = false;
                     break;
                 case ItemsView items:
-                    Add(depth, items, "List", "");
+                    Add(depth, items, "List", (items.ItemsSource?.Cast<object>().Count() ?? 0) + " rows");
                     ItemsRows(items, inner);
                     descend = false;
                     break;
