@@ -68,7 +68,6 @@ namespace TorroVik.Host
         {
             HostPlatform.Init();
             HostPlatform.Loop.Enter();
-            output.Clear();
             try
             {
                 Execute(line.Trim());
