@@ -117,6 +117,26 @@ namespace TorroVik.Tests {
     }
 
     [Fact]
+    public void WeldingAndSectionsGiveTheirDocumentationDetails() {
+      var limit = V0.limitsToUInt32(new LimitMonitoringValueType[0], new[] { Tuple.Create(LimitMonitoringValueType.NewDocuValue(DocuValueType.Current), LimitViolationType.Upper) });
+      var welding = new Welding(true, ListModule.Append(V0.weldingStartLogItems(T0, 3f, "SN-1", "ART-9", new byte[] { 1 }, "anna"),
+          V0.weldingEndLogItems(TimeSpan.FromSeconds(90), 100f, 150f, 200f, 20f, 22f, 24f, 5f, 6f, 7f, 2000f, 3300f, 4800f)), new byte[0], new byte[0], 0,
+        ListModule.OfSeq(new[] { V0.errorLogItems(T0, 101, true) }),
+        ListModule.OfSeq(new[] { V0.limitMonitoringEventItems(T0.AddSeconds(10), limit), V0.limitMonitoringEventItems(T0.AddSeconds(30), 0u) }), null);
+      var section = new Section(true, ListModule.Append(V0.SectionStartWithJobItems(1f, 6E+34f, 1234f, 8.5f, -1.5f, 0f, 7f, 2f),
+        V0.sectionEndItems(TimeSpan.FromSeconds(90), 100f, 150f, 200f, 20f, 22f, 24f, 5f, 6f, 7f, 2000f, 3300f, 4800f)));
+      var formatters = TagsXml.createTagFormatter.Invoke(TagsXml.defaultMetaData).Invoke(UnitSystem.Metric).Invoke(CultureInfo.InvariantCulture);
+      var details = Torvavel.Tpsi.Docu.Functions.getWeldingDetails(formatters.Item1, formatters.Item2, welding,
+        ListModule.OfSeq(new[] { Tuple.Create(section, FSharpList<Torvavel.WeldOS.Docu.Binary.ActualValue>.Empty) }), false, CultureInfo.InvariantCulture, "TPS 400i");
+      var common = details.CommonWeldingDetails;
+      Assert.Equal((3, "SN-1", TimeSpan.FromSeconds(90), 101), (common.SeamNumber, common.PartSerialNumber, common.Duration.Value, common.ErrorNumbers.Head));
+      Assert.Equal("150.0 A", common.MinMeanMaxDocuValues.Single(v => v.ValueType.Equals(DocuValueType.Current)).Mean.Text);
+      Assert.Equal((7, "MIG_Standard"), (details.Sections.Head.JobNumber.Value, details.Sections.Head.WeldingMode));
+      var violation = details.LimitMonitoring[LimitMonitoringValueType.NewDocuValue(DocuValueType.Current)].Violations.Single();
+      Assert.Equal((LimitViolationType.Upper, TimeSpan.FromSeconds(10), TimeSpan.FromSeconds(30)), (violation.Kind, violation.Time.StartTime, violation.Time.EndTime));
+    }
+
+    [Fact]
     public void DataRecordsWithoutAKnownConfigAreSkipped() {
       var file = Builder.buildLogFile(new[] { Record.NewData(V0.error(T0, 5, false)) });
       Assert.Empty(RecordParser.parse(file, null));
