@@ -237,22 +237,22 @@ namespace ZenroTra
             return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new CommandHandlers.AsyncClosures.ClientFunctionCallAsync<TReturn>(this, functionId, parameters, srcId, dstId, timeout));
         }
 
-        Task<Result<float>> ITelmeRixClientCommunicationCS.GetClientTagTaskAsync(int tagId, int srcId, int dstId, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
+        public Task<Result<float>> GetClientTagTaskAsync(int tagId, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
         {
             return FSharpAsync.StartAsTask(((ITelmeRixClientCommunicationFS)this).GetClientTagAsync(tagId, srcId, dstId, timeout), null, cancellationToken);
         }
 
-        Task<Result<Unit>> ITelmeRixClientCommunicationCS.SetClientTagTaskAsync(int tagId, float value, int srcId, int dstId, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
+        public Task<Result<Unit>> SetClientTagTaskAsync(int tagId, float value, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
         {
             return FSharpAsync.StartAsTask(((ITelmeRixClientCommunicationFS)this).SetClientTagAsync(tagId, value, srcId, dstId, timeout), null, cancellationToken);
         }
 
-        Task<TelmeRixReponse[]> ITelmeRixClientCommunicationCS.ExecuteClientBatchTaskAsync(TelmeRixRequest[] batchRequest, int srcId, int dstId, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
+        public Task<TelmeRixReponse[]> ExecuteClientBatchTaskAsync(TelmeRixRequest[] batchRequest, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
         {
             return FSharpAsync.StartAsTask(((ITelmeRixClientCommunicationFS)this).ExecuteClientBatch(batchRequest, srcId, dstId, timeout), null, cancellationToken);
         }
 
-        Task ITelmeRixClientCommunicationCS.ClientFunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
+        public Task ClientFunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
         {
             // Same conversion as FunctionCallTaskAsync: the continuation runs on success, fault or
             // cancellation alike, and the inner exception is not carried over to the returned
@@ -261,7 +261,7 @@ namespace ZenroTra
                 .ContinueWith(new Action<Task<Unit>>(_ => { }));
         }
 
-        Task<TReturn> ITelmeRixClientCommunicationCS.ClientFunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
+        public Task<TReturn> ClientFunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
         {
             return FSharpAsync.StartAsTask(((ITelmeRixClientCommunicationFS)this).ClientFunctionCallAsync<TReturn>(functionId, SeqModule.ToList(parameters), srcId, dstId, timeout), null, cancellationToken);
         }
