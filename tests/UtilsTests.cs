@@ -171,6 +171,30 @@ namespace TorroVik.Tests
         }
 
         [Fact]
+        public void JobEntryKeepsCheckedNumbersOnly()
+        {
+            var rules = new Dictionary<int, Torvavel.Tpsi.Jobs.TpsiJobValueChangeRule[]>();
+            var entry = new JobEntry(102, rules, 50, 300);
+            entry.setTextWithCheck("100");
+            int changes = 0;
+            entry.TextChangedAfterCheck += (s, e) => changes++;
+            var shown = new List<string>();
+            foreach (string typed in new[] { "400", "abc", "120,5" })
+            {
+                entry.Text = typed;
+                ((IEntryController)entry).SendCompleted();
+                shown.Add(entry.Text);
+            }
+            Assert.Equal(new[] { "300", "300", "120.5" }, shown);
+            Assert.Equal(2, changes);
+
+            // JobPage finds the value's JobEnumAndEntry as the picker's parent.
+            var both = new JobEnumAndEntry(new Dictionary<string, string> { { "1", "Auto" } }, 7, "Mode", rules, "A");
+            Assert.Same(both, both.picker.Parent);
+            Assert.Equal(new[] { "Auto", AppResources.JobManager_specific }, both.picker.ItemsSource.Cast<string>());
+        }
+
+        [Fact]
         public void SvgSourcesLoadEmbeddedResourcesAndMissingOnesFail()
         {
             // As XAML converts Source="resource://...".
