@@ -19,9 +19,9 @@ namespace Comparers {
     internal static class JobComparers {
 
         /// <summary>
-        /// Orders revisions by yp (a DateTime), then yq, then the optional job yr, then ys. A null
-        /// other sorts this instance after it. Example: equal dates, yq 2 against 5, gives -1
-        /// before yr is looked at.
+        /// Orders revisions by changeDate (a DateTime), then revisionNo, then the optional job linkedJob, then jobNo. A null
+        /// other sorts this instance after it. Example: equal dates, revisionNo 2 against 5, gives -1
+        /// before linkedJob is looked at.
         /// </summary>
         internal static int CompareJobRevisions(JobRevision @this, JobRevision obj, Unit unitVar) {
             if (object.ReferenceEquals(obj, null)) {
@@ -117,8 +117,8 @@ namespace Comparers {
             return 0;
         }
         /// <summary>
-        /// No null guard here, so both arguments must be non-null. The order is yu, then the yv
-        /// array, then yw, then the yx tag list.
+        /// No null guard here, so both arguments must be non-null. The order is jobNo, then the refs
+        /// array, then typeCode, then the valueList tag list.
         /// </summary>
         internal static int CompareTpsiJobs(TpsiJob @this, TpsiJob obj, Unit unitVar) {
             int order;

@@ -362,7 +362,7 @@ namespace Torvavel.WeldOS.Docu
             // The sentinel check runs on the formatted value, so a reading that formats to
             // 1.8e+35f is dropped here.
             miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.value.uv == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.uv == 1.8e+35f)), projectedDocuValues));
             var weldingDuration = actualTagToTimeStamp(welding.values, 236);
             var weldingWireSpeedInMillimetersPerSecondMean = getWireFeedSpeedMean(welding.values);
             // OptionModule.GetValue throws ArgumentException when the value is None. Timestamp,
@@ -459,7 +459,7 @@ namespace Torvavel.WeldOS.Docu
             var projectedDocuValues = logItemsToSingleDocuValues(tagFormatter, section.values, criticalTagNumbers, culture);
 
             var miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.value.uv == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.uv == 1.8e+35f)), projectedDocuValues));
 
             var foo = logItemsToAggregateDocuValues(tagFormatter, section.values, FSharpList<int>.Empty, culture);
 

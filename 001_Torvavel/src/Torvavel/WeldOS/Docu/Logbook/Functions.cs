@@ -13,21 +13,21 @@ namespace Torvavel.WeldOS.Docu.Logbook
     {
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickErrorEntriesFromList(LogbookEvent e)
         {
-            if (e.eventDetails is LogbookEntryDetails.ErrorEvent errorEvent)
+            if (e.Details is LogbookEntryDetails.ErrorEvent errorEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(errorEvent.Item1, errorEvent.Item2, e, AlertType.Error));
             return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.None;
         }
 
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickNotificationEntriesFromList(LogbookEvent e)
         {
-            if (e.eventDetails is LogbookEntryDetails.NotificationEvent notificationEvent)
+            if (e.Details is LogbookEntryDetails.NotificationEvent notificationEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(notificationEvent.Item1, notificationEvent.Item2, e, AlertType.Notification));
             return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.None;
         }
 
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickWarningEntriesFromList(LogbookEvent e)
         {
-            if (e.eventDetails is LogbookEntryDetails.WarningEvent warningEvent)
+            if (e.Details is LogbookEntryDetails.WarningEvent warningEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(warningEvent.Item1, warningEvent.Item2, e, AlertType.Warning));
             return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.None;
         }
@@ -38,7 +38,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
         /// </summary>
         public static FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>> pickAlertEntriesFromList(LogbookEvent e)
         {
-            var details = e.eventDetails;
+            var details = e.Details;
             if (details is LogbookEntryDetails.ErrorEvent errorEvent)
                 return FSharpOption<Tuple<int, Edge, LogbookEvent, AlertType>>.Some(Tuple.Create(errorEvent.Item1, errorEvent.Item2, e, AlertType.Error));
             if (details is LogbookEntryDetails.NotificationEvent notificationEvent)
@@ -206,15 +206,15 @@ namespace Torvavel.WeldOS.Docu.Logbook
             switch (@event)
             {
                 case Binary.LogbookEvent.ErrorEvent logbook:
-                    return toDomainErrorEvent(seriaNumber, logbook.Item.itemList);
+                    return toDomainErrorEvent(seriaNumber, logbook.Item.Items);
                 case Binary.LogbookEvent.NotificationEvent logbook:
-                    return toDomainNotificationEvent(seriaNumber, logbook.Item.itemList);
+                    return toDomainNotificationEvent(seriaNumber, logbook.Item.Items);
                 case Binary.LogbookEvent.WarningEvent logbook:
-                    return toDomainWarningEvent(seriaNumber, logbook.Item.itemList);
+                    return toDomainWarningEvent(seriaNumber, logbook.Item.Items);
                 case Binary.LogbookEvent.UserEvent logbook:
-                    return toDomainUserEvent(seriaNumber, logbook.Item.itemList);
+                    return toDomainUserEvent(seriaNumber, logbook.Item.Items);
                 case Binary.LogbookEvent.RlAlignmentEvent logbook:
-                    return toDomainRLAdjustmentEvent(seriaNumber, logbook.Item.itemList);
+                    return toDomainRLAdjustmentEvent(seriaNumber, logbook.Item.Items);
                 default:
                     throw new ArgumentException("Unknown logbook event", nameof(@event));
             }
