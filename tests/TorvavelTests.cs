@@ -69,6 +69,7 @@ namespace TorroVik.Tests {
     public void EditedJobValueStaysWithinItsRulesAndIsWrittenBack() {
       var job = Job;
       var editable = Editor.toEditableJobCs(job, TagsXml.defaultMetaData, Line(), UnitSystem.Metric, n => n, true);
+      Assert.Equal(new[] { "Common", "Welding parameters", "Weld-Start/ Weld-End" }, editable.Groups.Select(g => g.Name));
       var rules = editable.ChangeRules[102];
       var range = rules.OfType<RangeConstraintChangeRule>().Single();
       Assert.Equal((2f, 12f), (range.MinValue, range.MaxValue));

@@ -314,13 +314,21 @@ namespace Torvavel.Tpsi.Jobs
 
     /// <summary>
     /// One group per grouping entry that holds values, in grouping order; a value whose id is in
-    /// no group goes to the last group ("CommandValues"). Values keep their order.
+    /// no group goes to the last group ("CommandValues"). Values keep their order. Group names are
+    /// translated (Common and CommandValues by Translations, the others by TpsiTranslations).
     /// </summary>
     public static JobValueGroup<v>[] BuildValueGroups<k, v>(FSharpList<Tuple<string, FSharpList<k>>> groups, FSharpMap<k, string> lookup, FSharpFunc<v, k> idOf, v[] values)
     {
       string fallback = ListModule.Last(groups).Item1;
       var byGroup = values.ToLookup(x => Operators.DefaultArg(lookup.TryFind(idOf.Invoke(x)), fallback));
-      return groups.Where(g => byGroup.Contains(g.Item1)).Select(g => new JobValueGroup<v>(g.Item1, byGroup[g.Item1].ToArray())).ToArray();
+      return groups.Where(g => byGroup.Contains(g.Item1)).Select(g => new JobValueGroup<v>(translateGroupName(g.Item1), byGroup[g.Item1].ToArray())).ToArray();
+    }
+
+    static string translateGroupName(string name)
+    {
+      if (name == "Common") return Translations.Common;
+      if (name == "CommandValues") return Translations.CommandValues;
+      return Torvavel.Tpsi.TpsiTranslations.ResourceManager.GetString(name, Translations.Culture) ?? name;
     }
   }
 
