@@ -26,7 +26,7 @@ namespace TorroVik.Utils.CustomViews
                 Children =
                 {
                     new Label { Text = AppResources.Disclaimer, FontSize = 20, FontAttributes = FontAttributes.Bold },
-                    new WebView { Source = new HtmlWebViewSource { Html = AppResources.disclaimer_v2_html }, VerticalOptions = LayoutOptions.FillAndExpand },
+                    new ScrollView { Content = new LabelHtml { Text = AppResources.disclaimer_v2_html }, VerticalOptions = LayoutOptions.FillAndExpand },
                     new StackLayout { Orientation = StackOrientation.Horizontal, Children = { decline, accept } }
                 }
             };

@@ -5,85 +5,46 @@ namespace TorroVik.Utils.CustomViews
 {
     /// <summary>
     /// A slider with a lower and an upper thumb between MinimumValue and MaximumValue. The settings
-    /// hide the lower thumb (MinThumbHidden) and use UpperValue; each change of UpperValue raises
-    /// UpperValueChanged with the slider as sender.
+    /// hide the lower thumb (MinThumbHidden) and use UpperValue, the slider's value; each change of
+    /// UpperValue raises UpperValueChanged with the slider as sender.
     /// </summary>
-    public class RangeSliderWithEffect : View
+    public class RangeSliderWithEffect : Slider
     {
-        public static readonly BindableProperty MinimumValueProperty = BindableProperty.Create(
-            nameof(MinimumValue), typeof(double), typeof(RangeSliderWithEffect), 0d);
-
-        public static readonly BindableProperty MaximumValueProperty = BindableProperty.Create(
-            nameof(MaximumValue), typeof(double), typeof(RangeSliderWithEffect), 100d);
-
-        public static readonly BindableProperty LowerValueProperty = BindableProperty.Create(
-            nameof(LowerValue), typeof(double), typeof(RangeSliderWithEffect), 0d, BindingMode.TwoWay);
-
-        public static readonly BindableProperty UpperValueProperty = BindableProperty.Create(
-            nameof(UpperValue), typeof(double), typeof(RangeSliderWithEffect), 100d, BindingMode.TwoWay,
-            propertyChanged: (bindable, oldValue, newValue) =>
-                ((RangeSliderWithEffect)bindable).UpperValueChanged?.Invoke(bindable, EventArgs.Empty));
-
-        public static readonly BindableProperty StepValueProperty = BindableProperty.Create(
-            nameof(StepValue), typeof(double), typeof(RangeSliderWithEffect), 0d);
-
-        public static readonly BindableProperty StepValueContinuouslyProperty = BindableProperty.Create(
-            nameof(StepValueContinuously), typeof(bool), typeof(RangeSliderWithEffect), false);
-
-        public static readonly BindableProperty MinThumbHiddenProperty = BindableProperty.Create(
-            nameof(MinThumbHidden), typeof(bool), typeof(RangeSliderWithEffect), false);
-
-        public static readonly BindableProperty BarHeightProperty = BindableProperty.Create(
-            nameof(BarHeight), typeof(double), typeof(RangeSliderWithEffect), 2d);
-
         public event EventHandler UpperValueChanged;
+
+        public RangeSliderWithEffect()
+        {
+            // Wide open until the range is set, so MinimumValue and MaximumValue can come in any order.
+            Maximum = double.MaxValue;
+            ValueChanged += (sender, e) => UpperValueChanged?.Invoke(this, EventArgs.Empty);
+        }
 
         public double MinimumValue
         {
-            get { return (double)GetValue(MinimumValueProperty); }
-            set { SetValue(MinimumValueProperty, value); }
+            get { return Minimum; }
+            set { Minimum = value; }
         }
 
         public double MaximumValue
         {
-            get { return (double)GetValue(MaximumValueProperty); }
-            set { SetValue(MaximumValueProperty, value); }
-        }
-
-        public double LowerValue
-        {
-            get { return (double)GetValue(LowerValueProperty); }
-            set { SetValue(LowerValueProperty, value); }
+            get { return Maximum; }
+            set { Maximum = value; }
         }
 
         public double UpperValue
         {
-            get { return (double)GetValue(UpperValueProperty); }
-            set { SetValue(UpperValueProperty, value); }
+            get { return Value; }
+            set { Value = value; }
         }
 
-        public double StepValue
-        {
-            get { return (double)GetValue(StepValueProperty); }
-            set { SetValue(StepValueProperty, value); }
-        }
+        public double LowerValue { get; set; }
 
-        public bool StepValueContinuously
-        {
-            get { return (bool)GetValue(StepValueContinuouslyProperty); }
-            set { SetValue(StepValueContinuouslyProperty, value); }
-        }
+        public double StepValue { get; set; }
 
-        public bool MinThumbHidden
-        {
-            get { return (bool)GetValue(MinThumbHiddenProperty); }
-            set { SetValue(MinThumbHiddenProperty, value); }
-        }
+        public bool StepValueContinuously { get; set; }
 
-        public double BarHeight
-        {
-            get { return (double)GetValue(BarHeightProperty); }
-            set { SetValue(BarHeightProperty, value); }
-        }
+        public bool MinThumbHidden { get; set; }
+
+        public double BarHeight { get; set; }
     }
 }
