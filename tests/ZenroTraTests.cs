@@ -37,13 +37,15 @@ namespace TorroVik.Tests
         static readonly Dictionary<int, float> Tags = new Dictionary<int, float>();
 
         /// <summary>A machine side on a free loopback port and a client connected to it.</summary>
-        static async Task<(TelmeRixCommunication client, TelmeRixCommunication server)> Connect(Func<ITelmeRixTransport, ITelmeRixAuthentication> serverLink, ISmartCardResourceManager clientCards)
+        static async Task<(TelmeRixCommunication client, TelmeRixCommunication server)> Connect(Func<ITelmeRixTransport, ITelmeRixAuthentication> serverLink, Func<ITelmeRixTransport, ITelmeRixAuthentication> clientLink)
         {
             TCP.ServerTcpTransport.BindAddress = IPAddress.Loopback;
             int port = FreePort();
             Task<ITelmeRixTransport> accepted = FSharpAsync.StartAsTask(TCP.ServerTcpTransport.Start(port), null, null);
             await Task.Delay(100);
-            TelmeRixCommunication client = await FSharpAsync.StartAsTask(ConnectionHelper.createConnectionToEndpoint(new IPEndPoint(IPAddress.Loopback, port), clientCards), null, null);
+            TelmeRixCommunication client = clientLink == null
+                ? await FSharpAsync.StartAsTask(ConnectionHelper.createConnectionToEndpoint(new IPEndPoint(IPAddress.Loopback, port), null), null, null)
+                : new TelmeRixCommunication(clientLink(await FSharpAsync.StartAsTask(TCP.ClientTCPTransport.Connect(IPAddress.Loopback, port), null, null)));
             var functions = Table<object>(
                 (20, new Func<string, int, string>((s, n) => s + n)),
                 (21, new Func<int, int>(n => n * 2)),
@@ -132,18 +134,32 @@ namespace TorroVik.Tests
             "<certificate><signeddata type=\"device\"><version><id><deviceid>D1</deviceid></id><publickeys><ca_public>" + caPublic +
             "</ca_public></publickeys><keys><kcc>" + kcc + "</kcc></keys></version></signeddata></certificate>";
 
-        [Fact]
-        public async Task AuthenticatedLinkCallsThroughSignedPackets()
+        /// <summary>Passes frames through; once Corrupt is set it flips the last (HMAC) byte of data frames.</summary>
+        sealed class CorruptingTransport : ITelmeRixTransport
         {
-            string kcc = Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32));
-            string cert = Certificate("CA1", kcc);
-            var (client, _) = await Connect(t => new ServerCommunication(new AuthenticationOptions { Transport = t, SmartCardCoordinator = new SoftwareSmartCardCoordinator(cert) }),
-                new SoftwareSmartCardCoordinator(cert));
-            Assert.Equal(42, await client.ClientFunctionCallTaskAsync<int>(21, new object[] { 21 }, 1, 2, Timeout));
+            readonly ITelmeRixTransport inner;
+            public bool Corrupt;
+            public CorruptingTransport(ITelmeRixTransport inner) { this.inner = inner; }
+            public FSharpAsync<Unit> Send(byte[] data)
+            {
+                if (Corrupt && data[4] == 0x64) { data = (byte[])data.Clone(); data[data.Length - 1] ^= 0xFF; }
+                return inner.Send(data);
+            }
+            public FSharpAsync<byte[]> Receive(int count) => inner.Receive(count);
+            public void Dispose() => inner.Dispose();
+        }
 
-            var key = new byte[16];
-            Assert.True(Hmac.validateHmac(key, new byte[] { 1 }, Hmac.createHMAC(new byte[] { 1 }, key)));
-            Assert.False(Hmac.validateHmac(key, new byte[] { 1 }, Hmac.createHMAC(new byte[] { 2 }, key)));
+        [Fact]
+        public async Task AuthenticatedLinkCallsThroughSignedPacketsAndRefusesWrongHmac()
+        {
+            string cert = Certificate("CA1", Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32)));
+            CorruptingTransport clientTransport = null;
+            var (client, _) = await Connect(
+                t => new ServerCommunication(new AuthenticationOptions { Transport = t, SmartCardCoordinator = new SoftwareSmartCardCoordinator(cert) }),
+                t => new ClientCommunication(new AuthenticationOptions { Transport = clientTransport = new CorruptingTransport(t), SmartCardCoordinator = new SoftwareSmartCardCoordinator(cert) }));
+            Assert.Equal(42, await client.ClientFunctionCallTaskAsync<int>(21, new object[] { 21 }, 1, 2, Timeout));
+            clientTransport.Corrupt = true;
+            await Assert.ThrowsAsync<TimeoutException>(() => client.ClientFunctionCallTaskAsync<int>(21, new object[] { 1 }, 1, 2, FSharpOption<int>.Some(1000)));
         }
 
         [Fact]

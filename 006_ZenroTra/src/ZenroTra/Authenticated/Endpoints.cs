@@ -44,14 +44,17 @@ namespace ZenroTra.Authenticated
         /// which posts each frame to the worker as Received, and the end of the stream as
         /// TransportError.
         /// </summary>
-        internal void start(AuthenticationOptions options, string name, Func<ILogger, FSharpMailboxProcessor<Commands>, FSharpFunc<State, FSharpFunc<UnverifiedDataMessage, State>>, FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, FSharpFunc<State, FSharpFunc<byte[], FSharpAsync<State>>>>, FSharpAsync<Unit>> loop)
+        internal void start(AuthenticationOptions options, string name,
+            Func<ILogger, FSharpFunc<byte[], FSharpFunc<byte[], FSharpFunc<byte[], bool>>>, Tuple<FSharpFunc<State, FSharpFunc<UnverifiedDataMessage, State>>, FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, FSharpFunc<State, FSharpFunc<byte[], FSharpAsync<State>>>>>> handlers,
+            Func<ILogger, FSharpMailboxProcessor<Commands>, FSharpFunc<State, FSharpFunc<UnverifiedDataMessage, State>>, FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, FSharpFunc<State, FSharpFunc<byte[], FSharpAsync<State>>>>, FSharpAsync<Unit>> loop)
         {
             transport = options.Transport;
             logger = LogManager.GetLogger(name);
             cts = new CancellationTokenSource();
             FSharpFunc<byte[], FSharpFunc<byte[], FSharpFunc<byte[], bool>>> verify = options.HmacValidator ?? Hmac.getValidator(FSharpOption<bool>.Some(true));
+            var roleHandlers = handlers(logger, verify);
             worker = new BetterActor<Commands>(FSharpFunc<FSharpMailboxProcessor<Commands>, FSharpAsync<Unit>>.FromConverter(inbox =>
-                loop(logger, inbox, new Server.DataReceiveHandler(logger, verify, new Server.SessionKeySelector()), new Server.SendDataHandler(new Server.SessionKeySelectorFallback()))),
+                loop(logger, inbox, roleHandlers.Item1, roleHandlers.Item2)),
                 FSharpOption<CancellationToken>.Some(cts.Token));
             workerExnHandler = new FSharpHandler<Exception>((sender, ex) => logger.Error<Unit>(new PrintfFormat<Unit, Unit, string, Unit, Unit>("Worker failed."), FSharpOption<Exception>.Some(ex)));
             worker.Error += workerExnHandler;
@@ -110,7 +113,10 @@ namespace ZenroTra.Authenticated
         public ClientCommunication(AuthenticationOptions options)
         {
             var validate = validator(options);
-            start(options, "Authenticated.Client", (logger, inbox, handleDataReceived, sendData) =>
+            start(options, "Authenticated.Client",
+                (logger, verify) => Tuple.Create<FSharpFunc<State, FSharpFunc<UnverifiedDataMessage, State>>, FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, FSharpFunc<State, FSharpFunc<byte[], FSharpAsync<State>>>>>(
+                    new Client.DataReceiveHandler(logger, verify, new Client.SessionKeyToBytes()), new Client.SendSecureDataHandler(new Client.DefaultKeySelector())),
+                (logger, inbox, handleDataReceived, sendData) =>
                 Client.ResumeAuthenticationAsync<Task<FSharpResult<Unit, FSharpList<string>>>, FSharpList<string>>(logger, options.Transport, options.SmartCardCoordinator, options.AuthTimeout, validate, inbox, handleDataReceived, sendData, Shared.initialState));
         }
     }
@@ -124,7 +130,10 @@ namespace ZenroTra.Authenticated
         public ServerCommunication(AuthenticationOptions options)
         {
             var validate = validator(options);
-            start(options, "Authenticated.Server", (logger, inbox, handleDataReceived, sendData) =>
+            start(options, "Authenticated.Server",
+                (logger, verify) => Tuple.Create<FSharpFunc<State, FSharpFunc<UnverifiedDataMessage, State>>, FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, FSharpFunc<State, FSharpFunc<byte[], FSharpAsync<State>>>>>(
+                    new Server.DataReceiveHandler(logger, verify, new Server.SessionKeySelector()), new Server.SendDataHandler(new Server.SessionKeySelectorFallback())),
+                (logger, inbox, handleDataReceived, sendData) =>
                 Server.ServeStateLoop<Task<FSharpResult<Unit, FSharpList<string>>>, FSharpList<string>>(logger, options.Transport, options.SmartCardCoordinator, validate, inbox, handleDataReceived, sendData, Shared.initialState));
         }
     }
