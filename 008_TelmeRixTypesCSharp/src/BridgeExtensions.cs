@@ -18,7 +18,7 @@ namespace TelmeRixTypesCSharp {
       return builder.Delay(FuncConvert.FromFunc<Unit, FSharpAsync<Tuple<int, int>>>(unitVar => {
         // Takes only the first notification of kind 1 that arrives after the async starts, so one
         // sent earlier is not seen.
-        var msg2 = FSharpx.Control.Observable.AsyncFirst(((ITelmeRixNotification)mcu.cnn).GetNotification(1));
+        var msg2 = FSharpx.Control.Observable.AwaitObservable(((ITelmeRixNotification)mcu.cnn).GetNotification(1));
 
         return builder.Bind(msg2, FuncConvert.FromFunc<byte[], FSharpAsync<Tuple<int, int>>>(_arg1 => {
           var s = System.Text.Encoding.UTF8.GetString(_arg1);

@@ -10,7 +10,7 @@ namespace TelmeRixTypesCSharp
             /// The connection is always reached through this field on each call, so replacing _mcu
             /// or its cnn changes which link every later call uses.
             /// </summary>
-            internal global::TelmeRixTypesCSharp.Steuerungseinheit_MCU _mcu;
+            internal global::TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU _mcu;
             /// <summary>
             /// Target and source ids are passed in every call as source first, then target;
             /// swapping the two fields would address replies and requests the wrong way round.
@@ -18,7 +18,7 @@ namespace TelmeRixTypesCSharp
             internal int _clientIdTarget;
             internal int _clientIdSource;
 
-            public global::TelmeRixTypesCSharp.Steuerungseinheit_MCU mcu { get { return _mcu; } }
+            public global::TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu { get { return _mcu; } }
             /// <summary>
             /// This is read again on each call and not cached, so a null _mcu surfaces as a
             /// NullReferenceException at call time rather than at construction.

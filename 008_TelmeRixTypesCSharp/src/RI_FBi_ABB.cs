@@ -1,10 +1,6 @@
 using System;
 using ZenroTra;
 using TelmeRixTypes;
-using MethodAttribute = TelmeRixTypesCSharp.TelmeRixMethodAttribute;
-using EnumAttribute = TelmeRixTypesCSharp.TelmeRixEnumAttribute;
-using RecordAttribute = TelmeRixTypesCSharp.TelmeRixRecordAttribute;
-using ExceptionAttribute = TelmeRixTypesCSharp.TelmeRixExceptionAttribute;
 using Result = Microsoft.FSharp.Core.FSharpResult<object,System.Exception>;
 
 namespace TelmeRixTypesCSharp

@@ -9,9 +9,8 @@ using static Microsoft.FSharp.Core.CompilationRepresentationFlags;
 
 
 namespace TelmeRixTypesCSharp { namespace Devices {
-[Serializable]
 [global::Microsoft.FSharp.Core.CompilationMapping(SourceConstructFlags.ObjectType)]
-public partial class Steuerungseinheit_MCU: IWeldOsControlUnit, IDisposable {
+public partial class Steuerungseinheit_MCU: IDisposable {
   /// <summary>
   /// Tag 417 is only read in this file. No setter for it appears here. Both overloads below use the
   /// same tag, so a renumbering must change both.

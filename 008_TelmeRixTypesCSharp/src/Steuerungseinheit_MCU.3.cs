@@ -11,7 +11,7 @@ namespace TelmeRixTypesCSharp
 {
     namespace Devices
     {
-        public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+        public partial class Steuerungseinheit_MCU : IDisposable
         {
     /// <summary>
     /// Reads tag 466 and blocks the calling thread until the link answers. GetAwaiter().GetResult()

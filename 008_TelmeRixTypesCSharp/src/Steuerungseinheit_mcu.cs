@@ -4,7 +4,7 @@ namespace TelmeRixTypesCSharp
 {
     namespace Devices
     {
-        public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, System.IDisposable
+        public partial class Steuerungseinheit_MCU : System.IDisposable
         {
             /// <summary>
             /// Every accessor here maps one tag number to one value. The setter and getters of a

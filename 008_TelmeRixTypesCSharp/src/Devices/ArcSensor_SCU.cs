@@ -7,7 +7,7 @@ namespace TelmeRixTypesCSharp.Devices
 {
     [Serializable]
     [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.ObjectType)]
-    public partial class ArcSensor_SCU : IWeldOsControlUnit, global::System.IDisposable
+    public partial class ArcSensor_SCU : global::System.IDisposable
     {
         /// <summary>
         /// Every method in this class goes through this connection. No method checks it for null,
@@ -1214,6 +1214,12 @@ namespace TelmeRixTypesCSharp.Devices
             return result.Value;
         }
 
-
+        /// <summary>
+        /// Closes the connection this unit was opened on.
+        /// </summary>
+        public void Dispose()
+        {
+            ((global::System.IDisposable)cnn)?.Dispose();
+        }
     }
 }

@@ -72,7 +72,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Passing null for an FSharpOption is F#'s None, so no explicit timeout is given here
             // and the connection applies its own rule. The argument list is an F# list built by
             // consing onto Empty, so the element order is the order the call sends.
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public byte[] echo(byte[] echoString)
         {
@@ -81,7 +81,7 @@ namespace TelmeRixTypesCSharp.Devices
             // GetAwaiter().GetResult() rethrows the task's original exception, while the overloads
             // that use .Result or Wait() wrap it in an AggregateException. Callers catching a
             // specific exception type see different behaviour depending on the overload.
-            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
             return awaiter.GetResult();
         }
 
@@ -92,7 +92,7 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> echoAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// This blocks on .Result, so a timeout or a fault arrives wrapped in an
@@ -101,7 +101,7 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] echo(byte[] echoString, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<String> echo_AsTextAsync(byte[] echoString, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// This blocks on .Result with no timeout and no token.
@@ -119,18 +119,18 @@ namespace TelmeRixTypesCSharp.Devices
         public String echo_AsText(byte[] echoString)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         public Task<String> echo_AsTextAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public String echo_AsText(byte[] echoString, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.ListModule.Cons<object>(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(14, Microsoft.FSharp.Collections.FSharpList<object>.Cons(echoString, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         /// <summary>
@@ -139,47 +139,47 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> identifierAsync(byte[] id, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public byte[] identifier(byte[] id)
         {
             TaskAwaiter<byte[]> awaiter;
             Steuerungseinheit_MCU unit = this.controlUnit;
-            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
             return awaiter.GetResult();
         }
 
         public Task<byte[]> identifierAsync(byte[] id, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public byte[] identifier(byte[] id, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         public Task<String> identifier_AsTextAsync(byte[] id, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public String identifier_AsText(byte[] id)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         public Task<String> identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public String identifier_AsText(byte[] id, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.ListModule.Cons<object>(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(4, Microsoft.FSharp.Collections.FSharpList<object>.Cons(id, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         /// <summary>
@@ -226,20 +226,20 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.ListModule.Cons<object>(notifyNumber, Microsoft.FSharp.Collections.ListModule.Cons<object>(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.FSharpList<object>.Cons(notifyNumber, Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
             TaskAwaiter<Unit> awaiter;
             Steuerungseinheit_MCU unit = this.controlUnit;
-            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.ListModule.Cons<object>(notifyNumber, Microsoft.FSharp.Collections.ListModule.Cons<object>(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.FSharpList<object>.Cons(notifyNumber, Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
             awaiter.GetResult();
         }
 
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.ListModule.Cons<object>(notifyNumber, Microsoft.FSharp.Collections.ListModule.Cons<object>(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.FSharpList<object>.Cons(notifyNumber, Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// This blocks with Wait(); the timeout is passed to the connection and is not enforced
@@ -248,7 +248,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.ListModule.Cons<object>(notifyNumber, Microsoft.FSharp.Collections.ListModule.Cons<object>(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Wait();
+            ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(15, Microsoft.FSharp.Collections.FSharpList<object>.Cons(notifyNumber, Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg2, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty)), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Wait();
         }
 
         /// <summary>
@@ -257,47 +257,47 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> routeAsync(byte[] routeInfo, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public byte[] route(byte[] routeInfo)
         {
             TaskAwaiter<byte[]> awaiter;
             Steuerungseinheit_MCU unit = this.controlUnit;
-            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
             return awaiter.GetResult();
         }
 
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public byte[] route(byte[] routeInfo, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         public Task<String> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public String route_AsText(byte[] routeInfo)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         public Task<String> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public String route_AsText(byte[] routeInfo, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.ListModule.Cons<object>(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<String>(99, Microsoft.FSharp.Collections.FSharpList<object>.Cons(routeInfo, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Result;
         }
 
         /// <summary>
@@ -306,20 +306,20 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.ListModule.Cons<object>(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.FSharpList<object>.Cons(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         public void setDeviceDetails(byte[] deviceDetails)
         {
             TaskAwaiter<Unit> awaiter;
             Steuerungseinheit_MCU unit = this.controlUnit;
-            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.ListModule.Cons<object>(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS) unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.FSharpList<object>.Cons(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).GetAwaiter();
             awaiter.GetResult();
         }
 
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.ListModule.Cons<object>(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.FSharpList<object>.Cons(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// This blocks with Wait(); the timeout is handled by the connection.
@@ -327,7 +327,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.ListModule.Cons<object>(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Wait();
+            ((ITelmeRixClientCommunicationCS)unit.cnn).ClientFunctionCallTaskAsync<Unit>(7, Microsoft.FSharp.Collections.FSharpList<object>.Cons(deviceDetails, (Microsoft.FSharp.Collections.FSharpList<object>) Microsoft.FSharp.Collections.FSharpList<object>.Empty), sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), (Microsoft.FSharp.Core.FSharpOption<CancellationToken>) null).Wait();
         }
 
         /// <summary>

@@ -53,6 +53,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// getters throws NullReferenceException.
         /// </summary>
         internal Steuerungseinheit_MCU mcuUnit; internal int targetClientId;internal int sourceClientId;
+        // The same fields under the names the other parts of this class read.
+        internal Steuerungseinheit_MCU nh => mcuUnit;
+        internal int ni => targetClientId;
+        internal int nj => sourceClientId;
         public Steuerungseinheit_MCU mcu{get{return mcuUnit;}}
         /// <summary>
         /// This is read on every access rather than cached, so it always reflects the current cnn

@@ -3,7 +3,6 @@ namespace TelmeRixTypesCSharp.Devices
 	/// <summary>Fast access to process control using own commands
 	/// </summary>
 	[Microsoft.FSharp.Core.CompilationMappingAttribute(Microsoft.FSharp.Core.SourceConstructFlags.ObjectType)]
-	[System.Serializable]
 	public partial class Prozessregler_Spider : System.IDisposable
 	{
 		#region Methoden
@@ -19,7 +18,7 @@ namespace TelmeRixTypesCSharp.Devices
 			// Function number 59 selects SetProcessFrameStream on the controller. Every overload
 			// of this command must send the same number. The two trailing nulls are F# None for
 			// timeout and cancellation, so the link uses its own defaults.
-			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(59, Microsoft.FSharp.Collections.ListModule.Cons<object>(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
+			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(59, Microsoft.FSharp.Collections.FSharpList<object>.Cons(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
 		}
 		/// <summary>[virtual MCU]
 		/// Set command virtual process control
@@ -30,7 +29,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Each option is wrapped with Some only when the caller supplies it. A null in that
 			// position means None, not a zero timeout or an empty token.
-			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(59, Microsoft.FSharp.Collections.ListModule.Cons<object>(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(59, Microsoft.FSharp.Collections.FSharpList<object>.Cons(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Set command virtual process control
@@ -42,7 +41,7 @@ namespace TelmeRixTypesCSharp.Devices
 			// .Result wraps any failure in an AggregateException. The overloads that use
 			// GetAwaiter().GetResult() rethrow the inner exception directly, so callers must catch
 			// differently depending on the overload.
-			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(59, Microsoft.FSharp.Collections.ListModule.Cons<object>(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
+			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(59, Microsoft.FSharp.Collections.FSharpList<object>.Cons(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
 		}
 		/// <summary>[virtual MCU]
 		/// Set command virtual process control
@@ -54,7 +53,7 @@ namespace TelmeRixTypesCSharp.Devices
 			// Same function number 59 as the byte[] variants. Only the generic result type
 			// changes, which asks the link to hand the reply back as a string instead of raw
 			// bytes.
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.ListModule.Cons<object>(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.FSharpList<object>.Cons(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Set command virtual process control
@@ -65,7 +64,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Blocks the calling thread until the reply arrives. A failure arrives as an
 			// AggregateException from .Result.
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.ListModule.Cons<object>(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).Result;
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.FSharpList<object>.Cons(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).Result;
 		}
 		/// <summary>[virtual MCU]
 		/// Set command virtual process control
@@ -74,7 +73,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public System.Threading.Tasks.Task<string> setProcessFrameStream_AsTextAsync(byte[] streamDescription, int timeout, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.ListModule.Cons<object>(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.FSharpList<object>.Cons(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Set command virtual process control
@@ -83,7 +82,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public string setProcessFrameStream_AsText(byte[] streamDescription, int timeout)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.ListModule.Cons<object>(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(59, Microsoft.FSharp.Collections.FSharpList<object>.Cons(streamDescription,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all weld management machine parameters
@@ -94,7 +93,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Function number 1 selects SetStatemachineData. The result type is F# Unit because
 			// the controller returns no payload for this command.
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.ListModule.Cons<object>(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.FSharpList<object>.Cons(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all weld management machine parameters
@@ -104,7 +103,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// GetAwaiter().GetResult() blocks and rethrows the original exception unwrapped.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.ListModule.Cons<object>(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.FSharpList<object>.Cons(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all weld management machine parameters
@@ -113,7 +112,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> setStatemachineDataAsync(byte[] stateMachinedata, int timeout, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.ListModule.Cons<object>(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.FSharpList<object>.Cons(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all weld management machine parameters
@@ -124,7 +123,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Wait() blocks until the call finishes or the given timeout applies. Failures surface
 			// as an AggregateException.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.ListModule.Cons<object>(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1, Microsoft.FSharp.Collections.FSharpList<object>.Cons(stateMachinedata,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
 		}
 		/// <summary>[virtual MCU]
 		/// Sets the synchro pulse parameters of the MCU
@@ -135,7 +134,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Function number 60 selects SetSynchropulsParameters. The parameter block is passed
 			// through as a single list element, unchanged.
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.ListModule.Cons<object>(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Sets the synchro pulse parameters of the MCU
@@ -145,7 +144,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// Blocks the caller and rethrows the original exception unwrapped.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.ListModule.Cons<object>(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
 		}
 		/// <summary>[virtual MCU]
 		/// Sets the synchro pulse parameters of the MCU
@@ -154,7 +153,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> setSynchropulsParametersAsync(byte[] synchropulsParameters, int timeout, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.ListModule.Cons<object>(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Sets the synchro pulse parameters of the MCU
@@ -165,7 +164,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Wait() wraps failures in an AggregateException, unlike the overload without a
 			// timeout.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.ListModule.Cons<object>(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(60, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synchropulsParameters,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all synergic parameters
@@ -176,7 +175,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Function number 2 selects SetSynergicData. The whole synergic block travels as one
 			// byte[] element.
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.ListModule.Cons<object>(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all synergic parameters
@@ -186,7 +185,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// Blocks the caller and rethrows the original exception unwrapped.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.ListModule.Cons<object>(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all synergic parameters
@@ -195,7 +194,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> setSynergicDataAsync(byte[] synergicData, int timeout, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.ListModule.Cons<object>(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Sets all synergic parameters
@@ -205,7 +204,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// Wait() wraps failures in an AggregateException.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.ListModule.Cons<object>(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(2, Microsoft.FSharp.Collections.FSharpList<object>.Cons(synergicData,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
 		}
 		/// <summary>[virtual MCU]
 		/// Sets the MCU in "no synergic mode" and starts default program
@@ -272,7 +271,7 @@ namespace TelmeRixTypesCSharp.Devices
 			// The argument list is built back to front with Cons, so valNr is the head and arg the
 			// second element. The controller receives them in that order, and swapping the two
 			// Cons calls would swap them on the wire.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.ListModule.Cons<object>(valNr,Microsoft.FSharp.Collections.ListModule.Cons<object>(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.FSharpList<object>.Cons(valNr,Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
 		}
 		/// <summary>[virtual MCU]
 		/// Function call for process control to replace data in the sytem, sends: word, <<dataset field> containing the ivstruct dataset.
@@ -298,7 +297,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Function number 1200 carries two arguments: valNr first, then arg. Cancellation is
 			// set here, but the timeout stays None.
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.ListModule.Cons<object>(valNr,Microsoft.FSharp.Collections.ListModule.Cons<object>(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.FSharpList<object>.Cons(valNr,Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Function call for process control to replace data in the sytem, sends: word, <<dataset field> containing the ivstruct dataset.
@@ -324,7 +323,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Same two-element list as the other 1200 overloads. This overload passes both the
 			// timeout and the cancellation token.
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.ListModule.Cons<object>(valNr,Microsoft.FSharp.Collections.ListModule.Cons<object>(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.FSharpList<object>.Cons(valNr,Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Function call for process control to replace data in the sytem, sends: word, <<dataset field> containing the ivstruct dataset.
@@ -349,7 +348,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// Wait() blocks and wraps failures in an AggregateException.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.ListModule.Cons<object>(valNr,Microsoft.FSharp.Collections.ListModule.Cons<object>(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(1200, Microsoft.FSharp.Collections.FSharpList<object>.Cons(valNr,Microsoft.FSharp.Collections.FSharpList<object>.Cons(arg,Microsoft.FSharp.Collections.FSharpList<object>.Empty)), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -360,7 +359,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Function number 133 reads controller data. The byte[] argument describes what to
 			// read, and the reply comes back as a byte[].
-			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -370,7 +369,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// Blocks the caller and rethrows the original exception unwrapped.
-			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
+			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -379,7 +378,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public System.Threading.Tasks.Task<byte[]> verifyProcCtrl_FuncCallAsync(byte[] data, int timeout, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -389,7 +388,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// .Result wraps failures in an AggregateException.
-			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
+			return Device.DataLink.ClientFunctionCallTaskAsync<byte[]>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -400,7 +399,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Same function number 133 as the byte[] variants, with the reply requested as a
 			// string.
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -410,7 +409,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// .Result blocks and wraps failures in an AggregateException.
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).Result;
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).Result;
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -419,7 +418,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public System.Threading.Tasks.Task<string> verifyProcCtrl_FuncCall_AsTextAsync(byte[] data, int timeout, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Reads virtual process control data structures from MCU memory.
@@ -428,7 +427,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public string verifyProcCtrl_FuncCall_AsText(byte[] data, int timeout)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
+			return Device.DataLink.ClientFunctionCallTaskAsync<string>(133, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Result;
 		}
 		/// <summary>[virtual MCU]
 		/// Writes virtual process control data structures in MCU memory
@@ -439,7 +438,7 @@ namespace TelmeRixTypesCSharp.Devices
 			Steuerungseinheit_MCU Device=this.Device;
 			// Function number 132 writes memory. It sits next to 133, which reads memory back, so
 			// a write here can be checked with verifyProcCtrl_FuncCall.
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Writes virtual process control data structures in MCU memory
@@ -449,7 +448,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// Blocks the caller and rethrows the original exception unwrapped.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, null, null).GetAwaiter().GetResult();
 		}
 		/// <summary>[virtual MCU]
 		/// Writes virtual process control data structures in MCU memory
@@ -458,7 +457,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> verifyProcCtrl_SetMemoryAsync(byte[] data, int timeout, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			return Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 		}
 		/// <summary>[virtual MCU]
 		/// Writes virtual process control data structures in MCU memory
@@ -468,7 +467,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			Steuerungseinheit_MCU Device=this.Device;
 			// Wait() wraps failures in an AggregateException.
-			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.ListModule.Cons<object>(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
+			Device.DataLink.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(132, Microsoft.FSharp.Collections.FSharpList<object>.Cons(data,Microsoft.FSharp.Collections.FSharpList<object>.Empty), SlotNr, DeviceNr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), null).Wait();
 		}
 		/// <summary>[virtual MCU]
 		/// Weite Objekte einzeln in den Prozessregler schreiben.

@@ -33,6 +33,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int _clientIdSource = 0;
 
+        // The same fields under the names the other parts of this class read.
+        internal Steuerungseinheit_MCU op => _mcu;
+        internal int oq => _clientIdTarget;
+        internal int os => _clientIdSource;
+        internal Steuerungseinheit_MCU Controller => _mcu;
+        internal int SlotIndex => _clientIdTarget;
+        internal int SubIndex => _clientIdSource;
+
         #endregion
 
 

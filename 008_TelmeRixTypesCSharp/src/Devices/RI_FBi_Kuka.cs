@@ -57,12 +57,12 @@ namespace TelmeRixTypesCSharp.Devices
             // default wait. The cast uses "as": if cnn does not implement the interface, the
             // result is null and the call throws NullReferenceException.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 14,
-                    parameterList: new object[] { (object)echoString },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 14,
+                    parameters: new object[] { (object)echoString },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -76,12 +76,12 @@ namespace TelmeRixTypesCSharp.Devices
             // AggregateException. No cancel token is passed, so only the connection's own handling
             // can end the wait.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 14,
-                parameterList: new object[] { (object)echoString },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 14,
+                parameters: new object[] { (object)echoString },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -95,12 +95,12 @@ namespace TelmeRixTypesCSharp.Devices
             // negative one, reaches the connection unchanged. Its meaning there is up to the
             // connection.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 14,
-                    parameterList: new object[] { (object)echoString },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 14,
+                    parameters: new object[] { (object)echoString },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
        /// <summary>
@@ -113,12 +113,12 @@ namespace TelmeRixTypesCSharp.Devices
             // form of echo without a timeout. Callers catching specific exceptions must unwrap
             // InnerException here.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 14,
-                parameterList: new object[] { (object)echoString },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 14,
+                parameters: new object[] { (object)echoString },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -131,12 +131,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Same function class 14 as echo. Only the type argument differs, so the reply is
             // requested as string instead of byte[].
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                     functionClassNo: 14,
-                     parameterList: new object[] { (object)echoString },
-                     clientId: clientIdSource_,
-                     target: clientIdTarget_,
+                     functionId: 14,
+                     parameters: new object[] { (object)echoString },
+                     srcId: clientIdSource_,
+                     dstId: clientIdTarget_,
                      timeout: null,
-                     cancel: FSharpOption<CancellationToken>.Some(cancel)
+                     cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -149,12 +149,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Blocks the calling thread until the reply arrives. Failures surface as
             // AggregateException because of .Result.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 14,
-                parameterList: new object[] { (object)echoString },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 14,
+                parameters: new object[] { (object)echoString },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -168,12 +168,12 @@ namespace TelmeRixTypesCSharp.Devices
             // exceptions pass through this method's own state machine. The result and the
             // exceptions seen by the awaiting caller are the same.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                    functionClassNo: 14,
-                    parameterList: new object[] { (object)echoString },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 14,
+                    parameters: new object[] { (object)echoString },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -185,12 +185,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Blocking text form with a timeout. Failures come wrapped in AggregateException.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 14,
-                parameterList: new object[] { (object)echoString },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 14,
+                parameters: new object[] { (object)echoString },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -203,12 +203,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Function class 105 takes no parameters, so the empty array is required, not a
             // placeholder. No filter argument is sent by any overload here.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 105,
-                    parameterList: new object[] { },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 105,
+                    parameters: new object[] { },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: null,
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -220,12 +220,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Blocking form. The original exception is rethrown via GetAwaiter().GetResult().
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 105,
-                parameterList: new object[] { },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 105,
+                parameters: new object[] { },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -237,12 +237,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same request as the overload without a timeout, bounded by the given timeout value.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 105,
-                    parameterList: new object[] { },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 105,
+                    parameters: new object[] { },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -254,12 +254,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Failures surface as AggregateException because of .Result.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 105,
-                parameterList: new object[] { },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 105,
+                parameters: new object[] { },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -272,12 +272,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Requests the tag list as string. The conversion from the reply is done by the
             // connection according to the type argument.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                     functionClassNo: 105,
-                     parameterList: new object[] { },
-                     clientId: clientIdSource_,
-                     target: clientIdTarget_,
+                     functionId: 105,
+                     parameters: new object[] { },
+                     srcId: clientIdSource_,
+                     dstId: clientIdTarget_,
                      timeout: null,
-                     cancel: FSharpOption<CancellationToken>.Some(cancel)
+                     cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -290,12 +290,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Blocking, no timeout and no cancel token: the wait ends only when the connection
             // completes the task.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 105,
-                parameterList: new object[] { },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 105,
+                parameters: new object[] { },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -307,12 +307,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Text form with both a timeout and a cancel token forwarded.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                    functionClassNo: 105,
-                    parameterList: new object[] { },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 105,
+                    parameters: new object[] { },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -324,12 +324,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Failures surface as AggregateException because of .Result.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 105,
-                parameterList: new object[] { },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 105,
+                parameters: new object[] { },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -342,12 +342,12 @@ namespace TelmeRixTypesCSharp.Devices
             // The task is returned without awaiting, so exceptions thrown while building the call
             // also end up inside the task, not thrown from this method.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 92,
-                    parameterList: new object[] { (object)offset, (object)type },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 92,
+                    parameters: new object[] { (object)offset, (object)type },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -359,12 +359,12 @@ namespace TelmeRixTypesCSharp.Devices
             // The values stay uint after boxing. A receiver expecting another integer type would
             // see a type mismatch, not a conversion.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 92,
-                parameterList: new object[] { (object)offset, (object)type },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 92,
+                parameters: new object[] { (object)offset, (object)type },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -374,12 +374,12 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> getDataFileAsync(uint offset, uint type , int timeout, CancellationToken cancel )
         {
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 92,
-                    parameterList: new object[] { (object)offset, (object)type },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 92,
+                    parameters: new object[] { (object)offset, (object)type },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -389,12 +389,12 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] getDataFile(uint offset, uint type, int timeout )
         {
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 92,
-                parameterList: new object[] { (object)offset, (object)type },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 92,
+                parameters: new object[] { (object)offset, (object)type },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -404,12 +404,12 @@ namespace TelmeRixTypesCSharp.Devices
         public async Task<string> getDataFile_AsTextAsync(uint offset, uint type, CancellationToken cancel  )
         {
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                     functionClassNo: 92,
-                     parameterList: new object[] { (object)offset, (object)type },
-                     clientId: clientIdSource_,
-                     target: clientIdTarget_,
+                     functionId: 92,
+                     parameters: new object[] { (object)offset, (object)type },
+                     srcId: clientIdSource_,
+                     dstId: clientIdTarget_,
                      timeout: null,
-                     cancel: FSharpOption<CancellationToken>.Some(cancel)
+                     cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -419,12 +419,12 @@ namespace TelmeRixTypesCSharp.Devices
         public string getDataFile_AsText(uint offset, uint type)
         {
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 92,
-                parameterList: new object[] { (object)offset, (object)type },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 92,
+                parameters: new object[] { (object)offset, (object)type },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -434,12 +434,12 @@ namespace TelmeRixTypesCSharp.Devices
         public async Task<string> getDataFile_AsTextAsync(uint offset, uint type , int timeout, CancellationToken cancel )
         {
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                    functionClassNo: 92,
-                    parameterList: new object[] { (object)offset, (object)type },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 92,
+                    parameters: new object[] { (object)offset, (object)type },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -449,12 +449,12 @@ namespace TelmeRixTypesCSharp.Devices
         public string getDataFile_AsText(uint offset, uint type, int timeout )
         {
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 92,
-                parameterList: new object[] { (object)offset, (object)type },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 92,
+                parameters: new object[] { (object)offset, (object)type },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -467,12 +467,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Function class 4. The id array is passed as a single parameter, so an empty array is
             // still sent as one argument.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 4,
-                    parameterList: new object[] { (object)id },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 4,
+                    parameters: new object[] { (object)id },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -484,12 +484,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Blocking form. The original exception is rethrown via GetAwaiter().GetResult().
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 4,
-                parameterList: new object[] { (object)id },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 4,
+                parameters: new object[] { (object)id },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -501,12 +501,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same request as identifierAsync, bounded by the given timeout.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 4,
-                    parameterList: new object[] { (object)id },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 4,
+                    parameters: new object[] { (object)id },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -518,12 +518,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Failures surface as AggregateException because of .Result.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 4,
-                parameterList: new object[] { (object)id },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 4,
+                parameters: new object[] { (object)id },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -535,12 +535,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Requests the identification reply as string.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                     functionClassNo: 4,
-                     parameterList: new object[] { (object)id },
-                     clientId: clientIdSource_,
-                     target: clientIdTarget_,
+                     functionId: 4,
+                     parameters: new object[] { (object)id },
+                     srcId: clientIdSource_,
+                     dstId: clientIdTarget_,
                      timeout: null,
-                     cancel: FSharpOption<CancellationToken>.Some(cancel)
+                     cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -552,12 +552,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Blocking text form. Failures come wrapped in AggregateException.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 4,
-                parameterList: new object[] { (object)id },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 4,
+                parameters: new object[] { (object)id },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -569,12 +569,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Text form with both a timeout and a cancel token forwarded.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                    functionClassNo: 4,
-                    parameterList: new object[] { (object)id },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 4,
+                    parameters: new object[] { (object)id },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -586,12 +586,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Failures surface as AggregateException because of .Result.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 4,
-                parameterList: new object[] { (object)id },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 4,
+                parameters: new object[] { (object)id },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -604,12 +604,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Function class 5 returns F# Unit. The task completes with no value, only to signal
             // that the keep-alive was answered or failed.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 5,
-                    parameterList: new object[] { },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 5,
+                    parameters: new object[] { },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -620,12 +620,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void keepAlive()
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 5,
-                parameterList: new object[] { },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 5,
+                parameters: new object[] { },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -638,12 +638,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Keep-alive bounded by the timeout. The blocking counterpart uses Wait(), so its
             // failures arrive as AggregateException.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 5,
-                    parameterList: new object[] { },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 5,
+                    parameters: new object[] { },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -654,12 +654,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void keepAlive(int timeout )
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 5,
-                parameterList: new object[] { },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 5,
+                parameters: new object[] { },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Wait();
         }
 
@@ -672,12 +672,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Function class 15. The parameter order notifyNumber, arg2 is part of the call. arg2
             // is sent as one byte array, as the summary notes.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 15,
-                    parameterList: new object[] { (object)notifyNumber, (object)arg2 },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 15,
+                    parameters: new object[] { (object)notifyNumber, (object)arg2 },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -688,12 +688,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 15,
-                parameterList: new object[] { (object)notifyNumber, (object)arg2 },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 15,
+                parameters: new object[] { (object)notifyNumber, (object)arg2 },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -705,12 +705,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same request as notifyFunctionAsync, bounded by the given timeout.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 15,
-                    parameterList: new object[] { (object)notifyNumber, (object)arg2 },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 15,
+                    parameters: new object[] { (object)notifyNumber, (object)arg2 },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -721,12 +721,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout )
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 15,
-                parameterList: new object[] { (object)notifyNumber, (object)arg2 },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 15,
+                parameters: new object[] { (object)notifyNumber, (object)arg2 },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Wait();
         }
 
@@ -739,12 +739,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Function class 99. routeInfo is forwarded as one byte array parameter, and the reply
             // is returned as bytes.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 99,
-                    parameterList: new object[] { (object)routeInfo },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 99,
+                    parameters: new object[] { (object)routeInfo },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -756,12 +756,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Blocking form. The original exception is rethrown via GetAwaiter().GetResult().
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 99,
-                parameterList: new object[] { (object)routeInfo },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 99,
+                parameters: new object[] { (object)routeInfo },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -773,12 +773,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same request as routeAsync, bounded by the given timeout.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                    functionClassNo: 99,
-                    parameterList: new object[] { (object)routeInfo },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 99,
+                    parameters: new object[] { (object)routeInfo },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -790,12 +790,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Failures surface as AggregateException because of .Result.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<byte[]>(
-                functionClassNo: 99,
-                parameterList: new object[] { (object)routeInfo },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 99,
+                parameters: new object[] { (object)routeInfo },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -807,12 +807,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Requests the routing reply as string.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                     functionClassNo: 99,
-                     parameterList: new object[] { (object)routeInfo },
-                     clientId: clientIdSource_,
-                     target: clientIdTarget_,
+                     functionId: 99,
+                     parameters: new object[] { (object)routeInfo },
+                     srcId: clientIdSource_,
+                     dstId: clientIdTarget_,
                      timeout: null,
-                     cancel: FSharpOption<CancellationToken>.Some(cancel)
+                     cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -824,12 +824,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Blocking text form. Failures come wrapped in AggregateException.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 99,
-                parameterList: new object[] { (object)routeInfo },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 99,
+                parameters: new object[] { (object)routeInfo },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -841,12 +841,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Text form with both a timeout and a cancel token forwarded.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                    functionClassNo: 99,
-                    parameterList: new object[] { (object)routeInfo },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 99,
+                    parameters: new object[] { (object)routeInfo },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -858,12 +858,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Failures surface as AggregateException because of .Result.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<string>(
-                functionClassNo: 99,
-                parameterList: new object[] { (object)routeInfo },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 99,
+                parameters: new object[] { (object)routeInfo },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Result;
         }
 
@@ -876,12 +876,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Function class 100. Per the summary, each call replaces the setup for the client
             // rather than adding to it, so the array must hold the full setup.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 100,
-                    parameterList: new object[] { (object)notificationSetup },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 100,
+                    parameters: new object[] { (object)notificationSetup },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -892,12 +892,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void setClientNotificationSetup(byte[] notificationSetup)
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 100,
-                parameterList: new object[] { (object)notificationSetup },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 100,
+                parameters: new object[] { (object)notificationSetup },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -909,12 +909,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same request as setClientNotificationSetupAsync, bounded by the given timeout.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 100,
-                    parameterList: new object[] { (object)notificationSetup },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 100,
+                    parameters: new object[] { (object)notificationSetup },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -925,12 +925,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void setClientNotificationSetup(byte[] notificationSetup, int timeout )
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 100,
-                parameterList: new object[] { (object)notificationSetup },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 100,
+                parameters: new object[] { (object)notificationSetup },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Wait();
         }
 
@@ -943,12 +943,12 @@ namespace TelmeRixTypesCSharp.Devices
             // Function class 7. deviceDetails is forwarded as one byte array, and the call
             // completes with Unit.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 7,
-                    parameterList: new object[] { (object)deviceDetails },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 7,
+                    parameters: new object[] { (object)deviceDetails },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -959,12 +959,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceDetails(byte[] deviceDetails)
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 7,
-                parameterList: new object[] { (object)deviceDetails },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 7,
+                parameters: new object[] { (object)deviceDetails },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: null,
-                cancel: null
+                cancellationToken: null
                 ).GetAwaiter().GetResult();
         }
 
@@ -976,12 +976,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same request as setDeviceDetailsAsync, bounded by the given timeout.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                    functionClassNo: 7,
-                    parameterList: new object[] { (object)deviceDetails },
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    functionId: 7,
+                    parameters: new object[] { (object)deviceDetails },
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -992,12 +992,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceDetails(byte[] deviceDetails, int timeout )
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).ClientFunctionCallTaskAsync<Unit>(
-                functionClassNo: 7,
-                parameterList: new object[] { (object)deviceDetails },
-                clientId: clientIdSource_,
-                target: clientIdTarget_,
+                functionId: 7,
+                parameters: new object[] { (object)deviceDetails },
+                srcId: clientIdSource_,
+                dstId: clientIdTarget_,
                 timeout: FSharpOption<int>.Some(timeout),
-                cancel: null
+                cancellationToken: null
                 ).Wait();
         }
 
@@ -1011,12 +1011,12 @@ namespace TelmeRixTypesCSharp.Devices
             // for example 4294967295 becomes -1. The outcome comes back as a Result rather than an
             // exception.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
-                    tagNo: (int)tagNumber,
-                    floatToSet: value,
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    tagId: (int)tagNumber,
+                    value: value,
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: null,
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -1027,12 +1027,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
-                    tagNo: (int)tagNumber,
-                    floatToSet: value,
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    tagId: (int)tagNumber,
+                    value: value,
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: null,
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                 ).Wait();
         }
 
@@ -1044,12 +1044,12 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same as setTagAsync, with the timeout forwarded. The same uint to int wrap applies.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
-                    tagNo: (int)tagNumber,
-                    floatToSet: value,
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    tagId: (int)tagNumber,
+                    value: value,
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -1060,12 +1060,12 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
             (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
-                    tagNo: (int)tagNumber,
-                    floatToSet: value,
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    tagId: (int)tagNumber,
+                    value: value,
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                 ).Wait();
         }
 
@@ -1078,11 +1078,11 @@ namespace TelmeRixTypesCSharp.Devices
             // Returns the Result as received, leaving the check of success to the caller. The tag
             // number wraps above int.MaxValue, as in setTagAsync.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).GetClientTagTaskAsync(
-                    tagNo : (int)tagNumber,
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    tagId : (int)tagNumber,
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout : null,
-                    cancel : FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken : FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -1095,11 +1095,11 @@ namespace TelmeRixTypesCSharp.Devices
             // Reads Value from the Result after blocking on .Result. Task failures arrive as
             // AggregateException.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).GetClientTagTaskAsync(
-                  tagNo: (int)tagNumber,
-                  clientId: clientIdSource_,
-                  target: clientIdTarget_,
+                  tagId: (int)tagNumber,
+                  srcId: clientIdSource_,
+                  dstId: clientIdTarget_,
                   timeout: null,
-                  cancel: FSharpOption<CancellationToken>.Some(cancel)
+                  cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                   ).Result.Value;
         }
 
@@ -1111,11 +1111,11 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Same as getTagAsync, with the timeout forwarded.
             return await (mcu_.cnn as ITelmeRixClientCommunicationCS).GetClientTagTaskAsync(
-                    tagNo: (int)tagNumber,
-                    clientId: clientIdSource_,
-                    target: clientIdTarget_,
+                    tagId: (int)tagNumber,
+                    srcId: clientIdSource_,
+                    dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
-                    cancel: FSharpOption<CancellationToken>.Some(cancel)
+                    cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                     );
         }
 
@@ -1128,11 +1128,11 @@ namespace TelmeRixTypesCSharp.Devices
             // Blocking form with a timeout. It reads Value from the Result, and task failures
             // arrive as AggregateException.
             return (mcu_.cnn as ITelmeRixClientCommunicationCS).GetClientTagTaskAsync(
-                  tagNo: (int)tagNumber,
-                  clientId: clientIdSource_,
-                  target: clientIdTarget_,
+                  tagId: (int)tagNumber,
+                  srcId: clientIdSource_,
+                  dstId: clientIdTarget_,
                   timeout: FSharpOption<int>.Some(timeout),
-                  cancel: FSharpOption<CancellationToken>.Some(cancel)
+                  cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
                   ).Result.Value;
         }
 

@@ -4,8 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.FSharp.Collections;
 using ZenroTra;
-using TelmeRixTypesCSharp.TelmeRixAdapters;
-using TelmeRixTypesCSharp.Devices.Hardware;
 namespace TelmeRixTypesCSharp.Devices
 {
 /// <summary>

@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Reads tag 105 and blocks the calling thread until the device link answers. Passing null

@@ -5,7 +5,7 @@ using ZenroTra;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Reads tag 135. Every accessor in this class maps to one fixed tag number, so that number

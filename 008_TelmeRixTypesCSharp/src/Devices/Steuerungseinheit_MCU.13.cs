@@ -7,7 +7,7 @@ namespace TelmeRixTypesCSharp.Devices
     using ZenroTra;
     using Unit = Microsoft.FSharp.Core.Unit;
     
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
     
         /// <summary><para> see description below. </para> <para> @Devices/Steuerungseinheit_MCU/error = See description of @error in items 'Steuerungseinheit60W (variable 28)' or 'Steuerungseinheit120W (variable 27)'. Process variable. To use for: Error. Write: no. Unit: - </para><para> @Devices/Steuerungseinheit_MCU/error = See description of @error in items 'Steuerungseinheit60W (variable 28)' or 'Steuerungseinheit120W (variable 27)'. Process variable. To use for: Error. Write: no. Unit: - </para>  </summary>

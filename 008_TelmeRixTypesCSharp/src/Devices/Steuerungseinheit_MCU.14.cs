@@ -5,9 +5,9 @@ namespace TelmeRixTypesCSharp.Devices
     using ZenroTra;
     using System.Threading;
 
-    public partial class Steuerungseinheit_MCU : ZenroTra.IWeldOsControlUnit, global::System.IDisposable
+    public partial class Steuerungseinheit_MCU : global::System.IDisposable
     {
-        #region Implementation Interface ZenroTra.IWeldOsControlUnit
+        #region Implementation
 
         /// <summary>
         /// Tag 182 has no setter overload that takes only a cancellation token. Every other tag
@@ -32,7 +32,7 @@ namespace TelmeRixTypesCSharp.Devices
             // The type argument must match the type the tag carries on the link. All tags in this
             // region, 182 to 196, are read and written as Single, including the ones that act as
             // flags.
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(182, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(182, null, null).GetAwaiter();
             // Calling synchronously over an async call can deadlock on a thread that has a
             // single-threaded synchronization context, such as a UI thread, if the awaited task
             // needs to resume on that context.
@@ -45,7 +45,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Single get_touchsensing_start(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(182, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(182, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -78,13 +78,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Single get_touchsensing_signal()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(183, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(183, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_touchsensing_signal(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(183, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(183, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -110,13 +110,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Single get_m1motorcurrent()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(184, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(184, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_m1motorcurrent(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(184, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(184, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -134,13 +134,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_m2motorcurrent()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(185, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(185, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_m2motorcurrent(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(185, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(185, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -158,13 +158,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_m3motorcurrent()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(186, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(186, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_m3motorcurrent(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(186, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(186, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -186,13 +186,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_coolertemp()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(187, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(187, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_coolertemp(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(187, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(187, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -213,13 +213,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_coolerflow()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(188, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(188, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_coolerflow(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(188, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(188, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -241,13 +241,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_touchsensitivity()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(189, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(189, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_touchsensitivity(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(189, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(189, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -269,13 +269,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_process_active()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(190, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(190, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_process_active(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(190, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(190, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -296,13 +296,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_ito()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(191, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(191, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_ito(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(191, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(191, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -324,13 +324,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_processlimiter_active()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(192, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(192, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_processlimiter_active(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(192, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(192, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -351,13 +351,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_displayReplacedSynergiclines()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(193, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(193, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_displayReplacedSynergiclines(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(193, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(193, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -379,13 +379,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_feederRequired()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(194, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(194, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_feederRequired(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(194, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(194, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -407,13 +407,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public Single get_powerModuleRequired()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(195, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(195, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
         public Single get_powerModuleRequired(System.Int32 timeout, System.Threading.CancellationToken cancel)
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(195, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(195, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -438,7 +438,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Single get_teachmode_start()
         {
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(196, null, null).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(196, null, null).GetAwaiter();
             return t.GetResult().Value;
         }
 
@@ -446,7 +446,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // If the token is cancelled, the exception surfaces through GetResult rather than as a
             // normal return value.
-            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(196, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            var t = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(196, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return t.GetResult().Value;
         }
         #endregion

@@ -5,7 +5,7 @@ using ZenroTra;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Writes the ignition distance to tag 197 and blocks the calling thread until the bus task

@@ -5,8 +5,7 @@ using Microsoft.FSharp.Core;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    [Serializable]
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
 
         #region private tags SC

@@ -1,4 +1,3 @@
-using TelmeRix.DataContracts;
 using System;
 using System.Threading;
 using Microsoft.FSharp.Core;
@@ -6,7 +5,7 @@ using ZenroTra;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Tag 241 is this setting's address on the control unit. The setter and both getters must

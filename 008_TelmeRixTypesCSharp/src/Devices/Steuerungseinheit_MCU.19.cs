@@ -6,8 +6,7 @@ using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
 
     [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.ObjectType)]
-    [global::System.Serializable]
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, global::System.IDisposable
+    public partial class Steuerungseinheit_MCU : global::System.IDisposable
     {
         /// <summary>
         /// Every setter has two overloads that differ only in the timeout slot. This one passes

@@ -5,7 +5,7 @@ using System.Threading;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Reads tag 270 and blocks the calling thread until the exchange finishes. Passing null

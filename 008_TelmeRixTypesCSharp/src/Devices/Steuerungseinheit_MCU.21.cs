@@ -4,7 +4,7 @@ using System;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         #region Auto Tags
 

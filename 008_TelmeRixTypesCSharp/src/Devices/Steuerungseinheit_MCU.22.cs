@@ -10,7 +10,7 @@ namespace TelmeRixTypesCSharp.Devices
     using Microsoft.FSharp.Core;
     using ZenroTra;
 
-    public partial class Steuerungseinheit_MCU: IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU: IDisposable
     {
         #region Properties
         /// <summary>

@@ -9,7 +9,7 @@ using ZenroTra;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         #region Members
         /// <summary>
@@ -38,7 +38,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // The type argument float must match the type the device reports for this tag, because
             // the read is generic over the value type.
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(329, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(329, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         /// <summary>
@@ -47,7 +47,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_mig_sensor_gasfactor(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(329, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(329, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -73,7 +73,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_mig_sensor_gfout()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(330, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(330, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         /// <summary>
@@ -81,7 +81,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_mig_sensor_gfout(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(330, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(330, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -104,12 +104,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_penetration_stabilizer_status()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(331, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(331, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_penetration_stabilizer_status(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(331, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(331, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -131,12 +131,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arc_length_stabilizer_status()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(332, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(332, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_arc_length_stabilizer_status(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(332, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(332, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -159,12 +159,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_TIG_Resulting_Trigger_Mode()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(333, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(333, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_TIG_Resulting_Trigger_Mode(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(333, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(333, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -186,12 +186,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_RC_Foot_Connected()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(334, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(334, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_RC_Foot_Connected(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(334, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(334, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -213,12 +213,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_heat_control_trigger()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(335, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(335, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_heat_control_trigger(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(335, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(335, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -241,12 +241,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_stop_request_counter()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(336, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(336, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_stop_request_counter(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(336, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(336, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -268,12 +268,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_twin_sync_active()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(337, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(337, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_twin_sync_active(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(337, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(337, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -295,12 +295,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_pm_imax()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(338, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(338, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_pm_imax(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(338, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(338, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -322,12 +322,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_pm_stickimax()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(339, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(339, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_pm_stickimax(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(339, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(339, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -349,12 +349,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_pushpull_system()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(340, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(340, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_pushpull_system(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(340, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(340, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -376,12 +376,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_ac_value_correction_enable()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(341, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(341, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_ac_value_correction_enable(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(341, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(341, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -403,12 +403,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_weldingspeed()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(342, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(342, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_weldingspeed(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(342, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(342, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
 
@@ -431,12 +431,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_synrevisionstamp()
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(343, null, null).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(343, null, null).GetAwaiter().GetResult();
             return result.Value;
         }
         public float get_synrevisionstamp(int timeout, System.Threading.CancellationToken cancel)
         {
-            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(343, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+            var result = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(343, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
             return result.Value;
         }
         #endregion

@@ -5,7 +5,7 @@ using ZenroTra;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-	public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+	public partial class Steuerungseinheit_MCU : IDisposable
 	{
 		/// <summary>
 		/// Every accessor in this part reaches the device through cnn cast to

@@ -6,7 +6,7 @@ using ZenroTra;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
             /// <summary>
             /// Tag 358 is read here. Its neighbours use the tags that follow it, one per value.
@@ -15,7 +15,7 @@ namespace TelmeRixTypesCSharp.Devices
             {
                 // GetResult blocks the calling thread until the link answers. Any exception from
                 // the task comes back here unwrapped, not inside an AggregateException.
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(358, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(358, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 // Value is read without checking the Result first. Whatever Value does when the
                 // read did not succeed is what the caller sees.
                 return (float)r.Value;
@@ -30,7 +30,7 @@ namespace TelmeRixTypesCSharp.Devices
                 // A default FSharpOption<int> is null, which F# reads as None, so this write
                 // passes no timeout of its own. Only the token is passed on, and the write waits
                 // as long as the link's own rules allow.
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(359, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(359, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 // Reading Value is what ends the call. Unit carries no data, so the discard keeps
                 // only the effect of touching Value on the returned Result.
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
@@ -43,7 +43,7 @@ namespace TelmeRixTypesCSharp.Devices
             {
                 // The timeout is passed as given, with no check. Its unit and the meaning of zero
                 // or negative values are up to the link.
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(359, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(359, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             /// <summary>
@@ -54,7 +54,7 @@ namespace TelmeRixTypesCSharp.Devices
             {
                 // Passing null for both options sends None for the timeout and for the token. This
                 // read cannot be cancelled from here and waits as long as the link allows.
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(359, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(359, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             /// <summary>
@@ -62,7 +62,7 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public float get_CEL_hotstarttime(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(359, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(359, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -73,22 +73,22 @@ namespace TelmeRixTypesCSharp.Devices
             {
                 // The write passes None for the timeout and only the token, the same as every
                 // one-argument setter in this file.
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(360, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(360, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_CEL_maincurrent(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(360, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(360, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_CEL_maincurrent()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(360, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(360, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_CEL_maincurrent(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(360, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(360, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -97,22 +97,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_TIG_Gaspreflow(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(361, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(361, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_TIG_Gaspreflow(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(361, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(361, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_TIG_Gaspreflow()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(361, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(361, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_TIG_Gaspreflow(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(361, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(361, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -121,22 +121,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_TIG_Gaspostflow(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(362, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(362, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_TIG_Gaspostflow(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(362, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(362, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_TIG_Gaspostflow()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(362, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(362, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_TIG_Gaspostflow(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(362, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(362, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -146,22 +146,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_TFTP_Activity(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(363, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(363, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_TFTP_Activity(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(363, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(363, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_TFTP_Activity()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(363, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(363, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_TFTP_Activity(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(363, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(363, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -171,22 +171,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_LM_U(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(364, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(364, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_LM_U(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(364, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(364, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_LM_U()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(364, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(364, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_LM_U(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(364, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(364, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -195,22 +195,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_LM_I(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(365, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(365, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_LM_I(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(365, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(365, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_LM_I()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(365, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(365, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_LM_I(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(365, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(365, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -219,22 +219,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_LM_vD(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(366, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(366, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_LM_vD(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(366, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(366, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_LM_vD()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(366, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(366, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_LM_vD(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(366, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(366, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -244,22 +244,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_Synergic_Control(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(367, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(367, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_Synergic_Control(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(367, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(367, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_Synergic_Control()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(367, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(367, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_Synergic_Control(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(367, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(367, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -268,22 +268,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_MCU_temperature(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(368, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(368, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_MCU_temperature(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(368, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(368, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_MCU_temperature()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(368, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(368, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_MCU_temperature(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(368, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(368, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -292,22 +292,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_TIG_waveform_pulse(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(369, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(369, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_TIG_waveform_pulse(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(369, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(369, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_TIG_waveform_pulse()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(369, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(369, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_TIG_waveform_pulse(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(369, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(369, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -316,22 +316,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_TIG_waveform_background(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(370, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(370, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_TIG_waveform_background(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(370, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(370, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_TIG_waveform_background()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(370, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(370, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_TIG_waveform_background(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(370, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(370, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -341,22 +341,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_coolerAllowed(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(371, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(371, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_coolerAllowed(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(371, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(371, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_coolerAllowed()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(371, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(371, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_coolerAllowed(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(371, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(371, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -365,22 +365,22 @@ namespace TelmeRixTypesCSharp.Devices
             /// </summary>
             public void set_start_Slave_Cooler(System.Single value, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(372, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(372, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_start_Slave_Cooler(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(372, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(372, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public float get_start_Slave_Cooler()
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(372, null, null).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(372, null, null).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
             public float get_start_Slave_Cooler(System.Int32 timeout, CancellationToken cancel)
             {
-                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(372, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<float> r = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(372, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 return (float)r.Value;
             }
 
@@ -391,14 +391,14 @@ namespace TelmeRixTypesCSharp.Devices
             {
                 // Like the other setters, this passes None for the timeout and relies on the token
                 // alone to stop early.
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(373, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(373, value, default, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
             public void set_slave_error(System.Single value, System.Int32 timeout, CancellationToken cancel)
             {
                 // This is the bounded form of the write to tag 373. The timeout is wrapped in Some
                 // and passed as given.
-                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<float>(373, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+                ZenroTra.Result<Microsoft.FSharp.Core.Unit> r = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(373, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
                 _ = (Microsoft.FSharp.Core.Unit)r.Value;
             }
     }

@@ -9,7 +9,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// <summary>
     /// Steuerungseinheit MCU
     /// </summary>
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Slave Error (internal calculations value)   

@@ -4,7 +4,7 @@ namespace TelmeRixTypesCSharp.Devices
     using Microsoft.FSharp.Core;
     using ZenroTra;
 
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         public float get_edge_detection_wiresense(int timeout, System.Threading.CancellationToken cancel)
         {

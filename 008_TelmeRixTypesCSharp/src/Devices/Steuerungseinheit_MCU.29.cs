@@ -5,7 +5,7 @@ using System.Threading;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
 		// ENDOF UPDATE ########## DO NOT CHANGE THIS LINE!!! ##########
 		#region Implementations

@@ -12,7 +12,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// <summary>
     /// <para>  Implements the wire communication for the Steuerungseinheit_MCU</para>
     /// </summary>
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit
+    public partial class Steuerungseinheit_MCU
     {
         #region Frame types and pragma
 
@@ -371,7 +371,7 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_fd_limiter()
         {
             // If the read yields None, taking Value throws rather than returning a default float.
-            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(1, null, null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(1, null, null).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_fd_limiter(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(1, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(1, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -402,12 +402,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_cooler_filtertime()
         {
-            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(2, null, null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(2, null, null).GetAwaiter().GetResult().Value;
         }
 
         public float get_cooler_filtertime(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(2, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(2, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -428,12 +428,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_main_processphase()
         {
-            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(3, null, null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(3, null, null).GetAwaiter().GetResult().Value;
         }
 
         public float get_main_processphase(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<float>(3, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(3, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         #endregion

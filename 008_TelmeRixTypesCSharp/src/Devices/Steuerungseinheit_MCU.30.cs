@@ -1,6 +1,6 @@
 namespace TelmeRixTypesCSharp.Devices {
     /// <summary>Steuerungseinheit_MCU Devicetype for Device Steuerungseinheit_MCU</summary>
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, System.IDisposable {
+    public partial class Steuerungseinheit_MCU : System.IDisposable {
 
         /// <summary>set function for Steuerungseinheit_MCU.powersource_type</summary>
         /// <param name="value">The new value</param>

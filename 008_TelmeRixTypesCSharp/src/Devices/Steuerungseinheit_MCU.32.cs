@@ -7,7 +7,7 @@ using Microsoft.FSharp.Collections;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         #region Prozessleistung Regelung
 

@@ -2,17 +2,16 @@ namespace TelmeRixTypesCSharp.Devices
 {
 using System;
 using Microsoft.FSharp.Core;
-using static TelmeRixTypes;
+using TelmeRixTypes;
 using static Microsoft.FSharp.Core.OptimizedClosures;
 using static ZenroTra.Logging;
 using System.Threading;
 using ZenroTra;
-using TelmeRixTypesCSharp.System;
 
     /// <summary>
     ///Object to read and write tags in a type save manner
     ///</summary>
-    public partial class Steuerungseinheit_MCU : System.IDisposable, IWeldOsControlUnit
+    public partial class Steuerungseinheit_MCU : System.IDisposable
     {
         /// <summary>
         /// Writes tag 4 and blocks the calling thread until the control unit's reply arrives.
@@ -24,7 +23,7 @@ using TelmeRixTypesCSharp.System;
             // GetAwaiter().GetResult() is used instead of .Result so that a failure surfaces as
             // its original exception rather than wrapped in an AggregateException. Blocking here
             // can deadlock if the caller runs on a context that the async call needs to resume on.
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(4, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(4, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             // Reading Value forces the outcome of the write to be evaluated, so a failed write is
             // not silently dropped. The local itself is never read.
             var ures = res.GetResult().Value;
@@ -37,7 +36,7 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_FdBackStart(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(4, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(4, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
@@ -51,7 +50,7 @@ using TelmeRixTypesCSharp.System;
             // The tag number is the only thing that ties this accessor to a device setting. Every
             // get/set pair for one setting must use the same number. The numbers run 4 to 18 in
             // the order of the members in this file.
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(4, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(4, null, null).GetAwaiter();
             // The value is returned exactly as the device reports it. No range or unit check
             // happens on this side.
             var value = res.GetResult().Value;
@@ -64,7 +63,7 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public System.Single get_FdBackStart(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(4, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(4, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -75,13 +74,13 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_TorchSwitch(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(5, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(5, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_TorchSwitch(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(5, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(5, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
@@ -91,14 +90,14 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public System.Single get_TorchSwitch()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(5, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(5, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_TorchSwitch(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(5, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(5, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -109,27 +108,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_rv_wire(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(6, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(6, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_rv_wire(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(6, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(6, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_rv_wire()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(6, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(6, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_rv_wire(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(6, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(6, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -140,27 +139,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_gas1output(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(7, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(7, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_gas1output(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(7, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(7, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_gas1output()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(7, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(7, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_gas1output(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(7, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(7, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -172,27 +171,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_matMin(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(8, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(8, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_matMin(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(8, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(8, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_matMin()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(8, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(8, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_matMin(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(8, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(8, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -202,27 +201,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_matMax(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(9, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(9, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_matMax(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(9, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(9, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_matMax()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(9, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(9, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_matMax(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(9, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(9, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -233,27 +232,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_Material_commandvalue(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(10, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(10, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_Material_commandvalue(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(10, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(10, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_Material_commandvalue()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(10, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(10, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_Material_commandvalue(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(10, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(10, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -264,27 +263,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_IrecommMin(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(11, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(11, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_IrecommMin(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(11, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(11, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_IrecommMin()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(11, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(11, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_IrecommMin(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(11, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(11, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -294,27 +293,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_IrecommMax(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(12, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(12, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_IrecommMax(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(12, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(12, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_IrecommMax()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(12, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(12, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_IrecommMax(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(12, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(12, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -324,27 +323,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_Current_recommValue(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(13, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(13, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_Current_recommValue(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(13, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(13, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_Current_recommValue()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(13, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(13, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_Current_recommValue(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(13, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(13, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -355,27 +354,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_UrecommMin(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(14, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(14, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_UrecommMin(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(14, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(14, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_UrecommMin()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(14, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(14, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_UrecommMin(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(14, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(14, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -385,27 +384,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_UrecommMax(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(15, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(15, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_UrecommMax(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(15, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(15, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_UrecommMax()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(15, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(15, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_UrecommMax(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(15, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(15, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -415,27 +414,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_Voltage_recommValue(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(16, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(16, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_Voltage_recommValue(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(16, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(16, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_Voltage_recommValue()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(16, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(16, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_Voltage_recommValue(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(16, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(16, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -445,27 +444,27 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_Start_Arclength_correction(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(17, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(17, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_Start_Arclength_correction(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(17, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(17, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
 
         public System.Single get_Start_Arclength_correction()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(17, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(17, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
 
         public System.Single get_Start_Arclength_correction(int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(17, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(17, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }
@@ -475,13 +474,13 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public void set_End_Arclength_correction(System.Single value, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(18, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(18, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
         public void set_End_Arclength_correction(System.Single value, int timeout, CancellationToken cancel)
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync<System.Single>(18, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).SetTagTaskAsync(18, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var ures = res.GetResult().Value;
         }
 
@@ -492,7 +491,7 @@ using TelmeRixTypesCSharp.System;
         /// </summary>
         public System.Single get_End_Arclength_correction()
         {
-            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync<System.Single>(18, null, null).GetAwaiter();
+            var res = ((ITelmeRixCommunicationCS)cnn).GetTagTaskAsync(18, null, null).GetAwaiter();
             var value = res.GetResult().Value;
             return value;
         }

@@ -5,7 +5,7 @@ namespace TelmeRixTypesCSharp.Devices
   using ZenroTra;
   using Microsoft.FSharp.Core;
 
-  public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+  public partial class Steuerungseinheit_MCU : IDisposable
   {
 
     #region keine Flags gefunden

@@ -9,7 +9,7 @@ namespace TelmeRixTypesCSharp.Devices
     using TimeoutI32 = FSharpOption<Int32>;
     using CancelationTokenOption = FSharpOption<System.Threading.CancellationToken>;
 
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         #region sc_arclength_control (ataga)
         /// <summary>

@@ -7,8 +7,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     using ZenroTra;
 
-    [Serializable]
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         #region =Synchropulse parameters=
 

@@ -4,7 +4,7 @@ using Microsoft.FSharp.Core;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Writes the lower limit stored under tag 63, the same tag that get_ITIG_min reads. Each

@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 namespace TelmeRixTypesCSharp.Devices
 {	
 	public partial class Steuerungseinheit_MCU
-		: IWeldOsControlUnit, IDisposable
+		: IDisposable
 	{
 		/// <summary>
 		/// Reads tag 90 with an explicit timeout and cancellation token. Tag numbers are fixed per

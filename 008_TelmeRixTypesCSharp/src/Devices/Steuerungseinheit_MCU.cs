@@ -6,7 +6,7 @@ namespace TelmeRixTypesCSharp.Devices
 {
     [Serializable]
     [CompilationMapping(SourceConstructFlags.ObjectType)]
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         /// <summary>
         /// Connection that carries every call in this class. Each method casts it to

@@ -4,7 +4,7 @@ using Microsoft.FSharp.Core;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public partial class Steuerungseinheit_MCU : IWeldOsControlUnit, IDisposable
+    public partial class Steuerungseinheit_MCU : IDisposable
     {
         #region Member
         public float hourmeterpoweron 

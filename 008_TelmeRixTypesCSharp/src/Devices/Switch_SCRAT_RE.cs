@@ -63,9 +63,9 @@ namespace TelmeRixTypesCSharp.Devices
             // Every call carries sourceId and targetId as addresses. A null timeout is
             // FSharpOption None and lets the connection apply its own default.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint)0x0eUL,
+                0x0e,
                 new [] {echoString},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The blocking form passes no cancellation and waits on the calling thread until the
             // device answers or the call fails.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x0eUL,
+                0x0e,
                 new[] { echoString },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).GetAwaiter().GetResult();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).GetAwaiter().GetResult();
         }
 
 
@@ -93,9 +93,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The timeout is passed as Some(timeout), so any int is forwarded as given. That
             // includes zero and negative values.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x0eUL,
+                0x0e,
                 new [] {echoString},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -108,9 +108,9 @@ namespace TelmeRixTypesCSharp.Devices
             // .Result wraps a failure in an AggregateException, unlike the overload without a
             // timeout.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x0eUL,
+                0x0e,
                 new[] { echoString },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
 
@@ -123,9 +123,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The text form sends the same function id 0x0e as echo. Only the requested result
             // type, string instead of byte[], differs.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint)0x0eUL,
+                0x0e,
                 new [] {echoString},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -138,9 +138,9 @@ namespace TelmeRixTypesCSharp.Devices
             // .Result wraps a failure in an AggregateException, while echo(byte[]) uses
             // GetAwaiter().GetResult() and rethrows the original exception.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x0eUL,
+                0x0e,
                 new[] { echoString },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).Result;
         }
 
 
@@ -151,9 +151,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> echo_AsTextAsync(byte[] echoString, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x0eUL,
+                0x0e,
                 new [] {echoString},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -164,9 +164,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string echo_AsText(byte[] echoString, int timeout)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x0eUL,
+                0x0e,
                 new[] { echoString },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
         /// <summary>
@@ -179,9 +179,9 @@ namespace TelmeRixTypesCSharp.Devices
             // would be a uint[], not an array of object. diagnoseType values outside those listed
             // in the summary are passed through unchecked.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint)0x79UL,
+                0x79,
                 new object[] {diagnoseType},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -192,9 +192,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] getDiagnoseData(uint diagnoseType)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x79UL,
+                0x79,
                 new object[] { diagnoseType },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).GetAwaiter().GetResult();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).GetAwaiter().GetResult();
         }
 
 
@@ -205,9 +205,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> getDiagnoseDataAsync(uint diagnoseType, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x79UL,
+                0x79,
                 new object[] {diagnoseType},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -218,9 +218,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] getDiagnoseData(uint diagnoseType, int timeout)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x79UL,
+                0x79,
                 new object[] { diagnoseType },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
 
@@ -234,9 +234,9 @@ namespace TelmeRixTypesCSharp.Devices
             // the requested result type, string instead of byte[], differs, so both ids must be
             // kept in step.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint)0x79UL,
+                0x79,
                 new object[] {diagnoseType},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -247,9 +247,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string getDiagnoseData_AsText(uint diagnoseType)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x79UL,
+                0x79,
                 new object[] { diagnoseType },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).Result;
         }
 
 
@@ -260,9 +260,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> getDiagnoseData_AsTextAsync(uint diagnoseType, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x79UL,
+                0x79,
                 new object[] {diagnoseType},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -273,9 +273,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string getDiagnoseData_AsText(uint diagnoseType, int timeout)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x79UL,
+                0x79,
                 new object[] { diagnoseType },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
         /// <summary>
@@ -286,9 +286,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> identifierAsync(byte[] id,CancellationToken cancel) {
             // id is forwarded unchanged as the only argument of function 0x04.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint)0x04UL,
+                0x04,
                 new [] {id},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -299,9 +299,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] identifier(byte[] id)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x04UL,
+                0x04,
                 new[] { id },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).GetAwaiter().GetResult();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).GetAwaiter().GetResult();
         }
 
 
@@ -312,9 +312,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> identifierAsync(byte[] id, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x04UL,
+                0x04,
                 new [] {id},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -325,9 +325,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] identifier(byte[] id, int timeout)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x04UL,
+                0x04,
                 new[] { id },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
 
@@ -340,9 +340,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The text form sends the same function id 0x04 as identifier. Only the result type
             // differs.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint)0x04UL,
+                0x04,
                 new [] {id},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -353,9 +353,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string identifier_AsText(byte[] id)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x04UL,
+                0x04,
                 new[] { id },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).Result;
         }
 
 
@@ -366,9 +366,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> identifier_AsTextAsync(byte[] id, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x04UL,
+                0x04,
                 new [] {id},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -379,9 +379,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string identifier_AsText(byte[] id, int timeout)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x04UL,
+                0x04,
                 new[] { id },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
         /// <summary>
@@ -392,9 +392,9 @@ namespace TelmeRixTypesCSharp.Devices
             // Keep-alive sends function 0x05 with an empty argument array. The call still goes to
             // targetId from sourceId like every other call.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint)0x05UL,
+                0x05,
                 new object[] {},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -406,9 +406,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The Unit result is awaited only to block until the call completes or throws. Nothing
             // is returned to the caller.
             this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x05UL,
+                0x05,
                 new object[] { },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).GetAwaiter().GetResult();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).GetAwaiter().GetResult();
         }
 
 
@@ -418,9 +418,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Microsoft.FSharp.Core.Unit> keepAliveAsync(int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x05UL,
+                0x05,
                 new object[] {},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -433,9 +433,9 @@ namespace TelmeRixTypesCSharp.Devices
             // failure in an AggregateException. Callers that catch specific exception types must
             // unwrap it here.
             this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x05UL,
+                0x05,
                 new object[] { },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Wait();
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Wait();
         }
 
         /// <summary>
@@ -448,9 +448,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The uint is boxed into an explicit object array next to the byte array. Arguments
             // are sent in this order: notifyNumber first, then arg2.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint)0x0fUL,
+                0x0f,
                 new object[] {notifyNumber, arg2},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -462,9 +462,9 @@ namespace TelmeRixTypesCSharp.Devices
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
             this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x0fUL,
+                0x0f,
                 new object[] { notifyNumber, arg2 },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).GetAwaiter().GetResult();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).GetAwaiter().GetResult();
         }
 
 
@@ -476,9 +476,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Microsoft.FSharp.Core.Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x0fUL,
+                0x0f,
                 new object[] {notifyNumber, arg2},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -492,9 +492,9 @@ namespace TelmeRixTypesCSharp.Devices
             // .Wait() wraps failures in an AggregateException, while the overload without a
             // timeout rethrows the original exception through GetAwaiter().GetResult().
             this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x0fUL,
+                0x0f,
                 new object[] { notifyNumber, arg2 },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Wait();
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Wait();
         }
 
         /// <summary>
@@ -506,9 +506,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> routeAsync(byte[] routeInfo,CancellationToken cancel) {
             // routeInfo is forwarded unchanged as the only argument of function 0x63.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint)0x63UL,
+                0x63,
                 new [] {routeInfo},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -520,9 +520,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] route(byte[] routeInfo)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x63UL,
+                0x63,
                 new[] { routeInfo },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).GetAwaiter().GetResult();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).GetAwaiter().GetResult();
         }
 
 
@@ -534,9 +534,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x63UL,
+                0x63,
                 new [] {routeInfo},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -548,9 +548,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] route(byte[] routeInfo, int timeout)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(
-                (uint) 0x63UL,
+                0x63,
                 new[] { routeInfo },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
 
@@ -564,9 +564,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The text form sends the same function id 0x63 as route. Only the result type
             // differs.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint)0x63UL,
+                0x63,
                 new [] {routeInfo},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -578,9 +578,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string route_AsText(byte[] routeInfo)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x63UL,
+                0x63,
                 new[] { routeInfo },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).Result;
         }
 
 
@@ -592,9 +592,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x63UL,
+                0x63,
                 new [] {routeInfo},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -606,9 +606,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string route_AsText(byte[] routeInfo, int timeout)
         {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(
-                (uint) 0x63UL,
+                0x63,
                 new[] { routeInfo },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Result;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Result;
         }
 
         /// <summary>
@@ -622,9 +622,9 @@ namespace TelmeRixTypesCSharp.Devices
             // The device details byte array is forwarded as given. This class does not serialize
             // or check it.
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint)0x07UL,
+                0x07,
                 new [] {deviceDetails},
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -637,9 +637,9 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceDetails(byte[] deviceDetails)
         {
             this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x07UL,
+                0x07,
                 new[] { deviceDetails },
-                source: sourceId, target: targetId, timeout: null, cancellation: null).GetAwaiter().GetResult();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: null).GetAwaiter().GetResult();
         }
 
 
@@ -652,9 +652,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Microsoft.FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout , CancellationToken cancel) {
             return this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x07UL,
+                0x07,
                 new [] {deviceDetails},
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -669,9 +669,9 @@ namespace TelmeRixTypesCSharp.Devices
             // .Wait() wraps failures in an AggregateException, while the overload without a
             // timeout rethrows the original exception.
             this.mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(
-                (uint) 0x07UL,
+                0x07,
                 new[] { deviceDetails },
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: null).Wait();
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: null).Wait();
         }
 
         /// <summary>
@@ -697,7 +697,7 @@ namespace TelmeRixTypesCSharp.Devices
             return this.mcuUnit.cnn.SetClientTagTaskAsync(
                 (int)tagNumber,
                 (float)value,
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -723,7 +723,7 @@ namespace TelmeRixTypesCSharp.Devices
             // negative int above int.MaxValue.
             this.mcuUnit.cnn.SetClientTagTaskAsync(
                 (int)tagNumber, value,
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel).Wait();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Wait();
         }
 
 
@@ -749,7 +749,7 @@ namespace TelmeRixTypesCSharp.Devices
             return this.mcuUnit.cnn.SetClientTagTaskAsync(
                 (int)tagNumber,
                 (float)value,
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -775,7 +775,7 @@ namespace TelmeRixTypesCSharp.Devices
             // forms in this class, setTag takes a CancellationToken.
             this.mcuUnit.cnn.SetClientTagTaskAsync(
                 (int)tagNumber, value,
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel).Wait();
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Wait();
         }
 
         /// <summary>
@@ -798,7 +798,7 @@ namespace TelmeRixTypesCSharp.Devices
             return this.mcuUnit.cnn.GetClientTagTaskAsync(
                 (int)tagNumber,
                 
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -820,7 +820,7 @@ namespace TelmeRixTypesCSharp.Devices
             // .Result is used.
             return this.mcuUnit.cnn.GetClientTagTaskAsync(
                 (int)tagNumber, 
-                source: sourceId, target: targetId, timeout: null, cancellation: cancel).Result.Value;
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
 
@@ -842,7 +842,7 @@ namespace TelmeRixTypesCSharp.Devices
             return this.mcuUnit.cnn.GetClientTagTaskAsync(
                 (int)tagNumber,
                 
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel);
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -865,7 +865,7 @@ namespace TelmeRixTypesCSharp.Devices
             // original exception, but .Result wraps a faulted task in an AggregateException.
             return this.mcuUnit.cnn.GetClientTagTaskAsync(
                 (int)tagNumber,
-                source: sourceId, target: targetId, timeout: FSharpOption<int>.Some(timeout), cancellation: cancel).Result.Value;
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

@@ -30,6 +30,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// to this client.
         /// </summary>
         internal int _sourceClientId;
+
+        // The same fields under the names the other parts of this class read.
+        internal Steuerungseinheit_MCU qv => _mcu;
+        internal int qw => _targetClientId;
+        internal int qx => _sourceClientId;
         
         /// <summary>
         /// Gets MCU instance.

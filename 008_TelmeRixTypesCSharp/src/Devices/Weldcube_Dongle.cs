@@ -672,7 +672,7 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Result<Unit >> setTagAsync(uint tagNumber, float value, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             return ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .SetClientTagTaskAsync<float>(
+                        .SetClientTagTaskAsync(
                             (int)tagNumber
                             , value
                          , sourceClientId, targetClientId
@@ -688,7 +688,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .SetClientTagTaskAsync<float>(
+                        .SetClientTagTaskAsync(
                             (int)tagNumber
                             , value
                          , sourceClientId, targetClientId
@@ -703,7 +703,7 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Result<Unit >> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             return ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .SetClientTagTaskAsync<float>(
+                        .SetClientTagTaskAsync(
                             (int)tagNumber
                             , value
                          , sourceClientId, targetClientId
@@ -714,7 +714,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .SetClientTagTaskAsync<float>(
+                        .SetClientTagTaskAsync(
                             (int)tagNumber
                             , value
                          , sourceClientId, targetClientId
@@ -725,7 +725,7 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Result<float>> getTagAsync(uint tagNumber, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             return ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .GetClientTagTaskAsync<float>(
+                        .GetClientTagTaskAsync(
                             (int)tagNumber 
                          , sourceClientId, targetClientId
                             , null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)
@@ -738,7 +738,7 @@ namespace TelmeRixTypesCSharp.Devices
         public float getTag(uint tagNumber, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             return ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .GetClientTagTaskAsync<float>(
+                        .GetClientTagTaskAsync(
                             (int)tagNumber 
                          , sourceClientId, targetClientId
                             , null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)
@@ -747,7 +747,7 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Result<float>> getTagAsync(uint tagNumber, int timeout, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             return ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .GetClientTagTaskAsync<float>(
+                        .GetClientTagTaskAsync(
                             (int)tagNumber 
                          , sourceClientId, targetClientId
                             , FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)
@@ -756,7 +756,7 @@ namespace TelmeRixTypesCSharp.Devices
         public float getTag(uint tagNumber, int timeout, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
             return ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
-                        .GetClientTagTaskAsync<float>(
+                        .GetClientTagTaskAsync(
                             (int)tagNumber 
                          , sourceClientId, targetClientId
                             , FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)
