@@ -19,13 +19,13 @@ using Xunit;
 
 namespace TorroVik.Tests {
     /// <summary>Part 003 on the Mono.Android stand-in; each test plays the machine as BLE central.</summary>
+    [Collection("TorroVik.Host")]
     public class BluetoothTests {
-        static BluetoothTests() {
+        public BluetoothTests() {
             // The Android head registers 003's classes and Xamarin.Forms' platform; the scanner needs the main-thread dispatch only.
             BTMachineScanner.Current = new BTMachineScanner_Droid();
             BTNativeConnection.Create = () => new BTNativeConnection_Droid();
-            try { _ = Xamarin.Forms.Device.PlatformServices; }
-            catch (InvalidOperationException) { Xamarin.Forms.Device.PlatformServices = DispatchProxy.Create<IPlatformServices, MainThread>(); }
+            Xamarin.Forms.Device.PlatformServices = DispatchProxy.Create<IPlatformServices, MainThread>();
         }
 
         public class MainThread : DispatchProxy {
