@@ -42,10 +42,20 @@ namespace TorroVik.Tests
             TCP.ServerTcpTransport.BindAddress = IPAddress.Loopback;
             int port = FreePort();
             Task<ITelmeRixTransport> accepted = FSharpAsync.StartAsTask(TCP.ServerTcpTransport.Start(port), null, null);
-            await Task.Delay(100);
-            TelmeRixCommunication client = clientLink == null
-                ? await FSharpAsync.StartAsTask(ConnectionHelper.createConnectionToEndpoint(new IPEndPoint(IPAddress.Loopback, port), null), null, null)
-                : new TelmeRixCommunication(clientLink(await FSharpAsync.StartAsTask(TCP.ClientTCPTransport.Connect(IPAddress.Loopback, port), null, null)));
+            TelmeRixCommunication client = null;
+            for (int attempt = 0; client == null; attempt++)
+            {
+                try
+                {
+                    client = clientLink == null
+                        ? await FSharpAsync.StartAsTask(ConnectionHelper.createConnectionToEndpoint(new IPEndPoint(IPAddress.Loopback, port), null), null, null)
+                        : new TelmeRixCommunication(clientLink(await FSharpAsync.StartAsTask(TCP.ClientTCPTransport.Connect(IPAddress.Loopback, port), null, null)));
+                }
+                catch (SocketException) when (attempt < 100)
+                {
+                    await Task.Delay(50); // the listener is not up yet
+                }
+            }
             var functions = Table<object>(
                 (20, new Func<string, int, string>((s, n) => s + n)),
                 (21, new Func<int, int>(n => n * 2)),
