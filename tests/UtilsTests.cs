@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Threading.Tasks;
 using FFImageLoading.Svg.Forms;
+using TorroVik.Host;
 using TorroVik.Utils.CustomViews;
 using TorroVik.Utils.CustomViews.HTML;
 using TorroVik.Utils.CustomViews.Popup;
@@ -14,33 +13,30 @@ using TorroVik.Utils.Firebase;
 using TorroVik.Utils.PackageList;
 using TorroVik.Utils.Resources;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace TorroVik.Tests
 {
-    [Collection("Xamarin.Forms")]
+    [Collection("TorroVik.Host")]
     public class UtilsTests
     {
         public UtilsTests()
         {
-            UtilsFormsStandIn.Init();
+            Environment.SetEnvironmentVariable("TORROVIK_DATA", Path.Combine(Path.GetTempPath(), "UtilsTests-" + Guid.NewGuid()));
+            HostPlatform.Init();
         }
 
-        private static List<Element> Descendants(Element root)
+        // A host whose first page has one button per action.
+        private static Host.Host Start(params (string text, Func<Task> action)[] buttons)
         {
-            var all = new List<Element>();
-            foreach (Element child in ((IElementController)root).LogicalChildren)
+            var layout = new StackLayout();
+            foreach (var (text, action) in buttons)
             {
-                all.Add(child);
-                all.AddRange(Descendants(child));
+                var button = new Button { Text = text };
+                button.Clicked += async (s, e) => await action();
+                layout.Children.Add(button);
             }
-            return all;
-        }
-
-        private static void Tap(Page page, string text)
-        {
-            ((IButtonController)Descendants(page).OfType<Button>().Single(b => b.Text == text)).SendClicked();
+            return new Host.Host(() => new Application { MainPage = new NavigationPage(new ContentPage { Title = "Start", Content = layout }) });
         }
 
         [Fact]
@@ -54,98 +50,85 @@ namespace TorroVik.Tests
         }
 
         [Fact]
-        public async Task YesNoPopupReturnsTheAnswer()
+        public void PopupsAreAnsweredInTheHost()
         {
-            var answers = new Queue<bool>(new[] { true, false });
-            var subscriber = new object();
-            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, args) => args.SetResult(answers.Dequeue()));
-            try
+            var answers = new List<object>();
+            using (Host.Host host = Start(
+                ("Ask", async () => answers.Add(await PopupHelper.OpenAskYesOrNoAlertDialog("Delete", "Sure?", "Yes", "No"))),
+                ("Html", async () => answers.Add(await PopupHelper.OpenAskYesOrNoAlertDialogWithHtmlLabels("Login", "<b>Please log in</b>", "Login", "Cancel", "https://example.com"))),
+                ("Name", async () => answers.Add(await PopupHelper.OpenCancellableTextInputAlertDialog("New project", "Name", "Save", "Cancel", "Empty!", "", 50)))))
             {
-                Application.Current.MainPage.IsPlatformEnabled = true;
-                Assert.True(await PopupHelper.OpenAskYesOrNoAlertDialog("t", "m", "yes", "no"));
-                Assert.False(await PopupHelper.OpenAskYesOrNoAlertDialog("t", "m", "yes", "no"));
-            }
-            finally
-            {
-                MessagingCenter.Unsubscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName);
-            }
-        }
-
-        [Fact]
-        public async Task HtmlYesNoPopupIsAModalPageAnsweredByItsButtons()
-        {
-            INavigation navigation = Application.Current.MainPage.Navigation;
-            Task<bool> answer = PopupHelper.OpenAskYesOrNoAlertDialogWithHtmlLabels("Login", "<b>x</b>", "Login", "Cancel", "https://example.com");
-            Tap(navigation.ModalStack.Last(), "Cancel");
-            Assert.False(await answer);
-            Assert.Empty(navigation.ModalStack);
-        }
-
-        [Fact]
-        public async Task TextInputAsksAgainWhenEmptyAndCancelGivesNull()
-        {
-            var answers = new Queue<string>(new[] { " ", "Project 1", null });
-            int infos = 0;
-            var subscriber = new object();
-            MessagingCenter.Subscribe<Page, PromptArguments>(subscriber, Page.PromptSignalName, (page, args) => args.SetResult(answers.Dequeue()));
-            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, args) => { infos++; args.SetResult(false); });
-            try
-            {
-                Application.Current.MainPage.IsPlatformEnabled = true;
-                Assert.Equal("Project 1", await PopupHelper.OpenCancellableTextInputAlertDialog("New", "", "Ok", "Cancel", "empty", "", 50));
-                Assert.Equal(1, infos);
-                Assert.Null(await PopupHelper.OpenCancellableTextInputAlertDialog("New", "", "Ok", "Cancel", "empty", "", 50));
-            }
-            finally
-            {
-                MessagingCenter.Unsubscribe<Page, PromptArguments>(subscriber, Page.PromptSignalName);
-                MessagingCenter.Unsubscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName);
+                Assert.Contains("?? Delete: Sure?", host.Do("tap Ask"));
+                host.Do("yes");
+                host.Do("tap Ask");
+                host.Do("no");
+                Assert.Contains("Please log in", host.Do("tap Html"));
+                Assert.Contains("== Start", host.Do("tap Cancel"));
+                host.Do("tap Name");
+                Assert.Contains("Empty!", host.Do(""));
+                host.Do("Save");
+                host.Do("Project 1");
+                Assert.Equal(new object[] { true, false, false, "Project 1" }, answers);
             }
         }
 
         [Fact]
         public void DisclaimerAndUnitSystemPagesRaiseTheChosenAnswer()
         {
+            // As App.OnStart and App.setupSettings: an answer that ends the question closes the page.
             var seen = new List<string>();
+            Func<Task> close = () => Application.Current.MainPage.Navigation.PopModalAsync();
             var disclaimer = new DisclaimerPage();
-            disclaimer.Accepted += (s, e) => seen.Add("accepted");
             disclaimer.Declined += (s, e) => seen.Add("declined");
-            Tap(disclaimer, AppResources.Ok);
-            Tap(disclaimer, AppResources.Cancel);
+            disclaimer.Accepted += async (s, e) => { seen.Add("accepted"); await close(); };
             var units = new AskUnitSystemPage();
-            units.Metrisch += (s, e) => seen.Add("metric");
-            units.Imperial += (s, e) => seen.Add("imperial");
-            Tap(units, AppResources.Imperial);
-            Tap(units, AppResources.Metrisch);
-            Assert.Equal(new[] { "accepted", "declined", "imperial", "metric" }, seen);
+            units.Metrisch += async (s, e) => { seen.Add("metric"); await close(); };
+            units.Imperial += async (s, e) => { seen.Add("imperial"); await close(); };
+            using (Host.Host host = Start(("Disclaimer", () => Application.Current.MainPage.Navigation.PushModalAsync(disclaimer)),
+                                          ("Units", () => Application.Current.MainPage.Navigation.PushModalAsync(units))))
+            {
+                Assert.Contains("The values this app calculates", host.Do("tap Disclaimer"));
+                Assert.Contains("modal", host.Do("back"));
+                host.Do("tap " + AppResources.Cancel);
+                Assert.Contains("== Start", host.Do("tap " + AppResources.Ok));
+                host.Do("tap Units");
+                host.Do("tap " + AppResources.Imperial);
+                host.Do("tap Units");
+                Assert.Contains("== Start", host.Do("tap " + AppResources.Metrisch));
+            }
+            Assert.Equal(new[] { "declined", "accepted", "imperial", "metric" }, seen);
         }
 
         [Fact]
-        public async Task HtmlPagesShowHtmlLinksAndEmbeddedFiles()
+        public void HtmlPagesOpenAndClose()
         {
-            var navigation = new NavigationPage(new ContentPage());
-            var page = new HTML_Page(AppResources.Impressum, AppResources.Impressum_html, null);
-            await navigation.PushAsync(page);
+            bool ok = false;
+            var withOk = new HTML_PageWithOkButton(AppResources.JobManagerInfoHTML_Link, true);
+            withOk.Ok += (s, e) => ok = true;
+            using (Host.Host host = Start(("Imprint", () => Application.Current.MainPage.Navigation.PushAsync(new HTML_Page(AppResources.Impressum, AppResources.Impressum_html, null))),
+                                          ("Info", () => Application.Current.MainPage.Navigation.PushModalAsync(withOk))))
+            {
+                Assert.Contains("== " + AppResources.Impressum, host.Do("tap Imprint"));
+                Assert.Contains("== Start", host.Do("back"));
+                host.Do("tap Info");
+                host.Do("tap " + AppResources.Ok);
+                Assert.True(ok);
+            }
+            var page = new HTML_Page(AppResources.Impressum, AppResources.Impressum_html);
             Assert.Equal(AppResources.Impressum_html, ((HtmlWebViewSource)((WebView)page.Content).Source).Html);
-            await navigation.PopAsync();
-            Assert.Single(navigation.Navigation.NavigationStack);
-
             Assert.IsType<UrlWebViewSource>(((WebView)new HTML_Page("i", AppResources.JobManagerInfoHTML_Link).Content).Source);
             Assert.Throws<FileNotFoundException>(() => new HTML_Page("i", "TorroVik.Utils.none.html", typeof(HTML_Page).Assembly));
-
-            var withOk = new HTML_PageWithOkButton(AppResources.disclaimer_v2_html, false);
-            bool ok = false;
-            withOk.Ok += (s, e) => ok = true;
-            Tap(withOk, AppResources.Ok);
-            Assert.True(ok);
         }
 
         [Fact]
         public void LicencesPageListsThePackages()
         {
-            var texts = Descendants(new ThirdPartyPage()).OfType<Label>().Select(l => l.Text).ToList();
-            Assert.Contains("Xamarin.Forms", texts);
-            Assert.Contains("MIT", texts);
+            using (Host.Host host = Start(("Licences", () => Application.Current.MainPage.Navigation.PushAsync(new ThirdPartyPage()))))
+            {
+                string screen = host.Do("tap Licences");
+                Assert.Contains("Label: Xamarin.Forms", screen);
+                Assert.Contains("Label: MIT", screen);
+            }
         }
 
         [Fact]
@@ -200,46 +183,9 @@ namespace TorroVik.Tests
             // As XAML converts Source="resource://...".
             object source = new FFImageLoading.Forms.ImageSourceConverter().ConvertFromInvariantString("resource://TorroVik.Utils.Images.cancel.svg?assembly=TorroVik.Utils");
             Assert.Equal("TorroVik.Utils.Images.cancel.svg", Assert.IsType<SvgImageSource>(source).ResourceName);
+            // As SQJobListPage sets it in code (the text becomes a UriImageSource first).
+            Assert.IsType<SvgImageSource>(new SvgCachedImage { Source = "resource://TorroVik.Utils.Images.clock.svg?assembly=TorroVik.Utils" }.Source);
             Assert.Throws<FileNotFoundException>(() => SvgImageSource.FromResource("TorroVik.Utils.Images.none.svg", typeof(AppResources).Assembly));
         }
-    }
-
-    /// <summary>
-    /// Stand-in for the platform head in these tests: the Xamarin.Forms services a page needs
-    /// off a device, and an application whose main page shows the popups.
-    /// </summary>
-    internal class UtilsFormsStandIn : IPlatformServices, ISystemResourcesProvider
-    {
-        private static bool initialised;
-
-        public static void Init()
-        {
-            if (!initialised)
-            {
-                Device.PlatformServices = new UtilsFormsStandIn();
-                DependencyService.Register<ISystemResourcesProvider, UtilsFormsStandIn>();
-                Application.Current = new Application();
-                initialised = true;
-            }
-            Application.Current.MainPage = new ContentPage();
-        }
-
-        public IResourceDictionary GetSystemResources() => new ResourceDictionary();
-        public bool IsInvokeRequired => false;
-        public OSAppTheme RequestedTheme => OSAppTheme.Unspecified;
-        public string RuntimePlatform => "Test";
-        public void BeginInvokeOnMainThread(Action action) => action();
-        public Ticker CreateTicker() => throw new NotSupportedException();
-        public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
-        public string GetHash(string input) => input;
-        public string GetMD5Hash(string input) => input;
-        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => 14;
-        public Color GetNamedColor(string name) => Color.Default;
-        public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
-        public void OpenUriAction(Uri uri) { }
-        public void StartTimer(TimeSpan interval, Func<bool> callback) { }
-        public void QuitApplication() { }
-        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest();
     }
 }
