@@ -13,6 +13,7 @@ namespace ZenroTra
     /// </summary>
     [Serializable]
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public abstract class TelmeRixReponse : IEquatable<TelmeRixReponse>, IStructuralEquatable
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -27,6 +28,7 @@ namespace ZenroTra
             _tag = tag;
         }
 
+        [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
         public static TelmeRixReponse NewGetTagResult(int tagId, float value)
         {
             return new GetTagResult(tagId, value);
@@ -42,6 +44,7 @@ namespace ZenroTra
             get { return Tag == 0; }
         }
 
+        [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
         public static TelmeRixReponse NewGetTagErrorResult(int tagId, float error)
         {
             return new GetTagErrorResult(tagId, error);
@@ -53,6 +56,7 @@ namespace ZenroTra
             get { return Tag == 1; }
         }
 
+        [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
         public static TelmeRixReponse NewSetTagResult(int tagId)
         {
             return new SetTagResult(tagId);
@@ -64,6 +68,7 @@ namespace ZenroTra
             get { return Tag == 2; }
         }
 
+        [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
         public static TelmeRixReponse NewSetTagErrorResult(int tagId, float error)
         {
             return new SetTagErrorResult(tagId, error);
@@ -75,6 +80,7 @@ namespace ZenroTra
             get { return Tag == 3; }
         }
 
+        [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
         public static TelmeRixReponse NewFunctionCallResult(int functionId, object returnValue)
         {
             return new FunctionCallResult(functionId, returnValue);
@@ -86,6 +92,7 @@ namespace ZenroTra
             get { return Tag == 4; }
         }
 
+        [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
         public static TelmeRixReponse NewFunctionCallErrorResult(int functionId, float error)
         {
             return new FunctionCallErrorResult(functionId, error);
@@ -207,11 +214,13 @@ namespace ZenroTra
                 this.value = value;
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
             public int TagId
             {
                 get { return tagId; }
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 0, 1)]
             public float Value
             {
                 get { return value; }
@@ -237,11 +246,13 @@ namespace ZenroTra
                 this.error = error;
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
             public int TagId
             {
                 get { return tagId; }
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 1, 1)]
             public float Error
             {
                 get { return error; }
@@ -264,6 +275,7 @@ namespace ZenroTra
                 this.tagId = tagId;
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
             public int TagId
             {
                 get { return tagId; }
@@ -289,11 +301,13 @@ namespace ZenroTra
                 this.error = error;
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
             public int TagId
             {
                 get { return tagId; }
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 3, 1)]
             public float Error
             {
                 get { return error; }
@@ -320,11 +334,13 @@ namespace ZenroTra
                 this.returnValue = returnValue;
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
             public int FunctionId
             {
                 get { return functionId; }
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 4, 1)]
             public object ReturnValue
             {
                 get { return returnValue; }
@@ -350,11 +366,13 @@ namespace ZenroTra
                 this.error = error;
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
             public int FunctionId
             {
                 get { return functionId; }
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 5, 1)]
             public float Error
             {
                 get { return error; }
