@@ -36,7 +36,7 @@ namespace TorroVik.Keyless
 
         private string LastMachineConnectionPropertiesKey { get; }
 
-        public KeylessModel(TelmeRixModel telmeRixModel, string lastMachineConnectionPropertiesKey)
+        public KeylessModel(TelmeRixModel telmeRixModel, string lastMachineConnectionPropertiesKey = null)
         {
             this.telmeRixModel = telmeRixModel;
             LastMachineConnectionPropertiesKey = lastMachineConnectionPropertiesKey;
@@ -118,7 +118,7 @@ namespace TorroVik.Keyless
         {
             // Removing the machine also clears the remembered one, and autoconnect is on only
             // while a machine is set.
-            if (telmeRixModel.MachineConnection == null)
+            if (telmeRixModel.MachineConnection == null && LastMachineConnectionPropertiesKey != null)
             {
                 Application.Current.Properties.Remove(LastMachineConnectionPropertiesKey);
             }
@@ -522,9 +522,8 @@ namespace TorroVik.Keyless
 
         public bool LogoutEnabled
         {
-            // Logout is offered only while connected and the lock state is known to be false...
-            // the nullable is read as false when unknown.
-            get => telmeRixModel.IsConnected ? IsLocked ?? false : false;
+            // Logout is offered only while connected and the lock state is known to be false.
+            get => telmeRixModel.IsConnected && IsLocked == false;
         }
 
         #region PropertyChanged

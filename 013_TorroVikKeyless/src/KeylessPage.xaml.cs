@@ -138,16 +138,16 @@ namespace TorroVik.Keyless
                                 model.ShouldAutoconnect = true;
                                 return true;
                             }
-                            await DisplayAlert(Keyless, KeylessYourMobilePhoneIsNotPairedWithThisMachine, KeylessOk);
+                            await DisplayAlert(TorroVik.Utils.Resources.AppResources.Keyless, KeylessYourMobilePhoneIsNotPairedWithThisMachine, KeylessOk);
                         }
                         else
                         {
-                            await DisplayAlert(Keyless, string.Format(KeylessUpdateThisMachineToVersion2_1_0, newConnection.Name), KeylessOk);
+                            await DisplayAlert(TorroVik.Utils.Resources.AppResources.Keyless, string.Format(KeylessUpdateThisMachineToVersion2_1_0, newConnection.Name), KeylessOk);
                         }
                     }
                     else
                     {
-                        await DisplayAlert(Keyless, KeylessUnableToLoadVersionInfo, KeylessOk);
+                        await DisplayAlert(TorroVik.Utils.Resources.AppResources.Keyless, KeylessUnableToLoadVersionInfo, KeylessOk);
                     }
                 }
             }
@@ -156,7 +156,7 @@ namespace TorroVik.Keyless
             }
             catch (Exception)
             {
-                await DisplayAlert(Keyless, KeylessUnableToLoadVersionInfo, KeylessOk);
+                await DisplayAlert(TorroVik.Utils.Resources.AppResources.Keyless, KeylessUnableToLoadVersionInfo, KeylessOk);
             }
             finally
             {
