@@ -5,7 +5,7 @@ using Xamarin.Forms;
 
 namespace TorroVik.Utils.PairDevice
 {
-    // Left out of the build until Torvavel.MCUConnect exists.
+    // Left out of the build until Torvavel.MCUConnect has a pairing call and MCUConnect.UI its MachineSelect.
     public partial class PairDevicePage
     {
         /// <summary>
