@@ -6,12 +6,19 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
 using Newtonsoft.Json.Linq;
 using Torvavel.MCUConnect;
 using Torvavel.MCUConnect.TCP;
+using Torvavel.MCUConnect.TelmeRixSupport;
 using Torvavel.MCUConnect.UI;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
+using ZenroTra;
+using ZenroTra.Authenticated;
+using static ZenroTra.Transport;
 
 namespace TorroVik.Tests {
   // The search hints (TCPSearchHint.Current, TORROVIK_MACHINE_HINTS) are shared by the whole process.
@@ -52,6 +59,7 @@ namespace TorroVik.Tests {
     readonly WebMachine unpaired = new WebMachine("28000002", "Cell 2", false);
 
     public MCUConnectTests() {
+      Environment.SetEnvironmentVariable("TORROVIK_DATA", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MCUConnectTests-" + Guid.NewGuid()));
       TCPSearchHint.Current.LoadJSON(new JObject());
       Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, $"{paired.Address}, {unpaired.Address} 127.0.0.1:1");
     }
@@ -112,6 +120,59 @@ namespace TorroVik.Tests {
       Assert.Empty(await FindAsync());
       TCPSearchHint.Current.LoadJSON(saved);
       Assert.Equal(2, (await FindAsync()).Length);
+    }
+
+    // A control unit on the unit's port 4711 of 127.0.0.2 (this machine; 127.0.0.1:4711 is 008's test unit),
+    // taking the app's certificate: error tag 152 and getMyPermissions (function 147).
+    static TcpListener ServeControlUnit(string certificate) {
+      var listener = new TcpListener(IPAddress.Parse("127.0.0.2"), 4711);
+      listener.Start();
+      var permissions = Encoding.UTF8.GetBytes("<permissions status=\"0\"><permission id=\"203\">GRANTED</permission></permissions>");
+      _ = Task.Run(async () => {
+        while (true) {
+          var link = new ServerCommunication(new AuthenticationOptions { Transport = TCP.toTelmeRixTransport(await listener.AcceptTcpClientAsync()), SmartCardCoordinator = new SoftwareSmartCardCoordinator(certificate) });
+          new TelmeRixCommunication(link, MapModule.Empty<int, FSharpFunc<Unit, float>>().Add(152, FSharpFunc<Unit, float>.FromConverter(_ => 7f)),
+            MapModule.Empty<int, FSharpFunc<float, Unit>>(), MapModule.Empty<int, object>().Add(147, new Func<byte[]>(() => permissions)));
+        }
+      });
+      return listener;
+    }
+
+    [Fact]
+    public async Task ConnectsToTheControlUnitRunsACommandAndDisconnects() {
+      string certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>" + Convert.ToHexString(new byte[32].Select((b, i) => (byte)i).ToArray()) + "</kcc></keys></version></signeddata></certificate>";
+      System.IO.File.WriteAllText(System.IO.Path.Combine(FileSystem.AppDataDirectory, "MobileDeviceCertificate.xml"), certificate);
+      var unit = ServeControlUnit(certificate);
+      try {
+        var machine = MachineConnection.GetConnection(JToken.Parse("{\"id\": \"28000003\", \"name\": \"Cell 3\", \"addresses\": [\"http://127.0.0.2:8080/\"]}"));
+        using (var model = new TelmeRixModel()) {
+          var states = new System.Collections.Generic.List<ConnectionState>();
+          model.ConnectionStateChanged += (sender, e) => states.Add(model.ActualConnectionState);
+          model.MachineConnection = machine;
+          model.ShouldAutoconnect = true;
+          for (int i = 0; i < 100 && !model.IsConnected; i++) {
+            await Task.Delay(100);
+          }
+          Assert.True(model.IsConnected);
+          Assert.NotNull(model.MCU);
+          Assert.Equal(7, model.Error);
+          Assert.Equal(new[] { ConnectionState.Connecting, ConnectionState.Connected }, states);
+
+          var permissions = await TelmeRixBasedModel.ProzessTelmerixCommand(machine, MobileDeviceCertificate.Certificate.CertificateString, CancellationToken.None,
+            async mcu => new GetMyPermissionsResult(await mcu.getMyPermissionsAsync()));
+          Assert.Equal(GetMyPermissionsResult.PermissionValue.GRANTED, permissions.GetPermissionValue(203));
+          Assert.Equal(GetMyPermissionsResult.PermissionValue.Unknown, permissions.GetPermissionValue(402));
+
+          model.ShouldAutoconnect = false;
+          model.Disconnect();
+          Assert.False(model.IsConnected);
+          Assert.Null(model.MCU);
+          Assert.Equal(ConnectionState.NotConnected, states.Last());
+        }
+      }
+      finally {
+        unit.Stop();
+      }
     }
 
     [Fact]
