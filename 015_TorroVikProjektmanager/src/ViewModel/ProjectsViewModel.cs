@@ -45,6 +45,7 @@ namespace TorroVik.Projektmanager.ViewModel
         private bool _isSortVisible;
         private bool _isSearchVisible;
         private bool _isTextVisible = true;
+        private bool importRunning;
 
         public ProjectsViewModel(Enum_DataType countFilesForEnum, bool isFirstJobManagerOpen = false, string payloadToStore = "")
         {
@@ -79,12 +80,20 @@ namespace TorroVik.Projektmanager.ViewModel
                     new ObservableCollection<ProjectModel>(localProjectsMain);
 
                 //Importiert alte Solutions in das Projektmanager
-                if (Application.Current.Properties["importV2isDone"].ToString().ToLower() != "true")
+                if (!importRunning && Application.Current.Properties["importV2isDone"].ToString().ToLower() != "true")
                 {
                     // Migration runs before counting, so files moved into the old-solution
                     // projects are counted in this same pass. It repeats on every refresh until
-                    // the flag is stored as "true".
-                    await importOldSolutionsInProjektmanagerAsync();
+                    // the flag is stored as "true"; the refreshes it starts itself skip it.
+                    importRunning = true;
+                    try
+                    {
+                        await importOldSolutionsInProjektmanagerAsync();
+                    }
+                    finally
+                    {
+                        importRunning = false;
+                    }
                 }
 
                 /*Zähle die Dateien lokal durch*/
