@@ -18,13 +18,15 @@ namespace Torvavel.MCUConnect {
     /// of its power source. Its web server (at the addresses the search found it) serves:
     /// GET /dyn/deviceversion.xml (with ?devicetype=1 the devices carry their type element) the
     /// device version XML; GET /dyn/ispaired?client={this phone's ID} "1" when this phone is paired
-    /// with the machine, "0" when not; and files such as /dyn/possiblelic.xml.
+    /// with the machine, "0" when not; POST /dyn/pair?client={this phone's ID} pairs the phone
+    /// while the machine is in pairing mode; and files such as /dyn/possiblelic.xml.
     /// </summary>
     public class MachineConnection : IMachineConnection, INotifyPropertyChanged {
         public const int DefaultHTTPSPort = 443;
 
         internal const string DeviceVersionPath = "/dyn/deviceversion.xml";
         internal const string IsPairedPath = "/dyn/ispaired";
+        internal const string PairPath = "/dyn/pair";
 
         const string ClientIDKey = "Torvavel.MCUConnect.ClientID";
         const string CredentialsKey = "Torvavel.MCUConnect.MachineCredentials";
@@ -153,6 +155,25 @@ namespace Torvavel.MCUConnect {
             }
             IsPaired = paired;
             return paired;
+        }
+
+        /// <summary>
+        /// Asks the machine to pair with this phone (POST /dyn/pair?client={this phone's ID}, the
+        /// phone's name as body); a machine in pairing mode takes it. Whether it did, RefreshIsPairedAsync tells.
+        /// </summary>
+        internal async Task RequestPairingAsync(CancellationToken cancellationToken) {
+            var path = PairPath + "?client=" + Uri.EscapeDataString(await ClientIDAsync());
+            foreach (var address in WebAddresses) {
+                try {
+                    using (var response = await httpClient.PostAsync(new Uri(address, path), new StringContent(DeviceInfo.Name), cancellationToken)) {
+                        MCUDebug.WriteLine($"Pairing with {Name}: {(int)response.StatusCode}");
+                        return;
+                    }
+                }
+                catch (Exception ex) when (!cancellationToken.IsCancellationRequested) {
+                    MCUDebug.WriteLine($"Pairing with {Name} at {address}: {ex.Message}");
+                }
+            }
         }
 
         /// <summary>A file from the machine's web server, e.g. "/dyn/possiblelic.xml".</summary>

@@ -28,6 +28,7 @@ namespace TorroVik.Tests {
     sealed class WebMachine : IDisposable {
       readonly HttpListener listener = new HttpListener();
       public readonly Uri Address;
+      string pairedClient;
       public WebMachine(string serial, string name, bool paired) {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -41,7 +42,8 @@ namespace TorroVik.Tests {
             string body = context.Request.Url.AbsolutePath switch {
               "/dyn/deviceversion.xml" => $"<device><device><type>PS</type><name>{name}</name><serialnumber>{serial}</serialnumber>"
                 + "<device><pcb><sw><name>Image</name><version>2.2.0</version><buildversion>1400</buildversion></sw></pcb></device></device></device>",
-              "/dyn/ispaired" => context.Request.QueryString["client"] != null && paired ? "1" : "0",
+              "/dyn/ispaired" => context.Request.QueryString["client"] is string client && (paired || client == pairedClient) ? "1" : "0",
+              "/dyn/pair" => (pairedClient = context.Request.QueryString["client"]),
               "/dyn/possiblelic.xml" => "<license><lic id=\"Pulse\">4,066,001</lic></license>",
               _ => null
             };
@@ -84,6 +86,8 @@ namespace TorroVik.Tests {
       Assert.Equal(new[] { "Cell 1", "Cell 2" }, found.Select(machine => machine.Name));
       Assert.All(found, machine => Assert.True(machine.Services.HasFlag(MachineServices.Wifi)));
       Assert.Equal(new bool?[] { true, false }, await Task.WhenAll(found.Select(machine => machine.RefreshIsPairedAsync())));
+      await MachinePairing.PairAsync(null, found[1]);
+      Assert.True(found[1].IsPaired);
 
       // A machine that no longer answers leaves the list; the one still there stays the same object.
       unpaired.Dispose();
