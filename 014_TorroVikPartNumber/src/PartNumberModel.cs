@@ -1,6 +1,6 @@
 using Torvavel.MCUConnect;
 using Torvavel.MCUConnect.TelmeRixSupport;
-using Torvavel.MCUConnect.TelmeRixSupport.MobileDeviceCertificate;
+using static Torvavel.MCUConnect.TelmeRixSupport.MobileDeviceCertificate;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TelmeRixTypesCSharp.Devices;
@@ -50,7 +50,7 @@ namespace TorroVik.PartNumber
             }
         }
 
-        public async Task ChangePropertiesAsync(PropToChange[] propertiesToChange)
+        public async Task ChangePropertiesAsync(params PropToChange[] propertiesToChange)
         {
             using (new StoreValuesDisabler(this))
             {

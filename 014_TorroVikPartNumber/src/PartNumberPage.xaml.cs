@@ -390,6 +390,8 @@ namespace TorroVik.PartNumber
         {
             using (HttpClient httpClient = MCUHttpClient.NewHttpClient())
             {
+                // The timeout can only be set before the client's first request.
+                httpClient.Timeout = TimeSpan.FromSeconds(30);
                 // Cycle through all machine services by priority order
                 foreach (var machineService in machineConnection.ServicesBySpeed)
                 {
@@ -403,17 +405,15 @@ namespace TorroVik.PartNumber
                             // "YTpi". Encoding.Default depends on the platform, so non-ASCII
                             // credentials may encode differently.
                             string basicCredentials = System.Convert.ToBase64String(Encoding.Default.GetBytes($"{@username}:{@password}"));
-                            // Headers and timeout are set on the shared client on every pass. The
-                            // timeout is applied before the first request, as HttpClient requires.
                             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", basicCredentials);
-                            httpClient.Timeout = TimeSpan.FromSeconds(30);
                             using (var response = await httpClient.GetAsync(testUrl, cancellationToken))
                             using (var responseStream = await response.Content.ReadAsStreamAsync())
                             using (var reader = new System.IO.StreamReader(responseStream, Encoding.UTF8))
                             {
                                 string content = reader.ReadToEnd();
 
-                                return content.Length > 0;
+                                // An error page (e.g. 401 for wrong credentials) is no login.
+                                return response.IsSuccessStatusCode && content.Length > 0;
                             }
                         }
                     }
