@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -57,7 +56,6 @@ namespace TorroVik.Tests
         [Fact]
         public async Task TheSearchFindsTheMachineAtItsHint()
         {
-            Environment.SetEnvironmentVariable("TORROVIK_DATA", Path.Combine(Path.GetTempPath(), "MachineStandInTests-" + Guid.NewGuid()));
             TCPSearchHint.Current.LoadJSON(new JObject());
             Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, machine.HttpUrl);
             var machines = new ObservableCollection<IMachineConnection>();
