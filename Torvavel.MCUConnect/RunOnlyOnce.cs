@@ -29,8 +29,10 @@ namespace Torvavel.MCUConnect {
         }
 
         async Task<T> RunAsync(Func<Task<T>> action) {
+            // Yields first, so the run is registered before it can end; it goes on in the caller's context.
+            await Task.Yield();
             try {
-                return await Task.Run(action);
+                return await action();
             }
             finally {
                 lock (runLock) {

@@ -180,6 +180,18 @@ namespace TorroVik.Tests {
     }
 
     [Fact]
+    public async Task CallersDuringARunShareItAndLaterCallersRunAgain() {
+      var once = new RunOnlyOnce<int>();
+      var gate = new TaskCompletionSource<int>();
+      var first = once.RunOnlyOnceAsync(() => gate.Task);
+      var second = once.RunOnlyOnceAsync(() => Task.FromResult(2));
+      gate.SetResult(1);
+      Assert.Equal(new[] { 1, 1 }, await Task.WhenAll(first, second));
+      Assert.Equal(3, await once.RunOnlyOnceAsync(() => Task.FromResult(3)));
+      Assert.Equal(4, await once.RunOnlyOnceAsync(() => Task.FromResult(4)));
+    }
+
+    [Fact]
     public void PicksAMachineOnMachineSelect() {
       MachineConnection picked = null;
       var start = new ContentPage { Title = "Start" };
