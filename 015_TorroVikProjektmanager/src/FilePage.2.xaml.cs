@@ -336,7 +336,7 @@ namespace TorroVik.Projektmanager
                 Priority = 0
             };
             // Each menu item runs the model command named by commandPath through binding, so these
-            // paths must match command property names on FileOverviewPageModel.
+            // paths must match command property names on the page's view model (FileViewModel).
             item.SetBinding (MenuItem.CommandProperty, commandPath);
             ToolbarItems.Add (item);
         }
