@@ -189,11 +189,11 @@ namespace Torvavel.MCUConnect.TelmeRixSupport {
                         }
                         mcu = opened;
                         // The link counts as standing once the control unit has answered.
-                        Error = (int)await Task.Run(() => opened.get_error(PollTimeout, cancellationToken));
+                        await ReadErrorAsync(opened, cancellationToken);
                         await SetStateAsync(ConnectionState.Connected);
                         while (mcu == opened) {
                             await Task.Delay(PollInterval, cancellationToken);
-                            Error = (int)await Task.Run(() => opened.get_error(PollTimeout, cancellationToken));
+                            await ReadErrorAsync(opened, cancellationToken);
                         }
                     }
                     catch (Exception ex) when (!cancellationToken.IsCancellationRequested) {
@@ -210,6 +210,12 @@ namespace Torvavel.MCUConnect.TelmeRixSupport {
             catch (Exception ex) when (cancellationToken.IsCancellationRequested) {
                 MCUDebug.WriteLine($"Link to {connection.Name} closed: {ex.Message}");
             }
+        }
+
+        async Task ReadErrorAsync(Steuerungseinheit_MCU opened, CancellationToken cancellationToken) {
+            var value = await Task.Run(() => opened.get_error(PollTimeout, cancellationToken));
+            cancellationToken.ThrowIfCancellationRequested();
+            Error = (int)value;
         }
 
         async Task SetStateAsync(ConnectionState state) {
