@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Plugin.NativeBarcodeScanner;
+using TorroVik.Host;
+using TorroVik.PartNumber;
+using Xamarin.Forms;
+using Xunit;
+
+namespace TorroVik.Tests
+{
+    [Collection("TorroVik.Host")]
+    public class PartNumberTests
+    {
+        // The camera: returns the code the test holds up.
+        private sealed class Scanner : IQRCodeScanner
+        {
+            public string Code;
+            public Task<string> ScanCode() => Task.FromResult(Code);
+        }
+
+        private readonly Scanner scanner = new Scanner();
+
+        public PartNumberTests()
+        {
+            Environment.SetEnvironmentVariable("TORROVIK_DATA", Path.Combine(Path.GetTempPath(), "PartNumberTests-" + Guid.NewGuid()));
+            HostPlatform.Init();
+            DependencyService.RegisterSingleton<IQRCodeScanner>(scanner);
+        }
+
+        // The app's colours and sub-window template (009 App.xaml) around the part-number page.
+        private static Host.Host Start(Func<Page> page)
+        {
+            return new Host.Host(() => new Application
+            {
+                Resources = new ResourceDictionary
+                {
+                    { "TorvavelBlue", Color.Blue }, { "TorvavelGreen", Color.Green }, { "TorvavelRed", Color.Red },
+                    { "SubWindowTemplate", new ControlTemplate(typeof(ContentPresenter)) },
+                },
+                MainPage = new NavigationPage(page()),
+            });
+        }
+
+        [Fact]
+        public void NextPartAndUndoWithoutAMachine()
+        {
+            using (var host = Start(() => new PartNumberPage()))
+            {
+                Assert.Contains("DEMO-PART-ITEM", host.Screen);
+                Assert.Contains("Demo mode", host.Screen);
+                host.Do("type SeamNumber 3");
+                host.Do("type PartSerialNumber AB0099");
+                string screen = host.Do("tap IncPartSerialNumber");
+                Assert.Contains("AB0100", screen);
+                Assert.Matches("SeamNumber.*\"1\"", screen);
+                screen = host.Do("tap Undo");
+                Assert.Contains("AB0099", screen);
+                Assert.Matches("SeamNumber.*\"3\"", screen);
+            }
+        }
+
+        [Fact]
+        public void ScanIsSplitByTheSplitterSettingsAndTheChoiceRemembered()
+        {
+            scanner.Code = "ART-1/SN0005/7";
+            using (var host = Start(() => new PartNumberPage()))
+            {
+                host.Do("tap Scan");
+                host.Do("tap SplitterSettings");
+                Assert.Contains("Part 1: ART", host.Do("type FormatString -"));
+                Assert.Contains("Part 1: ART-1/SN0005/7", host.Do("tap RevertButton"));
+                host.Do("type FormatString /");
+                host.Do("pick SeamNumberIndex Part 3: 7");
+                Assert.Contains("ART-1 | SN0005 | 7", host.Do("back"));
+                host.Do("toggle RememberSelection");
+                string screen = host.Do("tap Split");
+                Assert.Contains("\"ART-1\"", screen);
+                Assert.Contains("\"SN0005\"", screen);
+                Assert.Matches("SeamNumber.*\"7\"", screen);
+
+                // The next code goes the same way without asking, until 009's settings clear the choice.
+                scanner.Code = "B-2/SN0009/4";
+                Assert.Contains("\"SN0009\"", host.Do("tap Scan"));
+                Assert.True(SmartPartNumberSplitter.LastSelectionSwitch);
+                SmartPartNumberSplitter.ClearLastSelection();
+                Assert.Contains("[Split]", host.Do("tap Scan"));
+            }
+        }
+
+        [Fact]
+        public void HelpPagesOpen()
+        {
+            using (var host = Start(() => new PartNumberPage()))
+            {
+                Assert.Contains("== Information", host.Do("tap Info"));
+                host.Do("back");
+                scanner.Code = "X";
+                host.Do("tap Scan");
+                host.Do("tap SplitterSettings");
+                Assert.Contains("== Information", host.Do("tap CurrentScan"));
+            }
+        }
+    }
+}
