@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using MachineStandIn;
+using Newtonsoft.Json.Linq;
 using Plugin.NativeBarcodeScanner;
+using Torvavel.MCUConnect.TCP;
 using TorroVik.Host;
 using TorroVik.PartNumber;
 using Xamarin.Forms;
@@ -10,7 +13,7 @@ using Xunit;
 namespace TorroVik.Tests
 {
     [Collection("TorroVik.Host")]
-    public class PartNumberTests
+    public class PartNumberTests : IDisposable
     {
         // The camera: returns the code the test holds up.
         private sealed class Scanner : IQRCodeScanner
@@ -21,11 +24,57 @@ namespace TorroVik.Tests
 
         private readonly Scanner scanner = new Scanner();
 
+        private static readonly string Certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>"
+            + Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32)) + "</kcc></keys></version></signeddata></certificate>";
+
+        // A machine on 127.0.0.14 (the unit port 4711 is fixed) holding part numbers, whose user behind the app may set them (permission 402).
+        private readonly MachineSettings machine = new MachineSettings
+        {
+            Address = "127.0.0.14", HttpPort = 0, Certificate = Certificate, MobileUser = Me,
+            ArticleNumber = "ART-9", PartNumber = "SN0041", SeamNumber = 2,
+            Users = { new UserSetting { Uuid = Me, Name = "Anna", Role = Guid.NewGuid(), Permissions = { [402] = "Enable" } } },
+        };
+
+        private static readonly Guid Me = Guid.NewGuid();
+
+        private readonly MachineStandIn.MachineStandIn standIn;
+
         public PartNumberTests()
         {
             Environment.SetEnvironmentVariable("TORROVIK_DATA", Path.Combine(Path.GetTempPath(), "PartNumberTests-" + Guid.NewGuid()));
             HostPlatform.Init();
             DependencyService.RegisterSingleton<IQRCodeScanner>(scanner);
+            File.WriteAllText(Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "MobileDeviceCertificate.xml"), Certificate);
+            standIn = new MachineStandIn.MachineStandIn(machine);
+            standIn.StartAsync().GetAwaiter().GetResult();
+            TCPSearchHint.Current.LoadJSON(new JObject());
+            Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, standIn.HttpUrl);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, null);
+            standIn.Dispose();
+        }
+
+        // Lets the app work until the screen shows the text.
+        private static string Until(Host.Host host, string text)
+        {
+            for (int i = 0; i < 40 && !host.Screen.Contains(text); i++)
+            {
+                host.Do("");
+            }
+            Assert.Contains(text, host.Screen);
+            return host.Screen;
+        }
+
+        // Chooses the stand-in on the page's toolbar and waits for its numbers.
+        private static void ChooseMachine(Host.Host host)
+        {
+            host.Do("tap MachineSelect");
+            Until(host, "Cell 1");
+            host.Do("tap Cell 1");
+            Until(host, "\"ART-9\"");
         }
 
         // The app's colours and sub-window template (009 App.xaml) around the part-number page.
@@ -99,6 +148,20 @@ namespace TorroVik.Tests
                 host.Do("tap Scan");
                 host.Do("tap SplitterSettings");
                 Assert.Contains("== Information", host.Do("tap CurrentScan"));
+            }
+        }
+
+        [Fact]
+        public void ChosenMachineHoldsTheCommittedNumbers()
+        {
+            using (var host = Start(() => new PartNumberPage()))
+            {
+                ChooseMachine(host);
+                Assert.Contains("\"SN0041\"", host.Screen);
+                host.Do("type PartItemNumber ART-10");
+                host.Do("type PartSerialNumber SN0100");
+                host.Do("type SeamNumber 4");
+                Assert.Equal(("ART-10", "SN0100", 4f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
             }
         }
     }
