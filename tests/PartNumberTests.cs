@@ -92,24 +92,6 @@ namespace TorroVik.Tests
         }
 
         [Fact]
-        public void NextPartAndUndoWithoutAMachine()
-        {
-            using (var host = Start(() => new PartNumberPage()))
-            {
-                Assert.Contains("DEMO-PART-ITEM", host.Screen);
-                Assert.Contains("Demo mode", host.Screen);
-                host.Do("type SeamNumber 3");
-                host.Do("type PartSerialNumber AB0099");
-                string screen = host.Do("tap IncPartSerialNumber");
-                Assert.Contains("AB0100", screen);
-                Assert.Matches("SeamNumber.*\"1\"", screen);
-                screen = host.Do("tap Undo");
-                Assert.Contains("AB0099", screen);
-                Assert.Matches("SeamNumber.*\"3\"", screen);
-            }
-        }
-
-        [Fact]
         public void ScanIsSplitByTheSplitterSettingsAndTheChoiceRemembered()
         {
             scanner.Code = "ART-1/SN0005/7";
@@ -156,12 +138,38 @@ namespace TorroVik.Tests
         {
             using (var host = Start(() => new PartNumberPage()))
             {
+                Assert.Contains("\"DEMO-PART-ITEM\"", host.Screen);
                 ChooseMachine(host);
                 Assert.Contains("\"SN0041\"", host.Screen);
                 host.Do("type PartItemNumber ART-10");
                 host.Do("type PartSerialNumber SN0100");
                 host.Do("type SeamNumber 4");
                 Assert.Equal(("ART-10", "SN0100", 4f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
+            }
+        }
+
+        [Fact]
+        public void NextPartUndoAndRestoreOnTheMachine()
+        {
+            PartNumberPage page = null;
+            using (var host = Start(() => page = new PartNumberPage()))
+            {
+                ChooseMachine(host);
+                host.Do("tap IncPartSerialNumber");
+                Assert.Equal(("SN0042", 1f), (machine.PartNumber, machine.SeamNumber));
+                host.Do("tap Undo");
+                Assert.Equal(("SN0041", 2f), (machine.PartNumber, machine.SeamNumber));
+
+                // Next time the machine comes up empty: the page offers this machine's last values.
+                page.Dispose();
+                (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber) = ("", "", 1);
+                host.App.MainPage = new NavigationPage(new PartNumberPage());
+                host.Do("tap MachineSelect");
+                Until(host, "Cell 1");
+                host.Do("tap Cell 1");
+                Until(host, "[Restore]");
+                host.Do("tap Restore");
+                Assert.Equal(("ART-9", "SN0041", 2f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
             }
         }
     }
