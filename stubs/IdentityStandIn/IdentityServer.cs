@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
 namespace IdentityStandIn
@@ -62,6 +63,12 @@ namespace IdentityStandIn
             await server.app.StartAsync();
             server.Url = server.app.Urls.First();
             return server;
+        }
+
+        /// <summary>Completes when the process is asked to stop (Ctrl+C, SIGTERM).</summary>
+        public Task WaitForShutdownAsync()
+        {
+            return app.WaitForShutdownAsync();
         }
 
         public async ValueTask DisposeAsync()

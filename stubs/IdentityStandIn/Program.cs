@@ -2,7 +2,6 @@
 using System;
 using System.IO;
 using System.Text.Json;
-using System.Threading;
 using System.Threading.Tasks;
 
 namespace IdentityStandIn
@@ -16,11 +15,7 @@ namespace IdentityStandIn
             await using (IdentityServer server = await IdentityServer.StartAsync(settings))
             {
                 Console.WriteLine("Sign-in stand-in listening on " + server.Url + " (set TORROVIK_IDENTITY_URL to this address)");
-                using (ManualResetEventSlim stop = new ManualResetEventSlim())
-                {
-                    Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };
-                    stop.Wait();
-                }
+                await server.WaitForShutdownAsync();
             }
         }
     }
