@@ -4,7 +4,12 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using FFImageLoading.Svg.Forms;
+using Microsoft.Rest;
+using Newtonsoft.Json;
+using TorroVik.Api.Client;
 using TorroVik.Host;
+using TorroVik.Utils;
+using TorroVik.Utils.AzureSqData;
 using TorroVik.Utils.CustomViews;
 using TorroVik.Utils.CustomViews.HTML;
 using TorroVik.Utils.CustomViews.Popup;
@@ -12,6 +17,9 @@ using TorroVik.Utils.Extensions;
 using TorroVik.Utils.Firebase;
 using TorroVik.Utils.PackageList;
 using TorroVik.Utils.Resources;
+using Torvavel.Tpsi.Jobs;
+using Torvavel.WeldOS;
+using Torvavel.WeldOS.Tags;
 using Xamarin.Forms;
 using Xunit;
 
@@ -186,6 +194,46 @@ namespace TorroVik.Tests
             // As SQJobListPage sets it in code (the text becomes a UriImageSource first).
             Assert.IsType<SvgImageSource>(new SvgCachedImage { Source = "resource://TorroVik.Utils.Images.clock.svg?assembly=TorroVik.Utils" }.Source);
             Assert.Throws<FileNotFoundException>(() => SvgImageSource.FromResource("TorroVik.Utils.Images.none.svg", typeof(AppResources).Assembly));
+        }
+
+        [Fact]
+        public async Task ShippedSynergicLineLetsAJobBeEdited()
+        {
+            // As JobPage: the line named by the job's reference, read with the stored tags and constants.
+            var helper = new SynergicLineHelper();
+            await helper.ReadFullLocalSynergicFilesAsync();
+            var job = Torvavel.Tpsi.Jobs.Xml.parseJob("<userjobs><job uid=\"1\"><name>Demo</name><reference>1234</reference><type>1</type><values><value tag=\"102\">8.5</value><value tag=\"110\">6E+34</value></values></job></userjobs>").Value;
+            var line = Torvavel.Tpsi.SynergicLines.Functions.tryFindSynergicLine(1234, helper.synergicLines.synergiclines).Value;
+            Assert.Equal(job.values.Single(v => v.Number == 110).Value, line.weldingmode);
+            var meta = new TagMetaData(await SqDataHelper.GetTagsAsync(), await SqDataHelper.GetConstantsAsync());
+            var editable = Torvavel.Tpsi.Jobs.Editor.toEditableJob(job, meta, line, UnitSystem.Metric, Globalization.defaultTranslator, true);
+            Assert.Contains(editable.ChangeRules[102], r => r is InterpolationChangeRule);
+        }
+
+        [Fact]
+        public async Task SqDataIsFetchedWhenSignedInAndStored()
+        {
+            using (var cloud = new CloudApiStandIn.CloudApiServer(tokens: new[] { "token-1" }))
+            using (var api = new TorroVikAPI(cloud.BaseUri, new TokenCredentials("token-1")))
+            {
+                Environment.SetEnvironmentVariable("TORROVIK_CLOUD_URL", cloud.BaseUri.ToString());
+                var lines = new Torvavel.Synergiclines.Synergiclines();
+                lines.synergiclines.Add(new Torvavel.Synergiclines.Synergiclines.Synergicline { humanID = 4321, gas = "Ar" });
+                await api.SaveBlobAsync("sqdata", "steel", Convert.ToBase64String(Torvavel.Tpsi.Protos.Serializers.Serialize(lines)));
+                await api.SaveBlobAsync("sqdata", "tags", "<tags/>");
+
+                // Not signed in: nothing is fetched.
+                await SqData.RequestSqDataAsync();
+                Assert.NotEqual("<tags/>", await SqDataHelper.GetTagsAsync());
+                // Signed in, as TorvavelIAM keeps the account.
+                var account = new Xamarin.Auth.Account("welder", new Dictionary<string, string> { ["access_token"] = "token-1" });
+                await Xamarin.Essentials.SecureStorage.SetAsync("TorroVikIAM", JsonConvert.SerializeObject(new[] { account }));
+                await SqData.RequestSqDataAsync();
+                Assert.Equal("<tags/>", await SqDataHelper.GetTagsAsync());
+                var helper = new SynergicLineHelper();
+                await helper.ReadFullLocalSynergicFilesAsync();
+                Assert.Equal(4321, Assert.Single(helper.synergicLines.synergiclines).humanID);
+            }
         }
     }
 }

@@ -5,7 +5,6 @@ using Xamarin.Forms;
 
 namespace TorroVik.Utils.PairDevice
 {
-    // Left out of the build until Torvavel.MCUConnect has a pairing call and MCUConnect.UI its MachineSelect.
     public partial class PairDevicePage
     {
         /// <summary>
@@ -15,7 +14,6 @@ namespace TorroVik.Utils.PairDevice
         {
             if (!await ShowHintAsync(parent))
                 return;
-            // GAP: the pairing call of Torvavel.MCUConnect (not written yet).
             await MachinePairing.PairAsync(parent.Navigation);
         }
 
@@ -28,7 +26,6 @@ namespace TorroVik.Utils.PairDevice
         {
             if (!await ShowHintAsync(selectPage))
                 return false;
-            // GAP: the pairing call of Torvavel.MCUConnect (not written yet).
             await MachinePairing.PairAsync(selectPage.Navigation, connection);
             return await connection.RefreshIsPairedAsync() == true;
         }
