@@ -235,5 +235,22 @@ namespace TorroVik.Tests
                 Assert.Equal(4321, Assert.Single(helper.synergicLines.synergiclines).humanID);
             }
         }
+
+        [Fact]
+        public void ArcSensorSetupKeepsTheChosenWireTypeFirst()
+        {
+            // As the side menu opens it; App starts the list empty.
+            using (Host.Host host = Start(("Arc sensor", () => Application.Current.MainPage.Navigation.PushAsync(new TorroVik.Utils.ArcSensor.SetupArcSensor(), false))))
+            {
+                Application.Current.Properties["ArcSensorLastWireTypes"] = "[]";
+                host.Do("tap Arc sensor");
+                host.Do("type WireType G3Si1 1.2");
+                Assert.Contains("== " + Torvavel.MCUConnect.Resources.MachineSelectResources.SelectMachineTitle, host.Do("tap Save"));
+                Assert.Equal("[\"G3Si1 1.2\"]", Application.Current.Properties["ArcSensorLastWireTypes"]);
+                host.Do("back");
+                host.Do("back");
+                Assert.Contains("Button: G3Si1 1.2", host.Do("tap Arc sensor"));
+            }
+        }
     }
 }
