@@ -362,14 +362,14 @@ namespace TorroVik.DeviceOverview {
 
         /// <summary>
         /// Caches one image source per LicenseSource in a static dictionary shared by all instances
-        /// of this page. ExternalVirtual gets the "available" icon and every other source gets the
+        /// of this page. None (a licence the machine only offers) gets the "available" icon and every other source gets the
         /// "installed" icon.
         /// </summary>
         private static FFImageLoading.Svg.Forms.SvgImageSource LicenseImageSource(LicenseSource source) {
             if (!licenseImageSource.ContainsKey(source)) {
                 FFImageLoading.Svg.Forms.SvgImageSource result;
                 switch (source) {
-                    case LicenseSource.ExternalVirtual:
+                    case LicenseSource.None:
                         result = FFImageLoading.Svg.Forms.SvgImageSource.FromResource("TorroVik.DeviceOverview.Images.license_available.svg");
                         break;
                     default:

@@ -39,7 +39,7 @@ namespace TorroVik.DeviceOverview
         /// <param name="jToken">The <see cref="JToken"/> to take the <see cref="Location"/> from</param>
         /// <returns>The <see cref="Location"/> represented by the JToken</returns>
         /// <exception cref="JsonReaderException">Thrown if the version is invalid</exception>
-        public static Location FromJson(JToken jToken)
+        public static Location FromJson(this JToken jToken)
         {
 
             // A negative version is rejected; a missing Version key reads as null, which

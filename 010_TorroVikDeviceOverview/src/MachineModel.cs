@@ -1387,7 +1387,7 @@ namespace TorroVik.DeviceOverview
                     {
                         licenseSource |= LicenseSource.Demo;
                     }
-                    if (!string.IsNullOrEmpty(licenseID) && !string.IsNullOrEmpty(id))
+                    if (!string.IsNullOrEmpty(licenseID) && !string.IsNullOrEmpty(licenseDisplayName))
                     {
                         if (licenseSource == LicenseSource.None)
                         {
@@ -1411,7 +1411,7 @@ namespace TorroVik.DeviceOverview
                         {
                             var licenseID = licenseNode.InnerText;
                             var licenseDisplayName = licenseNode.Attributes["id"]?.Value;
-                            if (!string.IsNullOrEmpty(licenseID) && !string.IsNullOrEmpty(id))
+                            if (!string.IsNullOrEmpty(licenseID) && !string.IsNullOrEmpty(licenseDisplayName))
                             {
                                 var possibleLic = new MachineLicense(licenseID, licenseDisplayName, LicenseSource.None);
                                 if (retVal.Where(lic => lic.ID == possibleLic.ID).Count() == 0)
