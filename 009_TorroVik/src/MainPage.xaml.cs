@@ -14,7 +14,6 @@ using Xamarin.Essentials;
 
 using TorroVik.Utils.AzureSqData;
 using TorroVik.Utils.CustomViews.Popup;
-using TorroVik.Utils.Device;
 using TorroVik.Utils.Firebase;
 using TorroVik.IAM;
 using TorroVik.WigWizard;
@@ -318,19 +317,19 @@ namespace TorroVik
             {
                 switch (e.File.Type)
                 {
-                    case Enum_DataType.MigMagFile:
+                    case Enum_DataType.mig_mag:
                         Device.BeginInvokeOnMainThread(async () =>
                         {
                             await Navigation.PushAsync(new WizardPage(Newtonsoft.Json.JsonConvert.DeserializeObject<MigMagModel>(e.File.Content)), false);
                         });
                         break;
-                    case Enum_DataType.WigFile:
+                    case Enum_DataType.wig:
                         Device.BeginInvokeOnMainThread(async () =>
                         {
                             await Navigation.PushAsync(new WigWizardPage(Newtonsoft.Json.JsonConvert.DeserializeObject<WigModel>(e.File.Content)), false);
                         });
                         break;
-                    case Enum_DataType.JobFile:
+                    case Enum_DataType.jobxml:
 
                         Device.BeginInvokeOnMainThread(async () =>
                         {

@@ -1,6 +1,8 @@
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Page = Xamarin.Forms.Page;
+using NavigationPage = Xamarin.Forms.NavigationPage;
+using Application = Xamarin.Forms.Application;
 
 namespace TorroVik.CustomPages
 {
