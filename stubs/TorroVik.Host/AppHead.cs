@@ -21,6 +21,8 @@ namespace TorroVik.Host
             DependencyService.RegisterSingleton<IUnitPreference>(new UnitPreference());
             DependencyService.RegisterSingleton<IFCMTopicSub>(new FCMTopicSub());
             DependencyService.RegisterSingleton<ICheckBluetoothState>(new CheckBluetoothState());
+            // Sign-in goes to the service that TORROVIK_IDENTITY_URL names (unchanged without it).
+            TorroVik.IAM.Constants.IAM_Settings.Apply();
             // The sign-in page asks for user name and password, unless TORROVIK_IAM_USER gives them.
             Func<Xamarin.Auth.Authenticator, Task<NetworkCredential>> fromSettings = OAuthLoginPresenter.Prompt;
             OAuthLoginPresenter.Prompt = async authenticator =>
