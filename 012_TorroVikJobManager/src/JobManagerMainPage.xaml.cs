@@ -50,11 +50,11 @@ namespace TorroVik.JobManager
                     Contents = sr.ReadToEnd();
                 }
 
-                projektmanagerPage = new ProjektmanagerPage(AppResources.JobManager_tab_sm, Enum_DataType.SQJob, AppResources.InfoFileverwaltungÖffnen_Job, false, true, true, firstTime, JsonConvert.SerializeObject(new SQJobViewModel(Contents)));
+                projektmanagerPage = new ProjektmanagerPage(AppResources.JobManager_tab_sm, Enum_DataType.jobxml, AppResources.InfoFileverwaltungÖffnen_Job, false, true, true, firstTime, JsonConvert.SerializeObject(new SQJobViewModel(Contents)));
             }
             else
             {
-                projektmanagerPage = new ProjektmanagerPage(AppResources.JobManager_tab_sm, Enum_DataType.SQJob, AppResources.InfoFileverwaltungÖffnen_Job, false, true, true, firstTime, "");
+                projektmanagerPage = new ProjektmanagerPage(AppResources.JobManager_tab_sm, Enum_DataType.jobxml, AppResources.InfoFileverwaltungÖffnen_Job, false, true, true, firstTime, "");
             }
 
             projektmanagerPage.openFileWithoutClosePage += OpenJobAsync;
@@ -87,7 +87,7 @@ namespace TorroVik.JobManager
 
         private async void OpenJobAsync(object sender, OpenFileEventArgs e)
         {
-            if (e != null && e.File.Type == Enum_DataType.SQJob)
+            if (e != null && e.File.Type == Enum_DataType.jobxml)
             {
                 await Navigation.PushAsync(new JobPage(synergicLineHelper.synergicLines, e.ProjektID, e.File.ID), false);
             }

@@ -40,6 +40,7 @@ namespace TorroVik.JobManager
         List<UndoHelper> undoList = new List<UndoHelper>();
 
         string oldJobXml, constantsXML, tagsXML;
+        UnitSystem unitSystem = UnitSystem.Metric;
         FileModel file;
         Guid? ProjektID;
 
@@ -51,7 +52,7 @@ namespace TorroVik.JobManager
             // jobEdit and editableJob are null until it completes.
             Device.BeginInvokeOnMainThread(async () =>
             {
-                file = await RW_File.ReadLocalFileAsync(projektID.ToString(), Enum_DataType.Job, fileID);
+                file = await RW_File.ReadLocalFileAsync(projektID.ToString(), Enum_DataType.jobxml, fileID);
                 SQJobViewModel job = JsonConvert.DeserializeObject<SQJobViewModel>(file.Content);
 
                 Title = job.StorageName;
@@ -93,7 +94,7 @@ namespace TorroVik.JobManager
                 {
                     try
                     {
-                        synLine = Functions.tryFindSynergicLine(r, synergicLines.synergiclines).Value;
+                        synLine = Torvavel.Tpsi.SynergicLines.Functions.tryFindSynergicLine(r, synergicLines.synergiclines).Value;
                         if (synLine.weldingmode == weldMode.Value)
                             break;
                     }
@@ -104,10 +105,8 @@ namespace TorroVik.JobManager
                 {
                     // The stored setting is compared as the string "true"; any other value or a
                     // non-string selects imperial units.
-                    if (Application.Current.Properties["SettingIsMetric"] as string == "true")
-                        editableJob = Torvavel.Tpsi.Jobs.Editor.toEditableJob(job, tagMeta, synLine, UnitSystem.Metric, Globalization.defaultTranslator, true);
-                    else
-                        editableJob = Torvavel.Tpsi.Jobs.Editor.toEditableJob(job, tagMeta, synLine, UnitSystem.Imperial, Globalization.defaultTranslator, true);
+                    unitSystem = Application.Current.Properties["SettingIsMetric"] as string == "true" ? UnitSystem.Metric : UnitSystem.Imperial;
+                    editableJob = Torvavel.Tpsi.Jobs.Editor.toEditableJob(job, tagMeta, synLine, unitSystem, Globalization.defaultTranslator, true);
 
                     jobEdit.Name = Title;
                     SetUpGridBasics();
@@ -434,8 +433,7 @@ namespace TorroVik.JobManager
             if (result >= stromList[0].X && result <= stromList[stromList.Length - 1].X)
             {
                 // Keeps the unit by taking the second space-separated word of the existing label
-                // text; once the label has been set to "0" there is no second word and this
-                // indexing throws.
+                // text; the "0" below keeps it as well.
                 strom.Text = Math.Round(Convert.ToDouble(SqParameterInterpolation.Interpolate(result, stromList)), 0).ToString() + " " + strom.Text.Split(' ')[1];
                 // Voltage is rounded to one decimal, current above to whole numbers.
                 spannung.Text = Math.Round(Convert.ToDouble(SqParameterInterpolation.Interpolate(result, spannungList)), 1).ToString() + " " + spannung.Text.Split(' ')[1];
@@ -443,9 +441,9 @@ namespace TorroVik.JobManager
             }
             else
             {
-                strom.Text = "0";
-                spannung.Text = "0";
-                material.Text = "0";
+                strom.Text = "0 " + strom.Text.Split(' ')[1];
+                spannung.Text = "0 " + spannung.Text.Split(' ')[1];
+                material.Text = "0 " + material.Text.Split(' ')[1];
             }
         }
 
@@ -546,18 +544,20 @@ namespace TorroVik.JobManager
             // file is stored.
             Device.BeginInvokeOnMainThread(async () =>
             {
-                await RW_File.OverwriteFileAsync(Enum_DataType.Job, ProjektID.ToString(), file);
+                await RW_File.OverwriteFileAsync(Enum_DataType.jobxml, ProjektID.ToString(), file);
             });
         }
 
         private string generateJobXml()
         {
-            // The original XML supplies number, references and job type; the values come only from
-            // jobEdit.Values.
+            // The original XML supplies number, references and job type, and the tags that were
+            // not shown as editable; the other values come from jobEdit.Values.
             var oldjob = Torvavel.Tpsi.Jobs.Xml.parseJob(oldJobXml).Value;
-            var ts = Torvavel.Tpsi.Jobs.Editor.toTpsiJob(editableJob, oldjob, tagsXML, UnitSystem.Metric);
+            var ts = Torvavel.Tpsi.Jobs.Editor.toTpsiJob(editableJob, oldjob, tagsXML, unitSystem);
+            var tagDefinitions = Torvavel.WeldOS.Tags.Xml.metaInfoToMaps(new TagMetaData(tagsXML, constantsXML), unitSystem).Item1;
+            var numericChoices = editableJob.Groups.SelectMany(g => g.Values).OfType<NumericEnumEditableTpsiJobValue>().ToDictionary(v => v.ValueId, v => v.EnumValues);
 
-            List<Tag<float>> values = new List<Tag<float>>();
+            List<Tag<float>> values = oldjob.values.Where(t => !jobEdit.Values.ContainsKey(t.Number)).ToList();
             foreach (KeyValuePair<int, string> kvp in jobEdit.Values)
             {
                 // Every stored value is parsed as a float with '.' separators, so each entry in
@@ -565,6 +565,10 @@ namespace TorroVik.JobManager
                 CultureInfo customCulture = (CultureInfo)CultureInfo.CurrentCulture.Clone();
                 customCulture.NumberFormat.NumberDecimalSeparator = ".";
                 float value = float.Parse(kvp.Value.Replace(",", "."), customCulture);
+                // Numbers are shown in the user's unit system; the job keeps them in its own unit.
+                IReadOnlyDictionary<string, string> choices;
+                if (numericChoices.TryGetValue(kvp.Key, out choices) && !choices.ContainsKey(kvp.Value))
+                    value = (float)Math.Round(value / Shared.getUnitSystemFactor(tagDefinitions[kvp.Key]), 3);
                 values.Add(new Tag<float>(kvp.Key, value));
             }
 
@@ -579,6 +583,38 @@ namespace TorroVik.JobManager
             {
                 await JobUpload.Upload(new MigXmlUploadModel(generateJobXml(), Title), this, false);
             });
+        }
+
+        /// <summary>
+        /// Takes back the last change: the value before it goes back into jobEdit.Values and into
+        /// the control that changed it.
+        /// </summary>
+        void Handle_Undo_Clicked(object sender, EventArgs e)
+        {
+            if (undoList.Count == 0)
+                return;
+
+            UndoHelper undo = undoList[undoList.Count - 1];
+            if (undo.sender is JobEntry entry)
+            {
+                jobEdit.Values[entry.valueId] = undo.value;
+                entry.setTextWithCheck(undo.value);
+                if (entry == vd)
+                    CalcValues(undo.value);
+            }
+            else if (undo.sender is JobEnumPicker picker)
+            {
+                jobEdit.Values[picker.valueId] = undo.value;
+                string text;
+                if (picker.enumValues.TryGetValue(undo.value, out text))
+                    picker.SelectedItem = text;
+                else
+                {
+                    picker.SelectedItem = AppResources.JobManager_specific;
+                    (picker.Parent as JobEnumAndEntry)?.entry.setTextWithCheck(undo.value);
+                }
+            }
+            removeFromUndoList(undoList.Count - 1);
         }
 
         private void removeFromUndoList(int index)

@@ -37,7 +37,7 @@ namespace TorroVik.JobManager
         /// This is the order applied again after each filter. It starts as ascending by Id, because
         /// ByIdDown passes false to NrSort.
         /// </summary>
-        private ENUM_Sort sortType = ENUM_Sort.ByIdDown;
+        private Helper.ENUM_Sort sortType = Helper.ENUM_Sort.ByIdDown;
 
         #region FIELDS
 
@@ -214,7 +214,7 @@ namespace TorroVik.JobManager
                             await PopupHelper.OpenInfoAlertDialogAsync(AppResources.Information,
                                 AppResources.InfoSaveDeletedJobs2, AppResources.Ok);
 
-                            var projektmanagerPage = new ProjektmanagerPage(Enum_DataType.Job2SQ,
+                            var projektmanagerPage = new ProjektmanagerPage(Enum_DataType.jobxml,
                                 serializedSQJobViewModels);
                             projektmanagerPage.fileSaved += FileSaved;
                             await Navigation.PushAsync(projektmanagerPage, animated: false);
@@ -222,7 +222,7 @@ namespace TorroVik.JobManager
                     }
                     else
                     {
-                        var projektmanagerPage = new ProjektmanagerPage(Enum_DataType.Job2SQ,
+                        var projektmanagerPage = new ProjektmanagerPage(Enum_DataType.jobxml,
                             serializedSQJobViewModels);
                         projektmanagerPage.fileSaved += FileSaved;
                         await Navigation.PushAsync(projektmanagerPage, animated: false);
@@ -249,8 +249,8 @@ namespace TorroVik.JobManager
         }
 
         /// <summary>
-        /// Toggles one job's selection. The counter is changed by hand here instead of being
-        /// recounted.
+        /// Toggles one job's selection. The counter is recounted, because the check box bound to
+        /// IsSelected may report the same change again.
         /// </summary>
         public Command TapCommand => new Command(param =>
         {
@@ -260,14 +260,7 @@ namespace TorroVik.JobManager
             {
                 job.IsSelected = !job.IsSelected;
 
-                if (job.IsSelected)
-                {
-                    CounterSelected++;
-                }
-                else
-                {
-                    CounterSelected--;
-                }
+                CounterSelected = _viewJobList.Count(x => x.IsSelected);
             }
         });
 
@@ -587,21 +580,21 @@ namespace TorroVik.JobManager
 
         //Sortiermethode aufrufen 
 
-        public void Sort(ENUM_Sort sortType)
+        public void Sort(Helper.ENUM_Sort sortType)
         {
             switch (sortType)
             {
-                case ENUM_Sort.ByNameUp:
+                case Helper.ENUM_Sort.ByNameUp:
                     ViewJobList = SortJobList.AlphabeticSort(true, ViewJobList);
                     break;
-                case ENUM_Sort.ByNameDown:
+                case Helper.ENUM_Sort.ByNameDown:
                     ViewJobList = SortJobList.AlphabeticSort(false, ViewJobList);
                     break; ;
-                case ENUM_Sort.ByIdUp:
+                case Helper.ENUM_Sort.ByIdUp:
                     ViewJobList = SortJobList.NrSort(true, ViewJobList);
                     break;
 
-                case ENUM_Sort.ByIdDown:
+                case Helper.ENUM_Sort.ByIdDown:
                     ViewJobList = SortJobList.NrSort(isDateDown: false, ViewJobList);
 
                     break;

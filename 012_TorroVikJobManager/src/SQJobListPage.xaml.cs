@@ -58,21 +58,21 @@ namespace TorroVik.JobManager
 
             Tab_Frame_AZ_Down.Tapped += (d, e) =>
             {
-                Sort(Helper.ENUM_Sort.AZ_DOWN);
+                Sort(Helper.ENUM_Sort.ByNameUp);
             };
             Tab_Frame_AZ_Up.Tapped += (d, e) =>
             {
-                Sort(Helper.ENUM_Sort.AZ_UP);
+                Sort(Helper.ENUM_Sort.ByNameDown);
             };
 
 
             Tab_Frame_123_Down.Tapped += (d, e) =>
             {
-                Sort(Helper.ENUM_Sort.NR_DOWN);
+                Sort(Helper.ENUM_Sort.ByIdDown);
             };
             Tab_Frame_123_Up.Tapped += (d, e) =>
             {
-                Sort(Helper.ENUM_Sort.NR_UP);
+                Sort(Helper.ENUM_Sort.ByIdUp);
             };
 
             tap_info.Tapped += (d, e) =>
@@ -100,19 +100,19 @@ namespace TorroVik.JobManager
 
             switch (sortType)
             {
-                case Helper.ENUM_Sort.AZ_DOWN:
+                case Helper.ENUM_Sort.ByNameUp:
                     Frame_AZ_Down.BackgroundColor = color;
                     Image_AZ_Down.Source = "resource://TorroVik.Utils.Images.icon_az_down.svg?assembly=TorroVik.Utils";
                     break;
-                case Helper.ENUM_Sort.AZ_UP:
+                case Helper.ENUM_Sort.ByNameDown:
                     Frame_AZ_Up.BackgroundColor = color;
                     Image_AZ_Up.Source = "resource://TorroVik.Utils.Images.icon_az_up.svg?assembly=TorroVik.Utils";
                     break;
-                case Helper.ENUM_Sort.NR_DOWN:
+                case Helper.ENUM_Sort.ByIdDown:
                     Frame_123_Down.BackgroundColor = color;
                     Image_123_Down.Source = "resource://TorroVik.Utils.Images.icon_123_down.svg?assembly=TorroVik.Utils";
                     break;
-                case Helper.ENUM_Sort.NR_UP:
+                case Helper.ENUM_Sort.ByIdUp:
                     Frame_123_Up.BackgroundColor = color;
                     Image_123_Up.Source = "resource://TorroVik.Utils.Images.icon_123_up.svg?assembly=TorroVik.Utils";
                     break;
@@ -232,7 +232,7 @@ namespace TorroVik.JobManager
                     if ((await newConnection.RefreshIsPairedAsync(CancellationToken.None)) == true)
                     {
                         XmlNode torvavelnumber = versionXml.SelectSingleNode("device/device/torvavelnumber");
-                        var machineJobType = JobUpload.MachineJobtypes.LoadFromResource().GetFamily(torvavelnumber.InnerText);
+                        var machineJobType = Utils.JobUpload.MachineJobtypes.LoadFromResource().GetFamily(torvavelnumber.InnerText);
                         if (machineJobType != null && machineJobType.MigJobType1)
                         {
                             model.MachineConnection = newConnection;
@@ -337,10 +337,8 @@ namespace TorroVik.JobManager
 
         void Handle_Toggled(object sender, ToggledEventArgs e)
         {
-            // CounterSelected follows the number of checked rows. It goes up or down on every
-            // CheckedChanged event, whatever caused the change.
-            if ((sender as TorroVik.Utils.CustomViews.CheckBox).Checked) model.CounterSelected++;
-            else model.CounterSelected--;
+            // CounterSelected follows the number of checked rows, whatever caused the change.
+            model.CounterSelected = model.ViewJobList.Count(x => x.IsSelected);
         }
     }
 }

@@ -1,5 +1,3 @@
-using Torvavel.Tpsi.Protos.Ctsm;
-
 namespace TorroVik.JobManager.Helper
 {
     public class SqParameterInterpolation

@@ -1,4 +1,3 @@
-using Torvavel.Tpsi.Protos.Ctsm;
 using Newtonsoft.Json;
 using TelmeRixTypesCSharp.Devices;
 using TorroVik.Projektmanager;
