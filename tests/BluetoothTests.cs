@@ -20,12 +20,24 @@ using Xunit;
 namespace TorroVik.Tests {
     /// <summary>Part 003 on the Mono.Android stand-in; each test plays the machine as BLE central.</summary>
     [Collection("TorroVik.Host")]
-    public class BluetoothTests {
+    public class BluetoothTests : IDisposable {
+        // The scanner, link factory and platform are process-wide: MachineFinder would scan with this scanner in later tests.
+        readonly BTMachineScanner scanner = BTMachineScanner.Current;
+        readonly Func<BTNativeConnection> create = BTNativeConnection.Create;
+        readonly IPlatformServices platform;
+
         public BluetoothTests() {
             // The Android head registers 003's classes and Xamarin.Forms' platform; the scanner needs the main-thread dispatch only.
+            try { platform = Xamarin.Forms.Device.PlatformServices; } catch (InvalidOperationException) { } // none set yet
             BTMachineScanner.Current = new BTMachineScanner_Droid();
             BTNativeConnection.Create = () => new BTNativeConnection_Droid();
             Xamarin.Forms.Device.PlatformServices = DispatchProxy.Create<IPlatformServices, MainThread>();
+        }
+
+        public void Dispose() {
+            BTMachineScanner.Current = scanner;
+            BTNativeConnection.Create = create;
+            Xamarin.Forms.Device.PlatformServices = platform;
         }
 
         public class MainThread : DispatchProxy {

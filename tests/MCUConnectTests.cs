@@ -68,6 +68,7 @@ namespace TorroVik.Tests {
 
     public void Dispose() {
       Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, null);
+      TCPSearchHint.Current.LoadJSON(new JObject()); // forget the addresses found here
       paired.Dispose();
       unpaired.Dispose();
     }

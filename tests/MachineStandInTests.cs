@@ -16,8 +16,8 @@ using ZenroTra.Authenticated;
 
 namespace TorroVik.Tests
 {
-    // The stand-in takes the control unit's port 4711 (which 008's ConnectionFactory dials) on 127.0.0.3,
-    // so it does not meet other tests' units on 127.0.0.1/.2; the search hints are shared by the process.
+    // The stand-in takes the control unit's port 4711 (which 008's ConnectionFactory dials) on 127.0.0.4,
+    // so it does not meet other tests' units on 127.0.0.1/.2/.3; the search hints are shared by the process.
     [Collection("TorroVik.Host")]
     public class MachineStandInTests : IDisposable
     {
@@ -26,7 +26,7 @@ namespace TorroVik.Tests
 
         readonly MachineStandIn.MachineStandIn machine = new MachineStandIn.MachineStandIn(new MachineSettings
         {
-            Address = "127.0.0.3",
+            Address = "127.0.0.4",
             HttpPort = 0,
             Certificate = Certificate,
             PossibleLicenses = { new LicenseSetting { Number = "4,066,002", Name = "Pulse" } },
@@ -40,13 +40,14 @@ namespace TorroVik.Tests
         public void Dispose()
         {
             Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, null);
+            TCPSearchHint.Current.LoadJSON(new JObject()); // forget the addresses found here
             machine.Dispose();
         }
 
         [Fact]
         public async Task McuReadsBackThePartNumberItWrote()
         {
-            using (Steuerungseinheit_MCU mcu = await ConnectionFactory.createMcuConnection(IPAddress.Parse("127.0.0.3"), new SoftwareSmartCardCoordinator(Certificate), CancellationToken.None))
+            using (Steuerungseinheit_MCU mcu = await ConnectionFactory.createMcuConnection(IPAddress.Parse("127.0.0.4"), new SoftwareSmartCardCoordinator(Certificate), CancellationToken.None))
             {
                 Assert.Equal(0, await mcu.setPartnumberAsync(Encoding.UTF8.GetBytes("P-0042"), 5000, CancellationToken.None));
                 Assert.Equal("P-0042", await mcu.partnumber_AsTextAsync(5000, CancellationToken.None));

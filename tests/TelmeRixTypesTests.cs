@@ -22,6 +22,7 @@ namespace TorroVik.Tests
     /// 112/113 part number, 114/115 article number, 116 own client id, 117 device id data (routed),
     /// 99 route info (recorded). Tags served: 233 seam number.
     /// </summary>
+    [Collection("TorroVik.Host")] // binds port 4711, as other tests in this collection do
     public class TelmeRixTypesTests
     {
         static readonly CancellationToken None = CancellationToken.None;
@@ -86,7 +87,7 @@ namespace TorroVik.Tests
         {
             // createMcuConnection always uses the unit's port 4711.
             var mcu = Retry(() => ConnectionFactory.createMcuConnection(IPAddress.Loopback, null, None));
-            await Serve(4711, mcu);
+            using var server = (IDisposable)(await Serve(4711, mcu)).Server; // frees 127.0.0.1:4711
             using var unit = await mcu;
             Assert.Equal("A-100", Encoding.UTF8.GetString(unit.articlenumber()));
             Assert.Equal(0, await unit.setArticlenumberAsync(Encoding.UTF8.GetBytes("B-7"), 5000, None));
