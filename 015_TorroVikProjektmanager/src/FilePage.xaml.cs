@@ -15,10 +15,8 @@ using TorroVik.Projektmanager.Model;
 using TorroVik.Utils.CustomViews;
 using TorroVik.Projektmanager.Helper;
 using TorroVik.Utils.CustomViews.Popup;
-#if !WITHOUT_JOBUPLOAD
 using TorroVik.Utils.JobUpload;
 using TorroVik.Utils.JobUpload.Model;
-#endif
 
 namespace TorroVik.Projektmanager
 {
@@ -244,9 +242,7 @@ namespace TorroVik.Projektmanager
                 // before either one finishes.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-#if !WITHOUT_JOBUPLOAD
                     await JobUpload.Upload(new MigMultipleXmlUploadModel(_tmpcontentListe), this, true);
-#endif
                 });
             }
             else
