@@ -15,14 +15,7 @@ namespace TorroVik.Tests
     [Collection("TorroVik.Host")]
     public class PartNumberTests : IDisposable
     {
-        // The camera: returns the code the test holds up.
-        private sealed class Scanner : IQRCodeScanner
-        {
-            public string Code;
-            public Task<string> ScanCode() => Task.FromResult(Code);
-        }
-
-        private readonly Scanner scanner = new Scanner();
+        private readonly QRCodeScannerStandIn scanner = new QRCodeScannerStandIn();
 
         private static readonly string Certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>"
             + Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32)) + "</kcc></keys></version></signeddata></certificate>";
