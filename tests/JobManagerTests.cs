@@ -36,7 +36,7 @@ namespace TorroVik.Tests
         {
             Address = "127.0.0.12", HttpPort = 0, Certificate = Certificate, MobileUser = Me,
             Users = { new UserSetting { Uuid = Me, Name = "Anna", Role = Guid.NewGuid(), Permissions = { [203] = "GRANTED" } } },
-            Jobs = { Job(3, "Root pass"), Job(5, "Fill"), Job(9, "Cap"), new JobSetting { Uid = 7, Name = "Old", Unsupported = true } },
+            Jobs = { Job(3, "Root pass"), Job(5, "Cap"), Job(9, "Fill"), new JobSetting { Uid = 7, Name = "Old", Unsupported = true } },
         };
 
         IdentityServer identity;
@@ -171,7 +171,7 @@ namespace TorroVik.Tests
             host.Do("tap MachineSelect");
             Until("Cell 1");
             ChooseMachine();
-            Assert.Equal("3 Root pass [ ]|5 Fill [ ]|9 Cap [ ]", Rows(host.Screen));
+            Assert.Equal("3 Root pass [ ]|5 Cap [ ]|9 Fill [ ]", Rows(host.Screen));
             standIn.StoreJob(11, "Weave");
             Until("11 Weave");
         }
@@ -179,27 +179,33 @@ namespace TorroVik.Tests
         [Fact]
         public void MachineJobList_SearchSortAndJump()
         {
+            // A machine before platform 2.2.0 has its list read once, when the app connects.
+            machine.PlatformVersion = "2.1.0";
             Open();
             ChooseMachine();
             host.Do("tap MenuItemSearch");
             Assert.Equal("3 Root pass [ ]", Rows(host.Do("type Search PASS")));
             host.Do("type Search");
             host.Do("tap MenuItemSort");
-            Assert.Equal("9 Cap [ ]|5 Fill [ ]|3 Root pass [ ]", Rows(host.Do("tap Frame_AZ_Down")));
-            Assert.Equal("3 Root pass [ ]|9 Cap [ ]|5 Fill [ ]", Rows(host.Do("tap Frame_AZ_Up")));
-            Assert.Equal("9 Cap [ ]|5 Fill [ ]|3 Root pass [ ]", Rows(host.Do("tap Frame_123_Up")));
-            Assert.Equal("3 Root pass [ ]|5 Fill [ ]|9 Cap [ ]", Rows(host.Do("tap Frame_123_Down")));
+            Assert.Equal("5 Cap [ ]|9 Fill [ ]|3 Root pass [ ]", Rows(host.Do("tap Frame_AZ_Down")));
+            Assert.Equal("3 Root pass [ ]|9 Fill [ ]|5 Cap [ ]", Rows(host.Do("tap Frame_AZ_Up")));
+            Assert.Equal("9 Fill [ ]|5 Cap [ ]|3 Root pass [ ]", Rows(host.Do("tap Frame_123_Up")));
+            Assert.Equal("3 Root pass [ ]|5 Cap [ ]|9 Fill [ ]", Rows(host.Do("tap Frame_123_Down")));
 
+            // The list scrolls to the first job from the number on, as its renderer would.
             object shown = null;
-            JobList.FindByName<ListView>("JobsListView").ScrollToRequested += (sender, e) => shown = ((ITemplatedItemsListScrollToRequestedEventArgs)e).Item;
+            ListView list = JobList.FindByName<ListView>("JobsListView");
+            list.IsPlatformEnabled = true;
+            list.ScrollToRequested += (sender, e) => shown = ((ITemplatedItemsListScrollToRequestedEventArgs)e).Item;
             host.Do("tap MenuItemJump");
             host.Do("4");
-            Assert.Equal("Fill", ((TorroVik.JobManager.Model.Job)shown).Name);
+            Assert.Equal("Cap", ((TorroVik.JobManager.Model.Job)shown).Name);
         }
 
         [Fact]
         public void SelectedMachineJobs_AreStoredIntoAProject()
         {
+            machine.PlatformVersion = "2.1.0";
             Open();
             ChooseMachine();
             Check("Root pass");

@@ -81,11 +81,11 @@ namespace TorroVik.JobManager
             };
 
             // Lets other code trigger the jump dialog through MessagingCenter without a reference
-            // to this page.
+            // to this page; only this page's model is heard, not that of a job manager opened before.
             MessagingCenter.Subscribe<object>(this, "JobManagerJumpToJob", (sender) =>
             {
                 Jump();
-            });
+            }, model);
         }
 
         /// <summary>
