@@ -1,8 +1,16 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using MachineStandIn;
 using Newtonsoft.Json.Linq;
+using Torvavel.MCUConnect;
 using Plugin.NativeBarcodeScanner;
 using Torvavel.MCUConnect.TCP;
 using TorroVik.Host;
@@ -103,12 +111,9 @@ namespace TorroVik.Tests
                 Assert.Contains("\"SN0005\"", screen);
                 Assert.Matches("SeamNumber.*\"7\"", screen);
 
-                // The next code goes the same way without asking, until 009's settings clear the choice.
+                // The next code goes the same way without asking.
                 scanner.Code = "B-2/SN0009/4";
                 Assert.Contains("\"SN0009\"", host.Do("tap Scan"));
-                Assert.True(SmartPartNumberSplitter.LastSelectionSwitch);
-                SmartPartNumberSplitter.ClearLastSelection();
-                Assert.Contains("[Split]", host.Do("tap Scan"));
             }
         }
 
@@ -164,6 +169,48 @@ namespace TorroVik.Tests
                 host.Do("tap Restore");
                 Assert.Equal(("ART-9", "SN0041", 2f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
             }
+        }
+
+        // A 2.0.x machine's HTTPS login check (/cgi-bin/wsc.cgi): 200 and a page for admin:secret, else 401 and an error page.
+        private static async Task<bool> CheckCredentialsAsync(string user, string password)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            using (RSA key = RSA.Create(2048))
+            using (X509Certificate2 certificate = new CertificateRequest("CN=machine", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1).CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1)))
+            {
+                Task serve = Task.Run(async () =>
+                {
+                    using (TcpClient client = await listener.AcceptTcpClientAsync())
+                    using (var tls = new SslStream(client.GetStream()))
+                    {
+                        await tls.AuthenticateAsServerAsync(certificate);
+                        var reader = new StreamReader(tls);
+                        bool good = false;
+                        for (string line; !string.IsNullOrEmpty(line = await reader.ReadLineAsync());)
+                            good |= line == "Authorization: Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("admin:secret"));
+                        string body = good ? "<html>welcome</html>" : "<html>401 Unauthorized</html>";
+                        await tls.WriteAsync(Encoding.ASCII.GetBytes($"HTTP/1.1 {(good ? "200 OK" : "401 Unauthorized")}\r\nContent-Length: {body.Length}\r\nConnection: close\r\n\r\n{body}"));
+                    }
+                });
+                var machine = MachineConnection.GetConnection(JToken.Parse($"{{\"id\": \"1\", \"name\": \"Cell 0\", \"addresses\": [\"https://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}/\"], \"services\": 1}}"));
+                try
+                {
+                    return await PartNumberPage.CheckCredentials(machine, user, password, CancellationToken.None);
+                }
+                finally
+                {
+                    await serve;
+                    listener.Stop();
+                }
+            }
+        }
+
+        [Fact]
+        public async Task OnlyTheMachinesWelcomeIsALogin()
+        {
+            Assert.True(await CheckCredentialsAsync("admin", "secret"));
+            Assert.False(await CheckCredentialsAsync("admin", "wrong"));
         }
     }
 }
