@@ -7,6 +7,7 @@ using MachineStandIn;
 using Newtonsoft.Json.Linq;
 using TorroVik.DeviceOverview;
 using TorroVik.Host;
+using TorroVik.Utils.Resources;
 using Torvavel.MCUConnect.TCP;
 using Xamarin.Forms;
 using Xunit;
@@ -224,12 +225,15 @@ namespace TorroVik.Tests
                 WaitFor(host, "Cell 1", "tap Device overview");
                 Row(host, "Cell 1").View.Descendants().OfType<TorroVik.Utils.CustomViews.FavoriteButton>().Single().SendClicked();
                 Assert.Matches(@"Row: Cell 1(.|\n)*Row: Alpha", host.Do(""));
+                // Long press, delete: a machine in reach is refused, an offline one is asked about.
                 ((IMenuItemController)Row(host, "Cell 1").ContextActions[0]).Activate();
-                host.Do("");
-                Assert.Matches(@"Row: Cell 1(.|\n)*Row: Alpha", host.Do(TorroVik.Utils.Resources.AppResources.DeviceInfoOk));
+                string screen = host.Do(AppResources.DeviceInfoOk);
+                Assert.DoesNotContain("??", screen);
+                Assert.Matches(@"Row: Cell 1(.|\n)*Row: Alpha", screen);
+                Assert.True(Directory.Exists(Path.Combine(data, "cache", "powersources", "28000001")));
                 ((IMenuItemController)Row(host, "Alpha").ContextActions[0]).Activate();
-                Assert.Contains("Alpha", host.Do(""));
-                Assert.DoesNotContain("Row: Alpha", host.Do(TorroVik.Utils.Resources.AppResources.DeviceInfoYes));
+                Assert.Contains(string.Format(AppResources.DeviceInfoDeleteCacheUndoWarning, "Alpha"), host.Do(""));
+                Assert.DoesNotContain("Row: Alpha", host.Do(AppResources.DeviceInfoYes));
                 Assert.False(Directory.Exists(Path.Combine(data, "cache", "powersources", "27000002")));
                 host.Do("back");
             }
@@ -254,7 +258,7 @@ namespace TorroVik.Tests
                 // An unpaired machine is not listed until the phone pairs with it.
                 Assert.DoesNotContain("Row: Cell 1 SN", host.Do(""));
                 host.Do("tap PairDeviceToolbarItem");
-                WaitFor(host, "Cell 1", "tap " + TorroVik.Utils.Resources.AppResources.Ok);
+                WaitFor(host, "Cell 1", "tap " + AppResources.Ok);
                 WaitFor(host, "Row: Cell 1 SN", "tap Cell 1");
             }
         }
