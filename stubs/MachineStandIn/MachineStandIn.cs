@@ -96,6 +96,7 @@ namespace MachineStandIn
             web.Urls.Add($"http://{state.Address}:{state.HttpPort}");
             web.MapGet("/dyn/deviceversion.xml", (HttpRequest request) => Results.Text(DeviceVersionXml(request.Query["devicetype"] == "1"), "text/xml"));
             web.MapGet("/dyn/ispaired", (HttpRequest request) => Results.Text(IsPaired(request.Query["client"]) ? "1" : "0"));
+            web.MapPost("/dyn/pair", (HttpRequest request) => { Pair(request.Query["client"]); return Results.Text(""); });
             web.MapGet("/dyn/possiblelic.xml", () => Results.Text(PossibleLicensesXml(), "text/xml"));
             await web.StartAsync();
             HttpPort = new Uri(web.Urls.First()).Port;
@@ -117,7 +118,7 @@ namespace MachineStandIn
                 processActive = active;
                 processActiveSince = DateTime.UtcNow;
             }
-            NotifyTag(ProcessActiveTag, active ? 1 : 0);
+            NotifyTag(ProcessActiveTag, active ? TelmeRixTypes.Constants.on : TelmeRixTypes.Constants.off);
         }
 
         /// <summary>Stores a job at the machine: a new one, or a new version of the job with this UID.</summary>
@@ -153,7 +154,7 @@ namespace MachineStandIn
                 [HourMeterCurrentFlowTag] = () => state.HourMeterCurrentFlow + (float)WeldedHours(),
                 [HourMeterPowerOnTag] = () => state.HourMeterPowerOn + (float)powerOn.Elapsed.TotalHours,
                 [GasMeterTag] = () => state.GasMeter + (float)(WeldedHours() * 60 * state.GasFlow),
-                [ProcessActiveTag] = () => processActive ? 1 : 0,
+                [ProcessActiveTag] = () => processActive ? TelmeRixTypes.Constants.on : TelmeRixTypes.Constants.off,
                 [SeamNumberTag] = () => state.SeamNumber,
                 [JobChangeStampTag] = () => jobChangeStamp,
             };
@@ -413,8 +414,8 @@ namespace MachineStandIn
             lock (sync)
             {
                 XElement Type(string type) => withTypes ? new XElement("type", type) : null;
-                XElement licenses = new XElement("licenses", state.Licenses.Select(l => new XElement("lic", new XAttribute("id", l.Name ?? ""),
-                    l.Sources.Select(source => new XAttribute(source, 1)), l.Number)));
+                XElement licenses = new XElement("licenses", state.Licenses.Select(l => new XElement("lic", new XAttribute("id", l.Number ?? ""),
+                    l.Sources.Select(source => new XAttribute(source, 1)), l.Name)));
                 XElement pcb = new XElement("pcb", new XElement("name", "MCU"),
                     new XElement("sw", new XElement("name", "Image"), new XElement("version", state.PlatformVersion), new XElement("buildversion", state.BuildVersion)));
                 XElement powerSource = new XElement("device", Type("PS"),
@@ -432,7 +433,19 @@ namespace MachineStandIn
         {
             lock (sync)
             {
-                return new XElement("license", state.PossibleLicenses.Select(l => new XElement("lic", new XAttribute("id", l.Name ?? ""), l.Number))).ToString();
+                return new XElement("license", state.PossibleLicenses.Select(l => new XElement("lic", new XAttribute("id", l.Number ?? ""), l.Name))).ToString();
+            }
+        }
+
+        void Pair(string client)
+        {
+            Write("pair", client);
+            lock (sync)
+            {
+                if (!string.IsNullOrEmpty(client) && !state.PairedClients.Contains(client))
+                {
+                    state.PairedClients.Add(client);
+                }
             }
         }
 
