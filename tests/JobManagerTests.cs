@@ -214,7 +214,8 @@ namespace TorroVik.Tests
             Assert.Contains("Entry: \"Cap\"", host.Do("tap Demo job"));
             host.Do("tap B_Save");
             host.Do("Ok");
-            Assert.StartsWith("Demo job (3)", Rows(host.Do("tap Projects")));
+            host.Do("tap Projects");
+            Until("Demo job (3)");
         }
 
         [Fact]
