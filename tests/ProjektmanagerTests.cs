@@ -6,8 +6,10 @@ using System.Net;
 using System.Threading.Tasks;
 using CloudApiStandIn;
 using IdentityStandIn;
+using MachineStandIn;
 using Microsoft.Rest;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using TorroVik.Api.Client;
 using TorroVik.Api.Client.Models;
 using TorroVik.IAM;
@@ -15,6 +17,7 @@ using TorroVik.IAM.Constants;
 using TorroVik.Projektmanager;
 using TorroVik.Projektmanager.Helper;
 using TorroVik.Projektmanager.Model;
+using Torvavel.MCUConnect.TCP;
 using Xamarin.Auth.Presenters;
 using Xamarin.Forms;
 using Xunit;
@@ -52,8 +55,9 @@ namespace TorroVik.Tests
             host = new TorroVik.Host.Host(() =>
             {
                 var app = new Application { MainPage = new ContentPage() };
+                var template = new ControlTemplate(typeof(ContentPresenter));
                 app.Resources = new ResourceDictionary { { "PageBackground", Color.White }, { "ButtonGrey", Color.Gray }, { "ButtonBlue", Color.Blue },
-                    { "SubWindowTemplate", new ControlTemplate(typeof(ContentPresenter)) }, { "Button_Blue", new Style(typeof(Button)) }, { "Button_Borderless", new Style(typeof(Button)) } };
+                    { "SubWindowTemplate", template }, { "SubWindowTemplateTabs", template }, { "Button_Blue", new Style(typeof(Button)) }, { "Button_Borderless", new Style(typeof(Button)) } };
                 app.Properties["LastAzureSync"] = JsonConvert.SerializeObject(DateTime.MinValue);
                 app.Properties["importV2isDone"] = importDone;
                 return app;
@@ -69,6 +73,16 @@ namespace TorroVik.Tests
             host.App.MainPage = start;
             start.PushAsync(page());
             return host.Do("");
+        }
+
+        /// <summary>Lets the app work until the screen shows the text.</summary>
+        void Until(string text)
+        {
+            for (int i = 0; i < 40 && !host.Screen.Contains(text); i++)
+            {
+                host.Do("");
+            }
+            Assert.Contains(text, host.Screen);
         }
 
         static T Run<T>(Func<Task<T>> work) => Task.Run(work).GetAwaiter().GetResult();
@@ -166,6 +180,36 @@ namespace TorroVik.Tests
             page._localVM.RefreshCommand.Execute(null);
             host.Do("");
             Assert.Contains("Job 2", Assert.Single(Run(() => Api().GetChildBlobsAsync("projects", project.ID.ToString(), "jobxml"))).Content);
+        }
+
+        [Fact]
+        public void SendSelectedJobs_ReachTheMachine()
+        {
+            Guid me = Guid.NewGuid();
+            string certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>"
+                + Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32)) + "</kcc></keys></version></signeddata></certificate>";
+            var machine = new MachineSettings { Address = "127.0.0.15", HttpPort = 0, Certificate = certificate, MobileUser = me,
+                Users = { new UserSetting { Uuid = me, Name = "Anna", Role = Guid.NewGuid(), Permissions = { [203] = "GRANTED" } } } };
+            File.WriteAllText(Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "MobileDeviceCertificate.xml"), certificate);
+            using var standIn = new MachineStandIn.MachineStandIn(machine);
+            Run(async () => { await standIn.StartAsync(); return 0; });
+            TCPSearchHint.Current.LoadJSON(new JObject());
+            Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, standIn.HttpUrl);
+            try
+            {
+                Open(() => { StoreProject("Hall A", "Root pass", "Cap"); return new ProjektmanagerPage("Jobs", Enum_DataType.jobxml, "", false, true, true); });
+                host.Do("tap Hall A");
+                host.Do("tap Select all");
+                host.Do("tap Send");
+                Until("Cell 1");
+                host.Do("tap Cell 1");
+                Until("== Hall A");
+                Assert.Equal(new[] { "Cap", "Root pass" }, machine.Jobs.Select(j => j.Name).OrderBy(n => n));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, null);
+            }
         }
 
         [Fact]
