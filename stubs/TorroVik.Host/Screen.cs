@@ -189,6 +189,9 @@ namespace TorroVik.Host
                     ItemsRows(items, inner);
                     descend = false;
                     break;
+                case WebView web:
+                    Add(depth, web, "WebView", (web.Source as UrlWebViewSource)?.Url ?? (web.Source as HtmlWebViewSource)?.Html);
+                    break;
                 case Image image:
                     if (named || tap != null)
                     {
@@ -227,6 +230,15 @@ namespace TorroVik.Host
                 Cell cell = list.TemplatedItems[i];
                 int index = i;
                 Add(depth, null, "Row", string.Join(" ", CellTexts(cell)), null, () => list.NotifyRowTapped(index, cell));
+                // The row's own buttons and its context actions (a long press on a phone).
+                if (cell is ViewCell viewCell && viewCell.View != null)
+                {
+                    Walk(viewCell.View, depth + 1, true);
+                }
+                foreach (MenuItem action in cell.ContextActions)
+                {
+                    Add(depth + 1, action, "Action", action.Text);
+                }
             }
         }
 
