@@ -233,6 +233,7 @@ namespace TorroVik.Tests
                 var helper = new SynergicLineHelper();
                 await helper.ReadFullLocalSynergicFilesAsync();
                 Assert.Equal(4321, Assert.Single(helper.synergicLines.synergiclines).humanID);
+                Environment.SetEnvironmentVariable("TORROVIK_CLOUD_URL", null);
             }
         }
 
@@ -252,5 +253,6 @@ namespace TorroVik.Tests
                 Assert.Contains("Button: G3Si1 1.2", host.Do("tap Arc sensor"));
             }
         }
+
     }
 }
