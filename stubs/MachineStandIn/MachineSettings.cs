@@ -17,6 +17,12 @@ namespace MachineStandIn
         public int HttpPort { get; set; } = 8080;
 
         /// <summary>
+        /// Serves the web server over HTTPS with a certificate made at start, as a machine does (the app
+        /// then finds it at https://Address:HttpPort/); plain HTTP when false.
+        /// </summary>
+        public bool Https { get; set; }
+
+        /// <summary>
         /// File with the link certificate (XML with signeddata/version/keys/kcc), the same one the app
         /// holds as MobileDeviceCertificate.xml; relative paths start at the settings file. Without
         /// a certificate (file or text) the link is unauthenticated.
@@ -105,6 +111,8 @@ namespace MachineStandIn
     {
         public Guid Uuid { get; set; }
         public string Name { get; set; }
+        /// <summary>The password of the machine's web login (Basic auth of /cgi-bin/wsc.cgi); no web login when null.</summary>
+        public string Password { get; set; }
         public Guid Role { get; set; }
         /// <summary>Permission ID → value (GRANTED, DENIED, Enable, Disable, Unlimited).</summary>
         public Dictionary<int, string> Permissions { get; set; } = new Dictionary<int, string>();

@@ -6,15 +6,19 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Logging;
 using Microsoft.FSharp.Collections;
@@ -77,7 +81,9 @@ namespace MachineStandIn
         public int HttpPort { get; private set; }
 
         /// <summary>The web server's address, as the app's search hints take it.</summary>
-        public string HttpUrl => $"http://{state.Address}:{HttpPort}/";
+        public string HttpUrl => $"{Scheme}://{state.Address}:{HttpPort}/";
+
+        string Scheme => state.Https ? "https" : "http";
 
         /// <summary>Lines telling what the clients asked.</summary>
         public event Action<string> Log;
@@ -92,12 +98,21 @@ namespace MachineStandIn
 
             WebApplicationBuilder builder = WebApplication.CreateSlimBuilder();
             builder.Logging.ClearProviders();
+            if (state.Https)
+            {
+                // A machine's certificate is made by the machine itself; the app takes any.
+                X509Certificate2 machineCertificate = new CertificateRequest("CN=" + state.Address, RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+                    .CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddYears(1));
+                builder.WebHost.UseKestrelHttpsConfiguration();
+                builder.WebHost.ConfigureKestrel(kestrel => kestrel.ConfigureHttpsDefaults(https => https.ServerCertificate = machineCertificate));
+            }
             web = builder.Build();
-            web.Urls.Add($"http://{state.Address}:{state.HttpPort}");
+            web.Urls.Add($"{Scheme}://{state.Address}:{state.HttpPort}");
             web.MapGet("/dyn/deviceversion.xml", (HttpRequest request) => Results.Text(DeviceVersionXml(request.Query["devicetype"] == "1"), "text/xml"));
             web.MapGet("/dyn/ispaired", (HttpRequest request) => Results.Text(IsPaired(request.Query["client"]) ? "1" : "0"));
             web.MapPost("/dyn/pair", (HttpRequest request) => { Pair(request.Query["client"]); return Results.Text(""); });
             web.MapGet("/dyn/possiblelic.xml", () => Results.Text(PossibleLicensesXml(), "text/xml"));
+            web.MapGet("/cgi-bin/wsc.cgi", (HttpContext context) => WebLogin(context));
             await web.StartAsync();
             HttpPort = new Uri(web.Urls.First()).Port;
         }
@@ -185,6 +200,7 @@ namespace MachineStandIn
                 [89] = new Func<byte[], byte[], byte[]>(GetClientPic),
                 [90] = new Func<string>(JobListXml),
                 [91] = new Func<uint, int, byte[]>(RequestJob),
+                [93] = new Func<byte[], int>(StoreJobs),
                 [112] = new Func<byte[], int>(number => SetText(nameof(Steuerungseinheit_MCU.setPartnumberAsync), number, text => state.PartNumber = text)),
                 [113] = new Func<string>(() => Read(() => state.PartNumber)),
                 [114] = new Func<byte[], int>(number => SetText(nameof(Steuerungseinheit_MCU.setArticlenumberAsync), number, text => state.ArticleNumber = text)),
@@ -233,6 +249,36 @@ namespace MachineStandIn
                     new XElement("values", job.Values.Select(v => new XElement("value", new XAttribute("tag", v.Key), v.Value)))));
                 return Encoding.UTF8.GetBytes(xml.ToString());
             }
+        }
+
+        /// <summary>
+        /// storeJobs: each job of the userjobs XML is stored under its uid (the next free one when it has
+        /// none); a job the machine holds gets its next version. 0 tells the app that all are stored.
+        /// </summary>
+        int StoreJobs(byte[] userJobs)
+        {
+            XElement xml = XElement.Parse(Encoding.UTF8.GetString(userJobs));
+            Write(nameof(Steuerungseinheit_MCU.storeJobs), string.Join(",", xml.Elements("job").Select(j => (string)j.Element("name"))));
+            lock (sync)
+            {
+                foreach (XElement element in xml.Elements("job"))
+                {
+                    uint uid = (uint)Math.Max((int?)element.Attribute("uid") ?? 0, 0);
+                    JobSetting job = state.Jobs.FirstOrDefault(j => uid != 0 && j.Uid == uid);
+                    if (job == null)
+                    {
+                        state.Jobs.Add(job = new JobSetting { Uid = uid != 0 ? uid : state.Jobs.Select(j => j.Uid).DefaultIfEmpty(0u).Max() + 1, Version = 0 });
+                    }
+                    job.Name = (string)element.Element("name") ?? "";
+                    job.Reference = (string)element.Element("reference") ?? "";
+                    job.Type = (int?)element.Element("type") ?? job.Type;
+                    job.Values = (element.Element("values")?.Elements("value") ?? Enumerable.Empty<XElement>())
+                        .ToDictionary(value => (int)value.Attribute("tag"), value => float.Parse(value.Value, CultureInfo.InvariantCulture));
+                    job.Version++;
+                }
+            }
+            JobsChanged();
+            return 0;
         }
 
         int SetText(string member, byte[] value, Action<string> store)
@@ -402,6 +448,8 @@ namespace MachineStandIn
                 lock (sync)
                 {
                     links.Add(link);
+                    // A new link learns the job change stamp at once (006 sends it once the link is up).
+                    ((ITelmeRixNotification)link.Communication).NotifyTag(JobChangeStampTag, jobChangeStamp);
                 }
                 Write("client connected", tcp.Client.RemoteEndPoint);
             }
@@ -447,6 +495,35 @@ namespace MachineStandIn
                     state.PairedClients.Add(client);
                 }
             }
+        }
+
+        /// <summary>The machine's web login (platform 2.0.x): Basic auth with a user's name and password.</summary>
+        IResult WebLogin(HttpContext context)
+        {
+            string[] credentials = null;
+            string authorization = context.Request.Headers.Authorization;
+            if (authorization != null && authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+            {
+                try
+                {
+                    credentials = Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6).Trim())).Split(':', 2);
+                }
+                catch (FormatException)
+                {
+                }
+            }
+            UserSetting user;
+            lock (sync)
+            {
+                user = credentials?.Length != 2 ? null : state.Users.FirstOrDefault(u => u.Password != null && u.Name == credentials[0] && u.Password == credentials[1]);
+            }
+            Write("web login", user?.Name ?? "refused");
+            if (user == null)
+            {
+                context.Response.Headers.WWWAuthenticate = $"Basic realm=\"{state.Name}\"";
+                return Results.Unauthorized();
+            }
+            return Results.Text(user.Name);
         }
 
         bool IsPaired(string client)
