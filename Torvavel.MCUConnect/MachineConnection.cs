@@ -101,6 +101,7 @@ namespace Torvavel.MCUConnect {
                 (json["addresses"] as JArray ?? new JArray()).Select(address => TCPSearchHint.ParseAddress((string)address)).Where(address => address != null),
                 (MachineServices)((int?)json["services"] ?? 0));
             connection.BluetoothID = (string)json["bluetoothId"];
+            connection.bluetoothPlatformVersion = (string)json["platformVersion"];
             return connection;
         }
 
@@ -110,17 +111,20 @@ namespace Torvavel.MCUConnect {
                 ["name"] = Name,
                 ["addresses"] = new JArray(WebAddresses.Select(address => address.ToString())),
                 ["services"] = (int)Services,
-                ["bluetoothId"] = BluetoothID
+                ["bluetoothId"] = BluetoothID,
+                ["platformVersion"] = PlatformVersion
             };
         }
 
+        /// <summary>The version of the machine's Image software, or what its Bluetooth scan or the stored machine told.</summary>
+        string PlatformVersion => DeviceVersion?.SelectSingleNode("//sw[name = \"Image\"]/version")?.InnerText ?? bluetoothPlatformVersion;
+
         /// <summary>
-        /// Whether the machine's platform (the version of its Image software, or what its Bluetooth
-        /// scan told) is at least major.minor.patch; null while the version is not known.
+        /// Whether the machine's platform (PlatformVersion) is at least major.minor.patch; null while
+        /// the version is not known.
         /// </summary>
         public bool? CheckPlatfomVersion(int major, int minor, int patch) {
-            var text = DeviceVersion?.SelectSingleNode("//sw[name = \"Image\"]/version")?.InnerText ?? bluetoothPlatformVersion;
-            var match = Regex.Match(text ?? "", @"^\s*(\d+)\.(\d+)(?:\.(\d+))?");
+            var match = Regex.Match(PlatformVersion ?? "", @"^\s*(\d+)\.(\d+)(?:\.(\d+))?");
             if (!match.Success) {
                 return null;
             }

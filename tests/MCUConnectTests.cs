@@ -99,7 +99,7 @@ namespace TorroVik.Tests {
     public async Task RefreshesAStoredMachineAndLoadsAFile() {
       var stored = (await FindAsync())[0].ToJson().ToString();
       var machine = MachineConnection.GetConnection(JToken.Parse(stored));
-      Assert.Null(machine.CheckPlatfomVersion(2, 1, 0));
+      Assert.True(machine.CheckPlatfomVersion(2, 2, 0)); // the stored machine keeps its platform version
 
       var deviceVersion = await machine.RefreshDeviceVersionAsync(CancellationToken.None, withDevicetype: false);
       Assert.Equal("28000001", deviceVersion.SelectSingleNode("device/device/serialnumber").InnerText);
