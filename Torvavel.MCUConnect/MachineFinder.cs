@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Torvavel.MCUConnect.TCP;
+using Xamarin.Forms;
 
 namespace Torvavel.MCUConnect {
     /// <summary>
@@ -62,7 +63,7 @@ namespace Torvavel.MCUConnect {
         }
 
         static async Task<MachineConnection[]> ScanBluetoothAsync(CancellationToken cancellationToken) {
-            var scanner = BTMachineScanner.Current;
+            var scanner = BTMachineScanner.Current ?? PlatformScanner();
             if (scanner == null || !scanner.IsBluetoothAvailable) {
                 return new MachineConnection[0];
             }
@@ -73,6 +74,16 @@ namespace Torvavel.MCUConnect {
             catch (Exception ex) when (!cancellationToken.IsCancellationRequested) {
                 MCUDebug.WriteLine($"Bluetooth scan failed: {ex.Message}");
                 return new MachineConnection[0];
+            }
+        }
+
+        /// <summary>On Android the app registers its scanner (BTMachineScanner_Droid) with the DependencyService.</summary>
+        static BTMachineScanner PlatformScanner() {
+            try {
+                return Device.RuntimePlatform == Device.Android ? DependencyService.Get<BTMachineScanner>() : null;
+            }
+            catch (InvalidOperationException) {
+                return null; // Xamarin.Forms is not started
             }
         }
     }

@@ -72,6 +72,8 @@ namespace TorroVik.Tests {
 
         [Fact]
         public async Task BluetoothCheckAndLocationPermissionScreen() {
+            // The app finds 003's scanner through Xamarin.Forms' DependencyService (MachineFinder).
+            Assert.Contains(typeof(BTMachineScanner_Droid).Assembly.GetCustomAttributesData(), a => a.AttributeType == typeof(Xamarin.Forms.DependencyAttribute) && (Type)a.ConstructorArguments[0].Value == typeof(BTMachineScanner_Droid));
             Assert.True(BTMachineScanner.Current.IsBluetoothAvailable);
             BluetoothAdapter.DefaultAdapter.IsEnabled = false;
             Assert.False(BTMachineScanner.Current.IsBluetoothAvailable);

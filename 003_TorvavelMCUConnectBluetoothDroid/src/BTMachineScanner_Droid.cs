@@ -9,6 +9,9 @@ using Android.Content;
 using Torvavel.MCUConnect.Resources;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(Torvavel.MCUConnect.Bluetooth.Droid.BTMachineScanner_Droid))]
+[assembly: Dependency(typeof(Torvavel.MCUConnect.Bluetooth.Droid.BTNativeConnection_Droid))]
+
 namespace Torvavel.MCUConnect.Bluetooth.Droid {
     /// <summary>
     /// Phone side of a machine scan: opens a GATT server with a device info service, advertises it,

@@ -18,8 +18,8 @@ namespace Torvavel.MCUConnect {
         Dictionary<object, Dictionary<string, object>> received;
 
         /// <summary>
-        /// The platform's scanner, set by the platform's head project when it starts (on Android
-        /// a BTMachineScanner_Droid); null where there is none.
+        /// A scanner set in code; while null, MachineFinder takes the one the platform registers with
+        /// Xamarin.Forms' DependencyService (on Android a BTMachineScanner_Droid).
         /// </summary>
         public static BTMachineScanner Current { get; set; }
 

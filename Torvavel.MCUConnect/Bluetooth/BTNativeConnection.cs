@@ -10,8 +10,8 @@ namespace Torvavel.MCUConnect {
         protected readonly BufferBlock<byte[]> btReceiver = new BufferBlock<byte[]>();
 
         /// <summary>
-        /// Makes the platform's link, set by the platform's head project when it starts (on Android
-        /// a BTNativeConnection_Droid); null where there is none.
+        /// Makes a link, set in code; null where none is set. On Android the platform's link
+        /// (BTNativeConnection_Droid) is registered with Xamarin.Forms' DependencyService.
         /// </summary>
         public static Func<BTNativeConnection> Create { get; set; }
 
