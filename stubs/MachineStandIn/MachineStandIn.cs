@@ -108,6 +108,7 @@ namespace MachineStandIn
             }
             web = builder.Build();
             web.Urls.Add($"{Scheme}://{state.Address}:{state.HttpPort}");
+            web.MapGet("/", () => Results.Content(HomePage(), "text/html"));
             web.MapGet("/dyn/deviceversion.xml", (HttpRequest request) => Results.Text(DeviceVersionXml(request.Query["devicetype"] == "1"), "text/xml"));
             web.MapGet("/dyn/ispaired", (HttpRequest request) => Results.Text(IsPaired(request.Query["client"]) ? "1" : "0"));
             web.MapPost("/dyn/pair", (HttpRequest request) => { Pair(request.Query["client"]); return Results.Text(""); });
@@ -474,6 +475,17 @@ namespace MachineStandIn
                     new XElement("location", new XElement("name", state.Name), new XElement("plant", state.Plant), new XElement("hall", state.Hall), new XElement("cell", state.Cell)),
                     new XElement("device", Type("MCU"), new XElement("name", "Control unit"), pcb, licenses));
                 return new XElement("device", powerSource).ToString();
+            }
+        }
+
+        /// <summary>The machine's web interface (the app's MachineBrowser): a plain page naming the machine.</summary>
+        string HomePage()
+        {
+            lock (sync)
+            {
+                XElement body = new XElement("body", new XElement("h1", state.Name),
+                    new XElement("p", $"{state.Type}, serial number {state.Serial}, software {state.PlatformVersion}"));
+                return new XElement("html", new XElement("head", new XElement("title", state.Name)), body).ToString();
             }
         }
 
