@@ -6,6 +6,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -162,7 +163,8 @@ namespace TorroVik.Host
 
         public Ticker CreateTicker() => new LoopTicker(loop);
 
-        public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+        // The console program runs no Android code: parts built on Mono.Android (a test may have loaded them) are not the app's here.
+        public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android")).ToArray();
 
         public string GetHash(string input) => GetMD5Hash(input);
 
