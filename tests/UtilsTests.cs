@@ -254,5 +254,45 @@ namespace TorroVik.Tests
             }
         }
 
+        [Fact]
+        public void JobIsUploadedToThePickedMachine()
+        {
+            string certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>" + new string('7', 64) + "</kcc></keys></version></signeddata></certificate>";
+            File.WriteAllText(Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "MobileDeviceCertificate.xml"), certificate);
+            Guid me = Guid.NewGuid();
+            using (var machine = new MachineStandIn.MachineStandIn(new MachineStandIn.MachineSettings { Address = "127.0.0.21", HttpPort = 0, Certificate = certificate, MobileUser = me,
+                Users = { new MachineStandIn.UserSetting { Uuid = me, Name = "Anna", Permissions = { [203] = "GRANTED" } } } }))
+            {
+                machine.StartAsync().GetAwaiter().GetResult();
+                Torvavel.MCUConnect.TCP.TCPSearchHint.Current.LoadJSON(new Newtonsoft.Json.Linq.JObject());
+                Environment.SetEnvironmentVariable(Torvavel.MCUConnect.TCP.TCPSearchHint.HintsVariable, machine.HttpUrl);
+                string job = "<userjobs><job uid=\"1\"><name>Demo</name><reference>1234</reference><type>1</type><values><value tag=\"102\">8.5</value></values></job></userjobs>";
+                // As JobPage's send button.
+                using (Host.Host host = Start(("Send", () => TorroVik.Utils.JobUpload.JobUpload.Upload(new TorroVik.Utils.JobUpload.Model.MigXmlUploadModel(job, "Root pass"), Application.Current.MainPage, false))))
+                {
+                    host.Do("tap Send");
+                    for (int i = 0; i < 40 && !host.Screen.Contains("Cell 1"); i++)
+                    {
+                        host.Do("");
+                    }
+                    host.Do("tap Cell 1");
+                    for (int i = 0; i < 40 && !host.Screen.Contains("== Start"); i++)
+                    {
+                        host.Do("");
+                    }
+                    Assert.Contains("== Start", host.Screen);
+                }
+                Environment.SetEnvironmentVariable(Torvavel.MCUConnect.TCP.TCPSearchHint.HintsVariable, null);
+                string back = Task.Run(async () =>
+                {
+                    using (var mcu = await TelmeRixTypesCSharp.ConnectionFactory.createMcuConnection(System.Net.IPAddress.Parse("127.0.0.21"), new ZenroTra.Authenticated.SoftwareSmartCardCoordinator(certificate), System.Threading.CancellationToken.None))
+                    {
+                        var stored = System.Xml.Linq.XElement.Parse(await mcu.requestJobList_AsTextAsync()).Elements("job").Single(j => (string)j.Attribute("n") == "Root pass");
+                        return System.Text.Encoding.UTF8.GetString(await mcu.requestJobAsync((uint)stored.Attribute("u"), (int)stored.Attribute("r")));
+                    }
+                }).GetAwaiter().GetResult();
+                Assert.Contains("<value tag=\"102\">8.5</value>", back);
+            }
+        }
     }
 }
