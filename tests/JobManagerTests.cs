@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -31,10 +32,13 @@ namespace TorroVik.Tests
         static readonly string Certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>"
             + Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32)) + "</kcc></keys></version></signeddata></certificate>";
 
-        // A machine on 127.0.0.12 with three jobs the app can take and one it can't; the app's user may read and write jobs (203).
+        // Each test's machine has an address of its own: a job list of an earlier test's app keeps reconnecting to its machine.
+        static int machines;
+
+        // A machine on 127.0.12.x with three jobs the app can take and one it can't; the app's user may read and write jobs (203).
         readonly MachineSettings machine = new MachineSettings
         {
-            Address = "127.0.0.12", HttpPort = 0, Certificate = Certificate, MobileUser = Me,
+            Address = "127.0.12." + Interlocked.Increment(ref machines), HttpPort = 0, Certificate = Certificate, MobileUser = Me,
             Users = { new UserSetting { Uuid = Me, Name = "Anna", Role = Guid.NewGuid(), Permissions = { [203] = "GRANTED" } } },
             Jobs = { Job(3, "Root pass"), Job(5, "Cap"), Job(9, "Fill"), new JobSetting { Uid = 7, Name = "Old", Unsupported = true } },
         };
