@@ -47,6 +47,7 @@ namespace TorroVik.Tests
         CloudApiServer cloud;
         MachineStandIn.MachineStandIn standIn;
         Host.Host host;
+        JobManagerMainPage jobManager;
 
         static JobSetting Job(uint uid, string name) => new JobSetting
         {
@@ -70,6 +71,8 @@ namespace TorroVik.Tests
 
         public async Task DisposeAsync()
         {
+            // The app ends with the test; its job manager no longer hears what a later test's app stores.
+            if (jobManager != null) MessagingCenter.Unsubscribe<SQJobListModel>(jobManager, "JobManagerJobStored");
             host?.Dispose();
             Environment.SetEnvironmentVariable(TCPSearchHint.HintsVariable, null);
             standIn.Dispose();
@@ -95,6 +98,7 @@ namespace TorroVik.Tests
             prepare?.Invoke();
             host.Do("tap tapJobManager");
             host.Do("tap OK");
+            jobManager = Pages(host.App.MainPage).OfType<JobManagerMainPage>().Single();
             return Until("Cell 1");
         }
 
