@@ -189,6 +189,10 @@ namespace TorroVik.Tests
                 Assert.Contains("Label: mailImport", host.Screen);
                 Assert.Contains("Current: 90", host.Screen);
             }
+            using (var host = Start(wig: "not json", accept: false))
+            {
+                Assert.Contains("?? Error: ", host.Screen);
+            }
         }
 
         [Fact]

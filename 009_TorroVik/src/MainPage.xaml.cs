@@ -167,7 +167,9 @@ namespace TorroVik
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
-                var wigModel = Newtonsoft.Json.JsonConvert.DeserializeObject<WigModel>(wig);
+                WigModel wigModel;
+                try { wigModel = Newtonsoft.Json.JsonConvert.DeserializeObject<WigModel>(wig); }
+                catch (Exception ex) { await PopupHelper.OpenInfoAlertDialogAsync(AppResources.Error, ex.Message, AppResources.Ok); return; }
                 // The fixed storage name marks the model as coming from a mail import rather than
                 // from a saved file.
                 wigModel.StorageName = "mailImport";
@@ -180,7 +182,9 @@ namespace TorroVik
             {
                 // The mail format differs from the wizard model and has to be converted
                 // asynchronously before the page can open.
-                var migMagModel = await Newtonsoft.Json.JsonConvert.DeserializeObject<TorroVik.MigMagWizard.Model.Mail.MailModel>(mailData).GetMigMagModelAsync();
+                TorroVik.MigMagWizard.Model.MigMagModel migMagModel;
+                try { migMagModel = await Newtonsoft.Json.JsonConvert.DeserializeObject<TorroVik.MigMagWizard.Model.Mail.MailModel>(mailData).GetMigMagModelAsync(); }
+                catch (Exception ex) { await PopupHelper.OpenInfoAlertDialogAsync(AppResources.Error, ex.Message, AppResources.Ok); return; }
                 migMagModel.StorageName = "mailImport";
                 await Navigation.PushAsync(new WizardPage(migMagModel), false);
             });
