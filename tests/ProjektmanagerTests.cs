@@ -249,6 +249,7 @@ namespace TorroVik.Tests
                 });
                 return new ProjektmanagerPage();
             }, importDone: "false");
+            Assert.DoesNotContain("Exception", host.Screen);
             string[] rows = Rows(host.Screen).Split('|');
             Assert.StartsWith("MIG/MAG (imported) (1)", rows[0]);
             Assert.StartsWith("TIG (imported) (1)", rows[1]);

@@ -111,7 +111,8 @@ namespace TorroVik.Projektmanager.ViewModel
                     dataTypes = new Enum_DataType[] { CountFilesForEnum };
                 }
 
-                foreach (ProjectModel localProjekt in localProjectsMain)
+                // A copy: an import's addProjectAsync adds to the list while the counts are read.
+                foreach (ProjectModel localProjekt in localProjectsMain.ToList())
                 {
                     // The count is reset before summing, so repeated refreshes do not add onto the
                     // previous total.
