@@ -10,11 +10,14 @@ namespace TorroVik.Tests {
   public class SecurityTests {
     static readonly X9ECParameters Curve = X962NamedCurves.GetByName("prime256v1");
 
-    [Fact]
-    public void KeysSurviveTheirTextFormAndSignaturesVerify() {
-      var pair = Crypto.generateKeyPair(Curve);
-      var pub = Crypto.stringToPublicKey(Curve, Crypto.publicKeyToString((ECPublicKeyParameters)pair.Public));
-      var priv = Crypto.stringToPrivateKey(Curve, Crypto.privateKeyToString((ECPrivateKeyParameters)pair.Private));
+    [Theory]
+    [InlineData("prime256v1")]
+    [InlineData("prime239v1")]
+    public void KeysSurviveTheirTextFormAndSignaturesVerify(string curveName) {
+      var curve = X962NamedCurves.GetByName(curveName);
+      var pair = Crypto.generateKeyPair(curve);
+      var pub = Crypto.stringToPublicKey(curve, Crypto.publicKeyToString((ECPublicKeyParameters)pair.Public));
+      var priv = Crypto.stringToPrivateKey(curve, Crypto.privateKeyToString((ECPrivateKeyParameters)pair.Private));
       byte[] digest = SHA256.HashData(Encoding.UTF8.GetBytes("data"));
       byte[] signature = Crypto.generateSignature(digest, priv, 32);
       Assert.Equal(64, signature.Length);

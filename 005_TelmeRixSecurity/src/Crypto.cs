@@ -32,10 +32,11 @@ namespace TelmeRix.Security
 
         internal static string fieldElementToString(ECPublicKeyParameters k, ECFieldElement fieldElement)
         {
-            // Pads or trims the BigInteger bytes to the field size in bytes. For example, a
-            // 256-bit field gives 32 bytes, which is 64 hex characters. The sign byte that
-            // ToByteArray can add is what the adjustment has to deal with.
-            byte[] array = Utils.adjustArray<byte>(fieldElement.ToBigInteger().ToByteArray(), k.Parameters.Curve.FieldSize / 8);
+            // Pads or trims the BigInteger bytes to the field size rounded up to whole bytes. For
+            // example, a 256-bit field gives 32 bytes, which is 64 hex characters, and a 239-bit
+            // field 30 bytes. The sign byte that ToByteArray can add is what the adjustment has to
+            // deal with.
+            byte[] array = Utils.adjustArray<byte>(fieldElement.ToBigInteger().ToByteArray(), (k.Parameters.Curve.FieldSize + 7) / 8);
             return BitConverter.ToString(array).Replace("-", "");
         }
 
@@ -48,7 +49,7 @@ namespace TelmeRix.Security
 
         public static string privateKeyToString(ECPrivateKeyParameters k)
         {
-            byte[] array = Utils.adjustArray<byte>(k.D.ToByteArray(), k.Parameters.Curve.FieldSize / 8);
+            byte[] array = Utils.adjustArray<byte>(k.D.ToByteArray(), (k.Parameters.Curve.FieldSize + 7) / 8);
             return BitConverter.ToString(array).Replace("-", "");
         }
 
@@ -113,7 +114,7 @@ namespace TelmeRix.Security
             byte[] bytes = Utils.hexStringToByteArray(keyText);
             // Uses the same field-size width that publicKeyToString writes, so a string made by
             // that method reads back here.
-            int size = namedCPara.Curve.FieldSize / 8;
+            int size = (namedCPara.Curve.FieldSize + 7) / 8;
             Tuple<BigInteger, BigInteger> tuple = bytesTo2BigInts(bytes, size);
             BigInteger bigInteger = tuple.Item2;
             BigInteger x = tuple.Item1;
