@@ -51,7 +51,7 @@ namespace TorroVik.Tests
 
         static JobSetting Job(uint uid, string name) => new JobSetting
         {
-            Uid = uid, Name = name, Reference = "1234", Values = { [102] = 8.5f, [103] = 0, [106] = 1E+34f, [110] = 6E+34f, [236] = 1 },
+            Uid = uid, Name = name, Reference = "1234", Values = { [102] = 8.5f, [103] = 0, [105] = 1E+34f, [110] = 6E+34f, [236] = 1 },
         };
 
         public async Task InitializeAsync()
@@ -227,19 +227,22 @@ namespace TorroVik.Tests
         }
 
         [Fact]
-        public void StoredJob_ValueChangeMovesTheInterpolatedValues_UndoAndSave()
+        public void StoredJob_ShowsItsValuesWithUnits_ValueChangeMovesTheInterpolatedValues_UndoAndSave()
         {
             Open();
-            Assert.Contains("[strom] Label: 9 m/min", OpenJob("Demo job", "PMC Steel"));
-            Assert.Contains("[strom] Label: 10 m/min", host.Do("type vd 10"));
-            Assert.Contains("[strom] Label: 9 m/min", host.Do("tap Undo"));
+            string job = OpenJob("Demo job", "PMC Steel");
+            Assert.Contains("[vd] Entry: \"8.5\"\n  Label: m/min", job);
+            Assert.Contains("[spannung] Label: 21.5 V", job);
+            Assert.Contains("[strom] Label: 165 A", job);
+            Assert.Contains("[strom] Label: 180 A", host.Do("type vd 10"));
+            Assert.Contains("[strom] Label: 165 A", host.Do("tap Undo"));
             host.Do("type vd 11");
             host.Do("back");
             Assert.Equal(11f, Stored("Demo job", 102));
         }
 
         [Fact]
-        public void ImperialEdit_IsSavedInTheJobsUnitsWithTheTagsNotShown()
+        public void ImperialEdit_ShowsImperialUnits_IsSavedInTheJobsUnitsWithTheTagsNotShown()
         {
             const string xml = "<userjobs><job uid=\"3\"><name>Root pass</name><reference>1234</reference><type>1</type><values>"
                 + "<value tag=\"102\">8.5</value><value tag=\"110\">6E+34</value><value tag=\"900\">7</value></values></job></userjobs>";
@@ -251,7 +254,10 @@ namespace TorroVik.Tests
                 await RW_File.WriteNewFileAsync("Root pass", Enum_DataType.jobxml, JsonConvert.SerializeObject(new { JobXml = xml, StorageName = "Root pass" }), project.ID.ToString());
                 return 0;
             }));
-            Assert.Contains("[vd] Entry: \"334.645\"", OpenJob("Hall A", "Root pass"));
+            string job = OpenJob("Hall A", "Root pass");
+            Assert.Contains("[vd] Entry: \"334.645\"\n  Label: ipm", job);
+            Assert.Contains("[spannung] Label: 21.5 V", job);
+            Assert.Contains("[strom] Label: 165 A", job);
             host.Do("type vd 394");
             host.Do("back");
             Assert.Equal((10.008f, 7f), (Stored("Hall A", 102), Stored("Hall A", 900)));

@@ -23,7 +23,7 @@ using JobsXml = Torvavel.Tpsi.Jobs.Xml;
 namespace TorroVik.Tests {
   public class TorvavelTests {
     const string JobXml = "<userjobs><job uid=\"7\"><name>Root pass</name><reference>1234;99</reference><type>1</type>"
-      + "<values><value tag=\"102\">8.5</value><value tag=\"103\">-1.5</value><value tag=\"110\">6E+34</value><value tag=\"106\">2E+34</value></values></job></userjobs>";
+      + "<values><value tag=\"102\">8.5</value><value tag=\"103\">-1.5</value><value tag=\"110\">6E+34</value><value tag=\"105\">2E+34</value></values></job></userjobs>";
 
     static TpsiJob Job => JobsXml.parseJob(JobXml).Value;
     static readonly DateTimeOffset T0 = new DateTimeOffset(2024, 5, 1, 10, 0, 0, TimeSpan.FromHours(2));
@@ -32,7 +32,7 @@ namespace TorroVik.Tests {
       var line = new Synergicline { humanID = 1234, gas = "Ar 82% / CO2 18%", property = "Universal", FdMinIntermediateArc = 6f, FdMaxIntermediateArc = 9f };
       line.material.Add(new Synergicline.mapEntry { ID = 6E+34f, name = "steel" });
       line.diameter.Add(new Synergicline.mapEntry { ID = 1.2f, name = "1.2" });
-      foreach (var (number, values) in new[] { (1025u, new[] { 100f, 200f }), (1026u, new[] { 15f, 25f }), (1027u, new[] { 3f, 12f }), (1028u, new[] { 2f, 12f }) }) {
+      foreach (var (number, values) in new[] { (1025u, new[] { 3f, 12f }), (1026u, new[] { 15f, 25f }), (1027u, new[] { 100f, 200f }), (1028u, new[] { 2f, 12f }) }) {
         var table = new Synergicline.parTable { number = number };
         table.values.AddRange(values);
         line.hostParameter.Add(table);
@@ -69,14 +69,14 @@ namespace TorroVik.Tests {
     public void EditedJobValueStaysWithinItsRulesAndIsWrittenBack() {
       var job = Job;
       var editable = Editor.toEditableJobCs(job, TagsXml.defaultMetaData, Line(), UnitSystem.Metric, n => n, true);
-      Assert.Equal(new[] { "Common", "Welding parameters", "Weld-Start/ Weld-End" }, editable.Groups.Select(g => g.Name));
+      Assert.Equal(new[] { "Common", "Welding parameters" }, editable.Groups.Select(g => g.Name));
       var rules = editable.ChangeRules[102];
       var range = rules.OfType<RangeConstraintChangeRule>().Single();
       Assert.Equal((2f, 12f), (range.MinValue, range.MaxValue));
       Assert.Equal(0.1f, rules.OfType<FixedStepChangeRule>().Single().Step);
       Assert.Equal(new RefPoint<float>(12f, 25f), rules.OfType<InterpolationChangeRule>().Single(r => r.ValueId == 16).RefPoints[1]);
       Assert.True(Value<NumericEnumEditableTpsiJobValue>(editable, 16).IsReadOnly);
-      Assert.Equal("4-step", Value<EnumEditableTpsiJobValue>(editable, 106).EnumValues[Value<EnumEditableTpsiJobValue>(editable, 106).SelectedId]);
+      Assert.Equal("4-step", Value<EnumEditableTpsiJobValue>(editable, 105).EnumValues[Value<EnumEditableTpsiJobValue>(editable, 105).SelectedId]);
 
       var groups = editable.Groups.Select(g => new JobValueGroup<EditableTpsiJobValue>(g.Name, g.Values.Select(v => v.ValueId == 102
         ? new NumericEnumEditableTpsiJobValue(v.Name, 102, false, 10f, null, "m/min", "0.0", new Dictionary<string, string>()) : v).ToArray())).ToArray();
