@@ -10,6 +10,7 @@ namespace TorroVik.Utils
     /// <summary>
     /// The synergic lines a job is edited against: those SqData stored in the app's data folder, or,
     /// while none are stored, the small set that ships with the app (AzureSqData/synergiclines.pb).
+    /// A stored file that can't be read is skipped.
     /// </summary>
     public class SynergicLineHelper
     {
@@ -26,7 +27,13 @@ namespace TorroVik.Utils
             string[] files = Directory.Exists(SqDataHelper.SynergicLinesFolder) ? Directory.GetFiles(SqDataHelper.SynergicLinesFolder) : new string[0];
             foreach (string file in files.OrderBy(f => f))
             {
-                synergicLines.synergiclines.AddRange(Serializers.Deserialize<Synergiclines>(await File.ReadAllBytesAsync(file)).synergiclines);
+                try
+                {
+                    synergicLines.synergiclines.AddRange(Serializers.Deserialize<Synergiclines>(await File.ReadAllBytesAsync(file)).synergiclines);
+                }
+                catch (ProtoBuf.ProtoException)
+                {
+                }
             }
             if (files.Length == 0)
             {
