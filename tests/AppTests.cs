@@ -187,7 +187,7 @@ namespace TorroVik.Tests
             {
                 Assert.Contains("(WigWizardPage)", host.Screen);
                 Assert.Contains("Label: mailImport", host.Screen);
-                Assert.Contains("Current: 90", host.Screen);
+                Assert.Contains("[current] Entry: \"90\"", host.Screen);
             }
             using (var host = Start(wig: "not json", accept: false))
             {
@@ -243,19 +243,26 @@ namespace TorroVik.Tests
                 Assert.Contains("(SetupArcSensor)", host.Do("tap SetupBluetoothDevice"));
                 host.Do("back");
 
-                // A file opened from the project list opens its editor (the files are the signed-in user's).
-                var project = new ProjectModel("Hall A");
-                Run(async () =>
-                {
-                    await RW_File.WriteProjectsLocalAsync(new List<ProjectModel> { project });
-                    await RW_File.WriteNewFileAsync("Seam 7", Enum_DataType.mig_mag, "{\"StorageName\":\"Seam 7\",\"SynergicLine\":1234,\"Current\":150}", project.ID.ToString());
-                    return 0;
-                });
+                // A wizard result saved to a project opens from the project list as it was (the files are the signed-in user's).
+                Run(async () => { await RW_File.WriteProjectsLocalAsync(new List<ProjectModel> { new ProjectModel("Hall A") }); return 0; });
+                host.Do("tap tapMigMagWizard");
+                host.Do("tap 1234");
+                host.Do("type travelSpeed 30");
+                host.Do("type wireFeedSpeed 5");
+                host.Do("tap Save");
+                host.Do("tap Hall A");
+                host.Do("type () Seam 7");
+                host.Do("tap B_Save");
+                host.Do(AppResources.Ok);
+                host.Do("back");
+                host.Do("back");
                 host.Do("tap tapProjektverwaltung");
                 host.Do("tap Hall A");
                 string wizard = host.Do("tap Seam 7");
                 Assert.Contains("(WizardPage)", wizard);
+                Assert.Contains("[wireFeedSpeed] Entry: \"5\"", wizard);
                 Assert.Contains("Label: Seam 7", wizard);
+                Assert.Contains("Heat input: 0.37 kJ/mm", wizard);
 
                 // Back on the main page the SQ data is fetched.
                 string token = Run(TorvavelIAM.getAccountAsync).Properties["access_token"];

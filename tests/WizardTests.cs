@@ -25,12 +25,12 @@ namespace TorroVik.Tests
         }
 
         // The page is made in the app, after the settings App.OnStart stores on the first start.
-        private static Host.Host Start(Func<Page> page)
+        private static Host.Host Start(Func<Page> page, string metric = "true")
         {
             return new Host.Host(() =>
             {
                 var app = new Application();
-                foreach (var (key, value) in new[] { ("SettingIsEnNorm", "true"), ("SettingsThermalEfficency", "80"), ("SettingsThermalEfficency_Wig", "73"), ("SettingsFillerLengthWig", "100"), ("SettingsFillerLengthRestWig", "7") })
+                foreach (var (key, value) in new[] { ("SettingIsMetric", metric), ("SettingIsEnNorm", "true"), ("SettingsThermalEfficency", "80"), ("SettingsThermalEfficency_Wig", "73"), ("SettingsFillerLengthWig", "100"), ("SettingsFillerLengthRestWig", "7") })
                 {
                     app.Properties[key] = value;
                 }
@@ -39,8 +39,9 @@ namespace TorroVik.Tests
             });
         }
 
+        // The line's curve: wire feed 2-12 m/min gives 100-200 A and 15-25 V; heat input 0.8 × U × I / (v cm/min = v / 6 mm/s).
         [Fact]
-        public void MigMagTileListsTheLinesAndTheChosenOneOpensTheWizard()
+        public void MigMagTileListsTheLinesAndTheWizardComputesFromTheLine()
         {
             using var host = Start(() => new SqSelectPage());
             Assert.Contains("Row: 1234", host.Screen);
@@ -49,18 +50,51 @@ namespace TorroVik.Tests
             Assert.Contains("SynergicLine: 1234", wizard);
             Assert.Contains("Thermal efficiency: 80 %", wizard);
             Assert.Contains("Filler metal standard: EN", wizard);
+            host.Do("type travelSpeed 30");
+            wizard = host.Do("type wireFeedSpeed 5");
+            Assert.Contains("Current: 130 A", wizard);
+            Assert.Contains("Voltage: 18 V", wizard);
+            Assert.Contains("Heat input: 0.37 kJ/mm", wizard);
+            wizard = host.Do("type wireFeedSpeed 10");
+            Assert.Contains("Current: 180 A", wizard);
+            Assert.Contains("Voltage: 23 V", wizard);
+            Assert.Contains("Heat input: 0.66 kJ/mm", wizard);
+            Assert.Contains("Heat input: \n", host.Do("type wireFeedSpeed x").Replace("\r", ""));
         }
 
+        // Heat input 0.73 × U × I / v; a rod is usable for 100 - 7 cm.
         [Fact]
-        public void WigTileListsTheLinesAndTheChosenOneOpensTheWizard()
+        public void WigTileListsTheLinesAndTheWizardComputesInBothUnitSystems()
         {
-            using var host = Start(() => new WigSqSelectPage());
-            string wizard = host.Do("tap 1234");
-            Assert.Contains("TIG wizard (WigWizardPage)", wizard);
-            Assert.Contains("Gas: Ar 82% / CO2 18%", wizard);
-            Assert.Contains("Thermal efficiency: 73 %", wizard);
-            Assert.Contains("Filler rod length: 100 cm", wizard);
-            Assert.Contains("Filler rod remainder: 7 cm", wizard);
+            foreach (var (metric, speed, filler, shown) in new[] { ("true", "10", "200", new[] { "Filler rod length: 100 cm", "Filler rod remainder: 7 cm", "Heat input: 0.53 kJ/mm", "Filler rods: 3" }),
+                ("false", "4", "73.228", new[] { "Usable rod length: 36.614 in", "Heat input: 13.14 kJ/in", "Filler rods: 2" }) })
+            {
+                using var host = Start(() => new WigSqSelectPage(), metric);
+                string wizard = host.Do("tap 1234");
+                Assert.Contains("TIG wizard (WigWizardPage)", wizard);
+                Assert.Contains("Gas: Ar 82% / CO2 18%", wizard);
+                Assert.Contains("Thermal efficiency: 73 %", wizard);
+                host.Do("type current 100");
+                host.Do("type voltage 12");
+                host.Do("type travelSpeed " + speed);
+                wizard = host.Do("type fillerLength " + filler);
+                Assert.All(shown, s => Assert.Contains(s, wizard));
+                Assert.Contains("Heat input: \n", host.Do("type voltage").Replace("\r", ""));
+            }
+        }
+
+        // The lines stored from the SQ data: a damaged file is skipped, the others are listed.
+        [Fact]
+        public void DamagedLineFileIsSkipped()
+        {
+            string folder = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "SqData", "Synergiclines");
+            Directory.CreateDirectory(folder);
+            var lines = new Torvavel.Synergiclines.Synergiclines();
+            lines.synergiclines.Add(new Torvavel.Synergiclines.Synergiclines.Synergicline { humanID = 4321, gas = "Ar" });
+            File.WriteAllBytes(Path.Combine(folder, "a.pb"), Torvavel.Tpsi.Protos.Serializers.Serialize(lines));
+            File.WriteAllText(Path.Combine(folder, "b.pb"), "damaged");
+            using var host = Start(() => new SqSelectPage());
+            Assert.Contains("Row: 4321", host.Screen);
         }
 
         // As MainPage.ShowMailDataMigMag: the mail names its line, the phone's lines fill in the rest.
@@ -96,7 +130,7 @@ namespace TorroVik.Tests
             using (var host = Start(() => new WigWizardPage(JsonConvert.DeserializeObject<WigModel>("{\"StorageName\":\"Root pass\",\"Current\":90}"))))
             {
                 Assert.Contains("Label: Root pass", host.Screen);
-                Assert.Contains("Current: 90", host.Screen);
+                Assert.Contains("[current] Entry: \"90\"", host.Screen);
             }
         }
     }
