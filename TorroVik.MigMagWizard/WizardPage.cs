@@ -34,7 +34,7 @@ namespace TorroVik.MigMagWizard
         private readonly Entry travelSpeed = new Entry { Keyboard = Keyboard.Numeric };
         private readonly Label current = new Label(), voltage = new Label(), heatInput = new Label();
 
-        /// <summary>Current (tag 10) and voltage (tag 16) over wire feed, as 001's editor rules give them for the line.</summary>
+        /// <summary>Current (tag 13) and voltage (tag 16) over wire feed, as 001's editor rules give them for the line.</summary>
         private RefPoint<float>[] currentPoints, voltagePoints;
 
         public WizardPage(MigMagModel model)
@@ -82,7 +82,7 @@ namespace TorroVik.MigMagWizard
                     // As the job editor (012 JobPage) has them: the wire feed rules for the line, in the unit system of the settings.
                     var tags = Torvavel.WeldOS.Tags.Xml.metaInfoToMaps(new TagMetaData(await SqDataHelper.GetTagsAsync(), await SqDataHelper.GetConstantsAsync()), metric ? UnitSystem.Metric : UnitSystem.Imperial).Item1;
                     var rules = Torvavel.Tpsi.Jobs.Editor.Utils.createWireFeedSpeedInterpolationRules(line.Value, tags).SelectMany(r => r.Item2).OfType<InterpolationChangeRule>().ToList();
-                    currentPoints = rules.Single(r => r.ValueId == 10).RefPoints;
+                    currentPoints = rules.Single(r => r.ValueId == 13).RefPoints;
                     voltagePoints = rules.Single(r => r.ValueId == 16).RefPoints;
                     wireFeedSpeed.Placeholder = currentPoints[0].X + " - " + currentPoints[currentPoints.Length - 1].X;
                 }
