@@ -192,9 +192,13 @@ namespace TorroVik.Tests
                 host.Do("tap RAdjustmentButton");
                 Assert.IsType<TorroVik.Utils.ArcSensor.SingleViews.SingleViewRCompesation>(Top(host));
                 host.Do("back");
+                // The wizard writes the wire type, then the R compensation, to the sensor and closes.
                 host.Do("tap ArcSensorSettingsButton");
-                Assert.IsType<TorroVik.Utils.ArcSensor.SetupArcSensorWizard>(Top(host));
-                host.Do("back");
+                host.Do("type WireType G3Si1 1.2");
+                WaitFor(host, "Label: " + AppResources.DeviceInfoRAdjustment, "tap Save");
+                host.Do("type Resistance 0,5");
+                WaitFor(host, "WireTypeButton", "tap Save");
+                Assert.Equal(("G3Si1 1.2", "0.5"), (settings.WireType, settings.Resistance));
                 settings.TorvavelNumber = "4,075,001";
                 WaitFor(host, "PartNumButton", "tap RefreshButton");
                 host.Do("tap PartNumButton");

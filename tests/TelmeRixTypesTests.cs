@@ -108,7 +108,7 @@ namespace TorroVik.Tests
         public async Task DeviceCallIsRoutedFromSourceToTarget()
         {
             var (mcu, machine) = await Open();
-            var device = new _1WIRE_EMUL(mcu, clientIdTarget: 7, clientIdSource: 3);
+            var device = new Motorregler_SR63(mcu, clientIdTarget: 7, clientIdSource: 3);
             Assert.Equal("device-5", Encoding.UTF8.GetString(await device.getDeviceIDDataAsync(5, 5000, None)));
             Assert.Equal(3, BitConverter.ToInt32(machine.Route, 0));
             Assert.Equal(7, BitConverter.ToInt32(machine.Route, 4));

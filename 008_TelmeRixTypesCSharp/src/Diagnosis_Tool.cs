@@ -19,6 +19,14 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       internal int ss;
       internal int st;
+
+      public Diagnosis_Tool(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+      {
+        sr = mcu;
+        ss = clientIdTarget;
+        st = clientIdSource;
+      }
+
       public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu {
         get {
           return this.sr;

@@ -18,6 +18,13 @@ namespace TelmeRixTypesCSharp
             internal int _clientIdTarget;
             internal int _clientIdSource;
 
+            public GDCE(global::TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+            {
+                _mcu = mcu;
+                _clientIdTarget = clientIdTarget;
+                _clientIdSource = clientIdSource;
+            }
+
             public global::TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu { get { return _mcu; } }
             /// <summary>
             /// This is read again on each call and not cached, so a null _mcu surfaces as a

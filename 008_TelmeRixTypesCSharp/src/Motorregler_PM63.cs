@@ -35,6 +35,14 @@ namespace TelmeRixTypesCSharp
             /// overload would send that call with different ids from its siblings.
             /// </summary>
             internal int sourceClientId;
+
+            public Motorregler_PM63(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+            {
+                controlUnit = mcu;
+                targetClientId = clientIdTarget;
+                sourceClientId = clientIdSource;
+            }
+
             /// <summary>
             /// Exposes the same control unit the calls go through.
             /// </summary>

@@ -30,6 +30,14 @@ public class RI_FB_STDi__ROBCOMPACT : System.IDisposable
   /// </summary>
   internal int _clientTargetId;
   internal int _clientSourceId;
+
+  public RI_FB_STDi__ROBCOMPACT(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+  {
+    _mcu1 = mcu;
+    _clientTargetId = clientIdTarget;
+    _clientSourceId = clientIdSource;
+  }
+
   public Steuerungseinheit_MCU mcu {get { return this._mcu1; }}
   /// <summary>
   /// This reads cnn from the MCU on every access rather than caching it, so it always reflects

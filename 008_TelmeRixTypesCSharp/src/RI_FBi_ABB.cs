@@ -39,6 +39,13 @@ namespace TelmeRixTypesCSharp
       internal int _clientIdSource;
       public int clientIdTarget => _clientIdTarget;
 
+      public RI_FBi_ABB(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+      {
+        _mcu = mcu;
+        _clientIdTarget = clientIdTarget;
+        _clientIdSource = clientIdSource;
+      }
+
       /// <summary>
       /// Function 14 with a one-element argument list. A default FSharpOption is None, so no
       /// timeout is sent and the connection's own timeout handling applies. The token is always

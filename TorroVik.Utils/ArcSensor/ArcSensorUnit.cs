@@ -5,9 +5,9 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
+using TelmeRixTypesCSharp.Devices;
 using TorroVik.Utils.CustomViews.Popup;
 using TorroVik.Utils.Resources;
 using Torvavel.MCUConnect;
@@ -19,23 +19,20 @@ namespace TorroVik.Utils.ArcSensor
 {
     /// <summary>
     /// The arc sensor's control unit (SCU) behind a MachineConnection: the writes of 008's
-    /// ArcSensor_SCU (setWiretype 183, setResistance 173) over a link of their own. ArcSensor_SCU
-    /// has no public constructor for a link, so the calls go over the link directly.
+    /// ArcSensor_SCU (setWiretype, setResistance), each over a link of its own.
     /// </summary>
     internal static class ArcSensorUnit
     {
         private const int Port = 4711;
-        private const int SetResistanceFunction = 173;
-        private const int SetWiretypeFunction = 183;
 
         internal static Task<int> SetWiretypeAsync(MachineConnection connection, string wireType, CancellationToken cancellationToken)
         {
-            return CallAsync(connection, SetWiretypeFunction, Encoding.UTF8.GetBytes(wireType), cancellationToken);
+            return CallAsync(connection, unit => unit.setWiretype(Encoding.UTF8.GetBytes(wireType)), cancellationToken);
         }
 
         internal static Task<int> SetResistanceAsync(MachineConnection connection, string resistance, CancellationToken cancellationToken)
         {
-            return CallAsync(connection, SetResistanceFunction, Encoding.UTF8.GetBytes(resistance), cancellationToken);
+            return CallAsync(connection, unit => unit.setResistance(Encoding.UTF8.GetBytes(resistance)), cancellationToken);
         }
 
         /// <summary>
@@ -60,7 +57,7 @@ namespace TorroVik.Utils.ArcSensor
         }
 
         /// <summary>Tries the sensor's addresses in turn; the unit checks the app's certificate.</summary>
-        private static async Task<int> CallAsync(MachineConnection connection, int function, byte[] argument, CancellationToken cancellationToken)
+        private static async Task<int> CallAsync(MachineConnection connection, Func<ArcSensor_SCU, int> write, CancellationToken cancellationToken)
         {
             Exception last = new InvalidOperationException($"No address of {connection.Name} is known.");
             foreach (IPAddress address in connection.KnownIPAddresses.ToList())
@@ -76,9 +73,9 @@ namespace TorroVik.Utils.ArcSensor
                     last = ex;
                     continue;
                 }
-                using ((IDisposable)link)
+                using (var unit = new ArcSensor_SCU(link))
                 {
-                    return await ((ITelmeRixCommunicationCS)link).FunctionCallTaskAsync<int>(function, ListModule.OfArray(new object[] { argument }), null, FSharpOption<CancellationToken>.Some(cancellationToken));
+                    return await Task.Run(() => write(unit)).WaitAsync(cancellationToken);
                 }
             }
             throw last;

@@ -81,6 +81,9 @@ namespace MachineStandIn
 
         public string PartNumber { get; set; } = "";
         public string ArticleNumber { get; set; } = "";
+        /// <summary>An arc sensor's wire type and R compensation (setWiretype, setResistance).</summary>
+        public string WireType { get; set; } = "";
+        public string Resistance { get; set; } = "";
         public float SeamNumber { get; set; } = 1;
     }
 

@@ -212,6 +212,12 @@ namespace MachineStandIn
                 [148] = new Func<Unit>(SwitchUiToMyProfile),
                 [152] = new Func<byte[]>(MyUserAndRoleData),
             };
+            // An arc sensor (by its item number, as the app tells one) takes the writes of ArcSensor_SCU.
+            if (new[] { "4,044,056", "4,044,057", "4,044,058" }.Any(state.TorvavelNumber.StartsWith))
+            {
+                functions[173] = new Func<byte[], int>(value => SetText(nameof(ArcSensor_SCU.setResistance), value, text => state.Resistance = text));
+                functions[183] = new Func<byte[], int>(wireType => SetText(nameof(ArcSensor_SCU.setWiretype), wireType, text => state.WireType = text));
+            }
             return MapModule.OfSeq(functions.Select(f => Tuple.Create(f.Key, f.Value)));
         }
 

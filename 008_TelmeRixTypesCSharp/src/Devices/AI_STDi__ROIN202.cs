@@ -33,6 +33,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int _clientIdSource;
 
+        public AI_STDi__ROIN202(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu
         {
             get { return _mcu; }

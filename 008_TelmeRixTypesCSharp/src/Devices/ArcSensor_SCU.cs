@@ -15,6 +15,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// NullReferenceException.
         /// </summary>
         internal TelmeRixCommunication cnn;
+
+        public ArcSensor_SCU(TelmeRixCommunication cnn)
+        {
+            this.cnn = cnn;
+        }
+
         /// <summary>
         /// Sends function 31 with the byte array as its only argument. It blocks until the reply
         /// arrives; the Unit result means no value comes back, but any failure still surfaces here.

@@ -26,6 +26,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// arguments.
         /// </summary>
         internal int sq;
+
+        public ArcView2_Server(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            so = mcu;
+            sp = clientIdTarget;
+            sq = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu
         {
             get

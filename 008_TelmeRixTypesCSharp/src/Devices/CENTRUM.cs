@@ -24,6 +24,14 @@ namespace TelmeRixTypesCSharp.Devices
 	    public ITelmeRixClientCommunicationCS connection { get { return su.cnn; } }
         internal int sv;
         internal int sw;
+
+	    public CENTRUM(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+	    {
+	        su = mcu;
+	        sv = clientIdTarget;
+	        sw = clientIdSource;
+	    }
+
         public int clientIdSource => sw;
         public int clientIdTarget => sv;
 

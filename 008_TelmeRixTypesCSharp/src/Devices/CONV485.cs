@@ -28,6 +28,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// function.
         /// </summary>
         internal Int32 tu;
+
+        public CONV485(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            ts = mcu;
+            tt = clientIdTarget;
+            tu = clientIdSource;
+        }
+
         /// <summary>
         /// The connection is not stored on this object. It is always taken from the current mcu, so
         /// replacing ts redirects every later call.

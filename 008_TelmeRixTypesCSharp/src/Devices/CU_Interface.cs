@@ -33,6 +33,13 @@ namespace TelmeRixTypesCSharp.Devices
     /// This id is sent as the source argument of every call, before the target id.
     /// </summary>
     internal int sourceClientId;
+
+    public CU_Interface(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+    {
+      controlUnit = mcu;
+      targetClientId = clientIdTarget;
+      sourceClientId = clientIdSource;
+    }
     
     public Steuerungseinheit_MCU mcu
     {

@@ -35,6 +35,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// Source client id. It is always passed before ro in every call below.
         /// </summary>
         internal int rp;
+
+        public Cap_Horst(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            rn = mcu;
+            ro = clientIdTarget;
+            rp = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu
         {
             get

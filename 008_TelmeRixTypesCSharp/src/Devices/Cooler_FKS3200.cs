@@ -33,6 +33,13 @@ namespace TelmeRixTypesCSharp.Devices {
         /// </summary>
         internal int sourceClientId;
 
+        public Cooler_FKS3200(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu {
             get {
                 return this.controlUnit;

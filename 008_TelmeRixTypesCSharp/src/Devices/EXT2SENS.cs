@@ -23,6 +23,13 @@ namespace TelmeRixTypesCSharp.Devices
         internal int targetId;
         internal int sourceId;
 
+        public EXT2SENS(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetId = clientIdTarget;
+            sourceId = clientIdSource;
+        }
+
 
         public Steuerungseinheit_MCU mcu
         {

@@ -23,6 +23,13 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     internal int sourceId;
 
+    public FBMS16I(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+    {
+      mcuUnit = mcu;
+      targetId = clientIdTarget;
+      sourceId = clientIdSource;
+    }
+
     public Steuerungseinheit_MCU mcu {
       get { return mcuUnit; }
     }

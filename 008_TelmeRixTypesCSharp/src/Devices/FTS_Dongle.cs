@@ -21,6 +21,13 @@ namespace TelmeRixTypesCSharp.Devices
         internal int targetId = 0;
         internal int sourceId = 0;
 
+        public FTS_Dongle(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            sc = mcu;
+            targetId = clientIdTarget;
+            sourceId = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu { get { return sc; } }
         /// <summary>
         /// The connection is read from the control unit on each access, not cached. A replaced cnn

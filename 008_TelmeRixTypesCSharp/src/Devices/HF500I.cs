@@ -48,6 +48,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// unless assigned.
         /// </summary>
         internal int sourceClientId = 0;
+
+        public HF500I(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
+
         /// <summary>
         /// the mcu+HF500I object 
         /// </summary>

@@ -32,6 +32,13 @@ namespace TelmeRixTypesCSharp.Devices {
         /// </summary>
         internal int sourceClientId;
 
+        public MPPIO(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu {
             get {
                 return this.controlUnit;

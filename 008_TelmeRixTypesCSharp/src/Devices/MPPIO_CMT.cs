@@ -45,6 +45,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// WSBaseModule parameter clientIdSource
 		/// </summary>
 		internal int pw;
+
+		public MPPIO_CMT(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+		{
+			pu = mcu;
+			pv = clientIdTarget;
+			pw = clientIdSource;
+		}
+
 		/// <summary>
 		/// WSBaseModule parameter clientIdTarget
 		/// </summary>

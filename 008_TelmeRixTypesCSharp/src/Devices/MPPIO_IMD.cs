@@ -21,6 +21,13 @@ namespace TelmeRixTypesCSharp.Devices
         internal int _clientIdTarget;
         internal int _clientIdSource;
 
+        public MPPIO_IMD(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu
         {
             get

@@ -40,6 +40,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int pt;
 
+        public Motorregler_Core_MRCORE1(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            pr = mcu;
+            ps = clientIdTarget;
+            pt = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu { get => pr; }
 
         public ITelmeRixClientCommunicationCS connection { get => pr.cnn; }

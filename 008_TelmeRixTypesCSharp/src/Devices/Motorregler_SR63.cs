@@ -53,6 +53,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// getters throws NullReferenceException.
         /// </summary>
         internal Steuerungseinheit_MCU mcuUnit; internal int targetClientId;internal int sourceClientId;
+
+        public Motorregler_SR63(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            mcuUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
+
         // The same fields under the names the other parts of this class read.
         internal Steuerungseinheit_MCU nh => mcuUnit;
         internal int ni => targetClientId;

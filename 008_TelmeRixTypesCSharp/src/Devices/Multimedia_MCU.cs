@@ -10,6 +10,8 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public class Multimedia_MCU : Steuerungseinheit_MCU
         {
-
+        public Multimedia_MCU(TelmeRixCommunication cnn) : base(cnn)
+            {
+            }
         }
     }

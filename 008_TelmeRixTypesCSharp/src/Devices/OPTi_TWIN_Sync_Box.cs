@@ -30,6 +30,14 @@ public class OPTi_TWIN_Sync_Box: IDisposable
   /// clientIdSource and clientIdTarget.
   /// </summary>
   internal int sb;
+
+  public OPTi_TWIN_Sync_Box(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+  {
+    rz = mcu;
+    sa = clientIdTarget;
+    sb = clientIdSource;
+  }
+
   public Steuerungseinheit_MCU mcu
   {
     get

@@ -30,6 +30,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// Passed as the source id on every request, alongside the target id.
 		/// </summary>
 		internal int _clientIdSource;
+
+		public PC_Client(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+		{
+			_mcu = mcu;
+			_clientIdTarget = clientIdTarget;
+			_clientIdSource = clientIdSource;
+		}
+
 		public Steuerungseinheit_MCU mcu
 		{
 			get

@@ -16,6 +16,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int __clientIdTarget;
         internal int __clientIdSource;
+
+        public Prozessregler_Spider(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            __mcu = mcu;
+            __clientIdTarget = clientIdTarget;
+            __clientIdSource = clientIdSource;
+        }
+
         // The same fields under the names the other parts of this class read.
         internal Steuerungseinheit_MCU nq => __mcu;
         internal int nr => __clientIdTarget;

@@ -30,6 +30,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int sourceId;
 
+        public RC_PANEL_PRO(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controller = mcu;
+            targetId = clientIdTarget;
+            sourceId = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu => 
 
             this.controller;

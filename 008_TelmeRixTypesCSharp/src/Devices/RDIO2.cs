@@ -31,6 +31,14 @@ namespace TelmeRixTypesCSharp.Devices{
         /// in any call would send it the other way round.
         /// </summary>
         internal int pe;
+
+        public RDIO2(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            pc = mcu;
+            pd = clientIdTarget;
+            pe = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu
         {
             get{return this.pc;}

@@ -31,6 +31,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int sourceId;
 
+        public RDIO_TW(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            mcuUnit = mcu;
+            targetId = clientIdTarget;
+            sourceId = clientIdSource;
+        }
+
         /// <summary>
         /// The first argument of every ClientFunctionCallTaskAsync call is the remote function
         /// number, and it selects what runs on the unit. Two overloads must always pass the same

@@ -29,6 +29,13 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     internal int _sourceIndex;
 
+    public RI_FB_PROi_TWIN(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+    {
+      _builder = mcu;
+      _index = clientIdTarget;
+      _sourceIndex = clientIdSource;
+    }
+
     public Steuerungseinheit_MCU mcu
     {
       get

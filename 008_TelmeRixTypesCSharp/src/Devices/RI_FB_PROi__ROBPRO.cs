@@ -33,6 +33,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int _clientIdSource = 0;
 
+        public RI_FB_PROi__ROBPRO(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
+        }
+
         // The same fields under the names the other parts of this class read.
         internal Steuerungseinheit_MCU op => _mcu;
         internal int oq => _clientIdTarget;

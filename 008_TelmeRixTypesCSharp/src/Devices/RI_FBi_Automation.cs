@@ -13,6 +13,14 @@ namespace TelmeRixTypesCSharp.Devices {
         /// </summary>
         internal int _clientIdTarget;
         internal int _clientIdSource;
+
+        public RI_FBi_Automation(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
+        }
+
         /// <summary>
         /// Exposes the controller this client was bound to. It is read-only from outside.
         /// </summary>

@@ -23,6 +23,14 @@ namespace TelmeRixTypesCSharp.Devices {
       /// </summary>
       internal int clientIdTargetValue;
       internal int clientIdSourceValue;
+
+      public RI_FBi_Fanuc(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+      {
+         mcuInstance = mcu;
+         clientIdTargetValue = clientIdTarget;
+         clientIdSourceValue = clientIdSource;
+      }
+
       /// <summary>
       /// This property reads through mcu on every access, so it always reflects the current
       /// mcuInstance. It is not a copy taken when the object is built.

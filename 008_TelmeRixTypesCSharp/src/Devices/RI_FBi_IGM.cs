@@ -30,6 +30,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// Passed as the source id on every call, and it is never changed here.
 		/// </summary>
 		internal int sourceId;
+
+		public RI_FBi_IGM(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+		{
+			controlUnit = mcu;
+			targetId = clientIdTarget;
+			sourceId = clientIdSource;
+		}
+
 		/// <summary>
 		/// Disposing does nothing. The connection belongs to the control unit, so disposing this
 		/// proxy neither closes it nor cancels calls that are still running.

@@ -31,6 +31,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// Sent as clientId of every call and tag access, identifying this side to the receiver.
         /// </summary>
         readonly int clientIdSource_;
+
+        public RI_FBi_Kuka(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            mcu_ = mcu;
+            clientIdTarget_ = clientIdTarget;
+            clientIdSource_ = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu
             => mcu_;
 

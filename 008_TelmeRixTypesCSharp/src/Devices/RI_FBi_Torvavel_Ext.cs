@@ -20,6 +20,13 @@ namespace TelmeRixTypesCSharp.Devices
         internal int _clientIdTarget;
         internal int _clientIdSource;
 
+        public RI_FBi_Torvavel_Ext(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu => _mcu;
 
         /// <summary>

@@ -29,6 +29,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// Sent as the originator of every call and tag access made by this class.
         /// </summary>
         internal int sourceClientId;
+
+        public RI_FBi_Yaskawa_WeldCom_2_0(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
         
         public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu
         {

@@ -33,6 +33,13 @@ namespace TelmeRixTypesCSharp.Devices {
         /// methods below.
         /// </summary>
         internal int sourceClientId;
+
+        public RI_IO_PROi__ROIN502(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
         
         public Steuerungseinheit_MCU mcu {
             get {

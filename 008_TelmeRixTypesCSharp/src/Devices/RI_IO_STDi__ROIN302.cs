@@ -39,6 +39,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// Id this client sends as the origin of every request.
         /// </summary>
         internal int _clientIdSource;
+
+        public RI_IO_STDi__ROIN302(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
+        }
+
         public int clientIdSource => _clientIdSource;
         public int clientIdTarget => _clientIdTarget;
         /// <summary>

@@ -29,6 +29,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// pz is the source client id sent with every request.
     /// </summary>
     internal int pz;
+
+    public Remote_Control_Standard(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+    {
+      px = mcu;
+      py = clientIdTarget;
+      pz = clientIdSource;
+    }
+
     public Steuerungseinheit_MCU mcu => this.px;
     /// <summary>
     /// This property reads px.cnn on each access, so it throws a NullReferenceException if px is

@@ -19,6 +19,14 @@ namespace TelmeRixTypesCSharp.Devices
         internal Steuerungseinheit_MCU ow;
         internal int ox;
         internal int oy;
+
+        public RnD_PC_Client(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            ow = mcu;
+            ox = clientIdTarget;
+            oy = clientIdSource;
+        }
+
         /// <summary>
         /// This is the MCU that controls access to the device
         /// It contains the network connection used for communication with the device

@@ -25,6 +25,14 @@ internal Steuerungseinheit_MCU pf;
 /// argument order used in every call below, so check the names and not the position when editing.
 /// </summary>
 internal int pg, ph;
+
+public Rob_IO_Rel02(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+{
+    pf = mcu;
+    pg = clientIdTarget;
+    ph = clientIdSource;
+}
+
 public Steuerungseinheit_MCU mcu {get{return pf;}}
 /// <summary>
 /// This reads mcu and then cnn on each access, so it reflects whatever connection the unit holds at

@@ -34,6 +34,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int nv;
 
+        public ScratABB(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            nt = mcu;
+            nu = clientIdTarget;
+            nv = clientIdSource;
+        }
+
         public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu
         {
             get

@@ -24,6 +24,14 @@ namespace TelmeRixTypesCSharp.Devices {
         /// </summary>
         internal Int32 targetClientId;
         internal Int32 sourceClientId;
+
+        public Seam_Master(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu { get { return this.controlUnit; } }
         /// <summary>
         /// This property returns the control unit's live connection object, not a copy.

@@ -33,6 +33,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int pn;
 
+        public SpiderEval(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            pl = mcu;
+            pm = clientIdTarget;
+            pn = clientIdSource;
+        }
+
         ///<summary>
         /// Link to the base module of the control unit, base communication and the underlying TelmeRix client.
         ///

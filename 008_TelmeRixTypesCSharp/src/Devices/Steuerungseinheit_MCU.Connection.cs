@@ -14,7 +14,7 @@ namespace TelmeRixTypesCSharp.Devices
     public partial class Steuerungseinheit_MCU
     {
         /// <summary>
-        /// Leaves cnn unset; used by the subclasses Multimedia_MCU and Steuerungseinheit_SMU.
+        /// Leaves cnn unset.
         /// </summary>
         public Steuerungseinheit_MCU()
         {

@@ -11,5 +11,8 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public class Steuerungseinheit_SMU : Steuerungseinheit_MCU
         { 
+        public Steuerungseinheit_SMU(TelmeRixCommunication cnn) : base(cnn)
+            {
+            }
         }
     }

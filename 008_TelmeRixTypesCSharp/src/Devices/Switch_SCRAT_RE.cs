@@ -29,6 +29,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int sourceId;
 
+        public Switch_SCRAT_RE(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            mcuUnit = mcu;
+            targetId = clientIdTarget;
+            sourceId = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu { get {return this.mcuUnit;} }
         public ZenroTra.ITelmeRixClientCommunicationCS connection
 		{

@@ -25,6 +25,13 @@ public class Switch_SCRAT_SW :IDisposable {
   /// </summary>
   internal int targetId;
   internal int sourceId;
+
+  public Switch_SCRAT_SW(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+  {
+    mcuUnit = mcu;
+    targetId = clientIdTarget;
+    sourceId = clientIdSource;
+  }
   
   public Steuerungseinheit_MCU mcu {
     get {

@@ -48,6 +48,14 @@ namespace TelmeRixTypesCSharp.Devices
       /// argument order.
       /// </summary>
       internal int clientSourceID;
+
+      public TMC_IO(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+      {
+          mcuImpl = mcu;
+          clientTargetID = clientIdTarget;
+          clientSourceID = clientIdSource;
+      }
+
       public int clientIdSource
       {
         get { return clientSourceID; }

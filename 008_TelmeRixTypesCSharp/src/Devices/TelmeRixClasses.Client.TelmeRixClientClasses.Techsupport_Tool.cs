@@ -51,6 +51,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// Originating client id sent with every call, alongside targetClientId.
     /// </summary>
     internal int sourceClientId;
+
+    public Techsupport_Tool(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+    {
+      mcuUnit = mcu;
+      targetClientId = clientIdTarget;
+      sourceClientId = clientIdSource;
+    }
+
     public int clientIdSource
     {
       get

@@ -31,6 +31,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         internal int _sourceClientId;
 
+        public ArcView_2(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            _mcu = mcu;
+            _targetClientId = clientIdTarget;
+            _sourceClientId = clientIdSource;
+        }
+
         // The same fields under the names the other parts of this class read.
         internal Steuerungseinheit_MCU qv => _mcu;
         internal int qw => _targetClientId;

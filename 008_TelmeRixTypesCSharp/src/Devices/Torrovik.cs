@@ -29,6 +29,13 @@ namespace TelmeRixTypesCSharp.Devices
           internal int _clientIdTarget;
   
           internal int _clientIdSource;
+
+          public Torrovik(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+          {
+              _mcu = mcu;
+              _clientIdTarget = clientIdTarget;
+              _clientIdSource = clientIdSource;
+          }
   
           public Steuerungseinheit_MCU mcu { get { return _mcu; } }
   

@@ -24,6 +24,14 @@ namespace TelmeRixTypesCSharp.Devices
     internal TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcuUnit;
     internal int targetClientId;
     internal int sourceClientId;
+
+    public Touch_Calibrate_Dongle(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+    {
+      mcuUnit = mcu;
+      targetClientId = clientIdTarget;
+      sourceClientId = clientIdSource;
+    }
+
     public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu { get { return this.mcuUnit; } }
     /// <summary>
     /// Reads mcuUnit.cnn on every access, so it returns whatever connection the unit holds at that

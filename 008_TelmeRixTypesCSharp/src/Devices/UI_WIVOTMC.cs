@@ -25,6 +25,13 @@ namespace TelmeRixTypesCSharp.Devices {
     internal int targetClientId;
     
     internal int sourceClientId;
+
+    public UI_WIVOTMC(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+    {
+      controlUnit = mcu;
+      targetClientId = clientIdTarget;
+      sourceClientId = clientIdSource;
+    }
     
     public Steuerungseinheit_MCU mcu {
       get {

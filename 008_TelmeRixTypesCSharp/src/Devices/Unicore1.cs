@@ -33,6 +33,14 @@ namespace TelmeRixTypesCSharp.Devices
         internal int rd;
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) device</summary>
         internal Steuerungseinheit_MCU rb;
+
+        public Unicore1(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            rb = mcu;
+            rc = clientIdTarget;
+            rd = clientIdSource;
+        }
+
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) device.</summary>
         public Steuerungseinheit_MCU mcu
         {

@@ -34,6 +34,13 @@ namespace TelmeRixTypesCSharp.Devices
         internal int targetClientId;
         internal int sourceClientId;
 
+        public Weldcube_Dongle(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
+        {
+            controlUnit = mcu;
+            targetClientId = clientIdTarget;
+            sourceClientId = clientIdSource;
+        }
+
         public Steuerungseinheit_MCU mcu
         {
               get
