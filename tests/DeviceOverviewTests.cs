@@ -157,11 +157,12 @@ namespace TorroVik.Tests
         }
 
         [Fact]
-        public void StateIconFollowsTheLinkAndWeldingAndKeylessLogsIn()
+        public void StateIconFollowsTheLinkAndWeldingAndKeylessShowsTheLockOnConnectAndLogsIn()
         {
             using (Host.Host host = Start())
             {
                 OpenDetails(host);
+                WaitFor(host, "Label: " + AppResources.KeylessLocked);
                 Page page = Top(host);
                 WaitFor(host, s => Icon(page, "StateIcon") == "TorroVik.DeviceOverview.Images.status_online.svg");
                 Assert.True(page.FindByName<SvgCachedImage>("StateIcon").IsVisible);

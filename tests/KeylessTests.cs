@@ -93,7 +93,9 @@ namespace TorroVik.Tests
             using (var telmeRix = new TelmeRixModel())
             using (KeylessModel model = Connect(telmeRix))
             {
-                Assert.Equal(("Anna", false, ""), (model.MyUserName, model.Administrator, model.CurrentState));
+                // The machine tells its logon state as the app registers for it.
+                Until(() => model.CurrentState == KeylessLocked);
+                Assert.Equal(("Anna", false), (model.MyUserName, model.Administrator));
                 standIn.LoginAtMachine("Bob");
                 Until(() => model.CurrentState == KeylessSomeoneElse);
                 Assert.Equal((false, true), (model.IsLocked, model.LogoutEnabled));

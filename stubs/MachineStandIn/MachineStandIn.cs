@@ -309,6 +309,11 @@ namespace MachineStandIn
             {
                 link.Events.UnionWith(ids);
             }
+            // The app hears the current logon state once, as it registers for it.
+            if (ids.Contains(LogonNotification))
+            {
+                SendLogon(new[] { link });
+            }
             return 0;
         }
 
@@ -387,14 +392,24 @@ namespace MachineStandIn
         /// <summary>Notification 8: the role's 16 bytes, then the user's (empty while locked).</summary>
         void SetLoggedInUser(Guid? user)
         {
-            Guid role;
             lock (sync)
             {
                 state.LoggedInUser = user;
+            }
+            SendLogon(OpenLinks().Where(l => l.Events.Contains(LogonNotification)));
+        }
+
+        void SendLogon(IEnumerable<Link> links)
+        {
+            Guid role;
+            Guid? user;
+            lock (sync)
+            {
+                user = state.LoggedInUser;
                 role = user == null ? state.LockedRole : state.Users.First(u => u.Uuid == user).Role;
             }
             byte[] logon = role.ToByteArray().Concat((user ?? Guid.Empty).ToByteArray()).ToArray();
-            foreach (Link link in OpenLinks().Where(l => l.Events.Contains(LogonNotification)))
+            foreach (Link link in links)
             {
                 var call = ((ITelmeRixCommunicationCS)link.Communication).FunctionCallTaskAsync(TelmeRixCommunication.NotifierUpdateFunctionId,
                     new object[] { LogonNotification, logon }, FSharpOption<int>.Some(5000));

@@ -1,8 +1,9 @@
 // Starts the machine stand-in: dotnet run --project stubs/MachineStandIn -- [settings.json]
 // Lines on stdin act at the machine: "weld on|off", "job <uid> <name>", "login <user name>",
-// "logout", "quit".
+// "logout", "quit"; SIGTERM ends it too.
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Text.Json;
 using System.Threading.Tasks;
 
@@ -18,6 +19,8 @@ namespace MachineStandIn
             {
                 machine.Log += Console.WriteLine;
                 await machine.StartAsync();
+                // SIGTERM ends the machine as "quit" does (the web server's own handler would stop only the web server).
+                using PosixSignalRegistration term = PosixSignalRegistration.Create(PosixSignal.SIGTERM, context => { machine.Dispose(); Environment.Exit(0); });
                 Console.WriteLine($"Machine {settings.Serial} listening on port {machine.Port} and {machine.HttpUrl} (set TORROVIK_MACHINE_HINTS to this address)");
                 string line;
                 while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
