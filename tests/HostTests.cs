@@ -35,7 +35,7 @@ namespace TorroVik.Tests {
       using (var host = new TorroVik.Host.Host(() => new Application { MainPage = new NavigationPage(menu = new MenuPage()) })) {
         Assert.Contains("[tapSettings] Tap: Settings", host.Screen);
         Assert.Contains("== Settings", host.Do("tap Settings"));
-        Assert.Contains("?? Reset: Sure?  [Yes | No]", host.Do("tap Reset"));
+        Assert.Contains("?? Reset: Sure?  [Yes | No]", host.Do("tap \"Reset\""));
         host.Do("yes");
         Assert.Equal("True", menu.Answer);
         Assert.Contains("== Menu", host.Do("back"));

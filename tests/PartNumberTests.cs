@@ -11,10 +11,10 @@ using System.Threading.Tasks;
 using MachineStandIn;
 using Newtonsoft.Json.Linq;
 using Torvavel.MCUConnect;
-using Plugin.NativeBarcodeScanner;
 using Torvavel.MCUConnect.TCP;
 using TorroVik.Host;
 using TorroVik.PartNumber;
+using TorroVik.Utils.Resources;
 using Xamarin.Forms;
 using Xunit;
 
@@ -23,8 +23,6 @@ namespace TorroVik.Tests
     [Collection("TorroVik.Host")]
     public class PartNumberTests : IDisposable
     {
-        private readonly QRCodeScannerStandIn scanner = new QRCodeScannerStandIn();
-
         private static readonly string Certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>"
             + Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32)) + "</kcc></keys></version></signeddata></certificate>";
 
@@ -44,7 +42,6 @@ namespace TorroVik.Tests
         {
             Environment.SetEnvironmentVariable("TORROVIK_DATA", Path.Combine(Path.GetTempPath(), "PartNumberTests-" + Guid.NewGuid()));
             HostPlatform.Init();
-            DependencyService.RegisterSingleton<IQRCodeScanner>(scanner);
             File.WriteAllText(Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "MobileDeviceCertificate.xml"), Certificate);
             standIn = new MachineStandIn.MachineStandIn(machine);
             standIn.StartAsync().GetAwaiter().GetResult();
@@ -93,27 +90,32 @@ namespace TorroVik.Tests
         }
 
         [Fact]
-        public void ScanIsSplitByTheSplitterSettingsAndTheChoiceRemembered()
+        public void ScansAreSplitByTheSplitterSettingsAndReachTheMachine()
         {
-            scanner.Code = "ART-1/SN0005/7";
-            using (var host = Start(() => new PartNumberPage()))
+            // The app as the host starts it: its head registers the camera, which asks for the code.
+            using (var host = new Host.Host(() => AppHead.CreateApp(null, null)))
             {
-                host.Do("tap Scan");
+                host.Do("tap " + AppResources.Ok);
+                host.Do("tap tapPartNumber");
+                ChooseMachine(host);
+                Assert.Contains("?? Scan", host.Do("tap Scan"));
+                host.Do("ART-1/SN0005/7");
                 host.Do("tap SplitterSettings");
+                Assert.Contains("== Information", host.Do("tap CurrentScan"));
+                host.Do("back");
                 Assert.Contains("Part 1: ART", host.Do("type FormatString -"));
                 Assert.Contains("Part 1: ART-1/SN0005/7", host.Do("tap RevertButton"));
                 host.Do("type FormatString /");
                 host.Do("pick SeamNumberIndex Part 3: 7");
                 Assert.Contains("ART-1 | SN0005 | 7", host.Do("back"));
                 host.Do("toggle RememberSelection");
-                string screen = host.Do("tap Split");
-                Assert.Contains("\"ART-1\"", screen);
-                Assert.Contains("\"SN0005\"", screen);
-                Assert.Matches("SeamNumber.*\"7\"", screen);
+                host.Do("tap Split");
+                Assert.Equal(("ART-1", "SN0005", 7f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
 
                 // The next code goes the same way without asking.
-                scanner.Code = "B-2/SN0009/4";
-                Assert.Contains("\"SN0009\"", host.Do("tap Scan"));
+                host.Do("tap Scan");
+                host.Do("B-2/SN0009/4");
+                Assert.Equal(("B-2", "SN0009", 4f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
             }
         }
 
@@ -123,11 +125,6 @@ namespace TorroVik.Tests
             using (var host = Start(() => new PartNumberPage()))
             {
                 Assert.Contains("== Information", host.Do("tap Info"));
-                host.Do("back");
-                scanner.Code = "X";
-                host.Do("tap Scan");
-                host.Do("tap SplitterSettings");
-                Assert.Contains("== Information", host.Do("tap CurrentScan"));
             }
         }
 

@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
+using Plugin.NativeBarcodeScanner;
 using TorroVik.DependecyServices;
 using Xamarin.Auth.Presenters;
 using Xamarin.Essentials;
@@ -21,6 +22,8 @@ namespace TorroVik.Host
             DependencyService.RegisterSingleton<IUnitPreference>(new UnitPreference());
             DependencyService.RegisterSingleton<IFCMTopicSub>(new FCMTopicSub());
             DependencyService.RegisterSingleton<ICheckBluetoothState>(new CheckBluetoothState());
+            // The camera asks for the code at the host's prompt.
+            DependencyService.RegisterSingleton<IQRCodeScanner>(new QRCodeScannerStandIn());
             // Sign-in goes to the service that TORROVIK_IDENTITY_URL names (unchanged without it).
             TorroVik.IAM.Constants.IAM_Settings.Apply();
             // The sign-in page asks for user name and password, unless TORROVIK_IAM_USER gives them.

@@ -188,6 +188,8 @@ namespace TorroVik.Host
 
         private Target Find(string what)
         {
+            // A NAME with spaces may be quoted (tap "Job manager").
+            what = what.Length > 1 && what.StartsWith("\"") && what.EndsWith("\"") ? what.Substring(1, what.Length - 2) : what;
             List<Target> targets = new Screen(App).Targets;
             Target found = targets.FirstOrDefault(t => t.Name == what)
                 ?? targets.FirstOrDefault(t => Same(t.Name, what))

@@ -1,3 +1,4 @@
+// Stand-in for the Plugin.NativeBarcodeScanner package (not served): the scanner interface the app calls.
 using System.Threading.Tasks;
 
 namespace Plugin.NativeBarcodeScanner
