@@ -116,6 +116,8 @@ namespace TorroVik.Tests
                 host.Do("tap Scan");
                 host.Do("B-2/SN0009/4");
                 Assert.Equal(("B-2", "SN0009", 4f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
+                // Leaving the page ends its link, which would otherwise reach the next test's machine.
+                host.Do("back");
             }
         }
 
