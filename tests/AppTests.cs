@@ -44,7 +44,7 @@ namespace TorroVik.Tests
         // "quit" sends sleep, which stops the machine activity of the whole process.
         public void Dispose() => MCUConnectionMessenger.ResumeActivity();
 
-        class Units : IUnitPreference
+        internal class Units : IUnitPreference
         {
             public bool Metric;
             public bool IsUsingMetric() => Metric;

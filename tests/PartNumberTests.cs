@@ -93,7 +93,12 @@ namespace TorroVik.Tests
         public void ScansAreSplitByTheSplitterSettingsAndReachTheMachine()
         {
             // The app as the host starts it: its head registers the camera, which asks for the code.
-            using (var host = new Host.Host(() => AppHead.CreateApp(null, null)))
+            using (var host = new Host.Host(() =>
+            {
+                Application app = AppHead.CreateApp(null, null);
+                DependencyService.RegisterSingleton<TorroVik.DependecyServices.IUnitPreference>(new AppTests.Units { Metric = true });
+                return app;
+            }))
             {
                 host.Do("tap " + AppResources.Ok);
                 host.Do("tap tapPartNumber");
