@@ -94,6 +94,9 @@ namespace Torvavel.MCUConnect {
 
         internal string BluetoothID { get; private set; }
 
+        /// <summary>The service the phone hosts for the machine's Bluetooth link, as its scan told.</summary>
+        internal string ConnectionServiceID { get; private set; }
+
         public static MachineConnection GetConnection(JToken json) {
             var connection = new MachineConnection(
                 (string)json["id"] ?? throw new ArgumentException("The machine has no ID.", nameof(json)),
@@ -241,6 +244,7 @@ namespace Torvavel.MCUConnect {
             bluetoothAddresses = found.bluetoothAddresses;
             bluetoothPlatformVersion = found.bluetoothPlatformVersion ?? bluetoothPlatformVersion;
             BluetoothID = found.BluetoothID ?? BluetoothID;
+            ConnectionServiceID = found.ConnectionServiceID ?? ConnectionServiceID;
             Name = found.Name ?? Name;
             Services = found.Services;
         }
@@ -271,6 +275,7 @@ namespace Torvavel.MCUConnect {
         internal static MachineConnection FromBluetooth(MachineConnectionParameterset parameters) {
             return new MachineConnection(parameters.SerialNumber, parameters.Name, new Uri[0], MachineServices.Bluetooth) {
                 BluetoothID = parameters.BluetoothID,
+                ConnectionServiceID = parameters.ConnectionServiceID,
                 bluetoothAddresses = parameters.Addresses ?? new IPAddress[0],
                 bluetoothPlatformVersion = parameters.PlatformVersion
             };

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -11,11 +12,16 @@ using Android.Bluetooth;
 using Android.StandIn;
 using Android.Widget;
 using Java.Util;
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
 using Torvavel.MCUConnect;
 using Torvavel.MCUConnect.Bluetooth.Droid;
 using Torvavel.MCUConnect.Resources;
+using Torvavel.MCUConnect.TelmeRixSupport;
 using Xamarin.Forms.Internals;
 using Xunit;
+using ZenroTra;
+using ZenroTra.Authenticated;
 
 namespace TorroVik.Tests {
     /// <summary>Part 003 on the Mono.Android stand-in; each test plays the machine as BLE central.</summary>
@@ -117,6 +123,42 @@ namespace TorroVik.Tests {
             machine.Disconnect();
             Assert.Equal(1, disconnected);
             Assert.False(link.IsConnected);
+        }
+
+        [Fact]
+        public async Task ControlUnitLinkOverBluetoothToAMachineWithoutAddresses() {
+            PermissionDialog.Granted.Add(Manifest.Permission.AccessCoarseLocation);
+            var machines = new ObservableCollection<IMachineConnection>();
+            var search = MachineFinder.UpdateMachinesListAsync(machines, CancellationToken.None);
+            Assert.NotNull(Central.WaitForAdvertisement(BTConst.DeviceInfoServiceName(BTMachineScanner.GlobalScanID)));
+            var machine = new Central("CC:DD:EE:FF:00:11");
+            machine.Connect();
+            var serviceId = Guid.NewGuid();
+            machine.Write(BTConst.DeviceID.Characteristics.Name.ToUUID(), Encoding.UTF8.GetBytes("Machine 2"));
+            machine.Write(BTConst.DeviceID.Characteristics.Address.ToUUID(), new byte[0]);
+            machine.Write(BTConst.DeviceID.Characteristics.Serial.ToUUID(), Encoding.UTF8.GetBytes("30012346"));
+            machine.Write(BTConst.DeviceID.Characteristics.PlatformVersion.ToUUID(), Encoding.UTF8.GetBytes("3.2.1"));
+            machine.Write(BTConst.DeviceID.Characteristics.ConnectionServiceID.ToUUID(), serviceId.ToByteArray(true));
+            await search;
+            var found = machines.Cast<MachineConnection>().Single(m => m.ID == "30012346");
+
+            // The machine's control unit (006's server side) talks through the radio: it writes into ClientRead and hears ClientWrite's notifications.
+            string certificate = "<certificate><signeddata type=\"device\"><version><keys><kcc>" + Convert.ToHexString(new byte[32].Select((b, i) => (byte)i).ToArray()) + "</kcc></keys></version></signeddata></certificate>";
+            var fromPhone = new BufferBlock<byte[]>();
+            machine.Notified += bytes => fromPhone.Post(bytes);
+            var machineEnd = new BTTransport(bytes => machine.Write(BTConst.Connection.Characteristics.ClientRead.ToUUID(), bytes), fromPhone, null);
+            var permissions = Encoding.UTF8.GetBytes("<permissions status=\"0\"><permission id=\"203\">GRANTED</permission></permissions>");
+            new TelmeRixCommunication(new ServerCommunication(new AuthenticationOptions { Transport = machineEnd, SmartCardCoordinator = new SoftwareSmartCardCoordinator(certificate) }),
+                MapModule.Empty<int, FSharpFunc<Unit, float>>().Add(152, FSharpFunc<Unit, float>.FromConverter(_ => 7f)), MapModule.Empty<int, FSharpFunc<float, Unit>>(), MapModule.Empty<int, object>().Add(147, new Func<byte[]>(() => permissions)));
+
+            var command = TelmeRixBasedModel.ProzessTelmerixCommand(found, certificate, CancellationToken.None,
+                async mcu => (mcu.get_error(5000, CancellationToken.None), new GetMyPermissionsResult(await mcu.getMyPermissionsAsync())));
+            while (!Central.Advertisements.Any(a => a.ServiceUuids.Contains(UUID.FromString(serviceId.ToString())))) await Task.Delay(10);
+            machine.Connect();
+            machine.EnableNotifications(BTConst.Connection.Characteristics.ClientWrite.ToUUID());
+            var (error, granted) = await command;
+            Assert.Equal(7, error);
+            Assert.Equal(GetMyPermissionsResult.PermissionValue.GRANTED, granted.GetPermissionValue(203));
         }
 
         [Fact]

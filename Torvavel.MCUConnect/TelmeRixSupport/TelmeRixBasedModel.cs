@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using TelmeRixTypesCSharp;
 using TelmeRixTypesCSharp.Devices;
+using ZenroTra;
 using Torvavel.MCUConnect.Resources;
 using ZenroTra.Authenticated;
 
@@ -130,8 +131,17 @@ namespace Torvavel.MCUConnect.TelmeRixSupport {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
-        /// <summary>Tries the machine's addresses in turn; the control unit checks the certificate.</summary>
+        /// <summary>
+        /// Tries the machine's addresses in turn; a machine reached only over Bluetooth is reached over
+        /// the phone's Bluetooth link, where there is one. The control unit checks the certificate.
+        /// </summary>
         internal static async Task<Steuerungseinheit_MCU> ConnectAsync(MachineConnection machineConnection, string certificate, CancellationToken cancellationToken) {
+            if (!machineConnection.Services.HasFlag(MachineServices.Wifi) && machineConnection.ConnectionServiceID != null) {
+                var transport = await BTTransport.ConnectAsync(machineConnection.ConnectionServiceID, cancellationToken);
+                if (transport != null) {
+                    return new Steuerungseinheit_MCU(ConnectionHelper.createConnection(transport, new SoftwareSmartCardCoordinator(certificate)));
+                }
+            }
             Exception last = new InvalidOperationException($"No address of {machineConnection.Name} is known.");
             foreach (var address in machineConnection.KnownIPAddresses.ToList()) {
                 try {

@@ -68,6 +68,7 @@ namespace Android.Bluetooth {
     public sealed class BluetoothDevice : Java.Lang.Object {
         internal readonly List<(int RequestId, GattStatus Status)> responses = new List<(int, GattStatus)>();
         internal readonly List<byte[]> notifications = new List<byte[]>();
+        internal Action<byte[]> notified;
 
         internal BluetoothDevice(string address) {
             Address = address;
@@ -147,6 +148,7 @@ namespace Android.Bluetooth {
             lock (device.notifications) {
                 device.notifications.Add(characteristic.value);
             }
+            device.notified?.Invoke(characteristic.value);
             callback.OnNotificationSent(device, GattStatus.Success);
             return true;
         }

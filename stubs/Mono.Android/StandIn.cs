@@ -64,6 +64,12 @@ namespace Android.StandIn {
             get { lock (Device.notifications) { return Device.notifications.ToArray(); } }
         }
 
+        /// <summary>Raised with each notification as it arrives, e.g. to carry a link's bytes on.</summary>
+        public event Action<byte[]> Notified {
+            add { Device.notified += value; }
+            remove { Device.notified -= value; }
+        }
+
         public IReadOnlyList<(int RequestId, GattStatus Status)> Responses {
             get { lock (Device.responses) { return Device.responses.ToArray(); } }
         }

@@ -64,21 +64,28 @@ namespace ZenroTra
         {
             FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
             return builder.Bind(TCP.ClientTCPTransport.Connect(endpoint.Address, endpoint.Port), FSharpFunc<ITelmeRixTransport, FSharpAsync<TelmeRixCommunication>>.FromConverter(transport =>
+                builder.Return(createConnection(transport, scManager))));
+        }
+
+        /// <summary>
+        /// Opens the link over a transport that is connected already: smart-card-authenticated with
+        /// a card from scManager; with no scManager (null) unauthenticated.
+        /// </summary>
+        public static TelmeRixCommunication createConnection(ITelmeRixTransport transport, Authenticated.ISmartCardResourceManager scManager)
+        {
+            ITelmeRixAuthentication link;
+            if (scManager == null)
             {
-                ITelmeRixAuthentication link;
-                if (scManager == null)
-                {
-                    link = new Unauthenticated.Communication(transport);
-                }
-                else
-                {
-                    var options = new Authenticated.AuthenticationOptions();
-                    options.Transport = transport;
-                    options.SmartCardCoordinator = scManager;
-                    link = new Authenticated.ClientCommunication(options);
-                }
-                return builder.Return(new TelmeRixCommunication(link));
-            }));
+                link = new Unauthenticated.Communication(transport);
+            }
+            else
+            {
+                var options = new Authenticated.AuthenticationOptions();
+                options.Transport = transport;
+                options.SmartCardCoordinator = scManager;
+                link = new Authenticated.ClientCommunication(options);
+            }
+            return new TelmeRixCommunication(link);
         }
     }
 }
