@@ -153,7 +153,7 @@ namespace TorroVik.Tests {
 
             var command = TelmeRixBasedModel.ProzessTelmerixCommand(found, certificate, CancellationToken.None,
                 async mcu => (mcu.get_error(5000, CancellationToken.None), new GetMyPermissionsResult(await mcu.getMyPermissionsAsync())));
-            while (!Central.Advertisements.Any(a => a.ServiceUuids.Contains(UUID.FromString(serviceId.ToString())))) await Task.Delay(10);
+            for (int i = 0; i < 500 && !Central.Advertisements.Any(a => a.ServiceUuids.Contains(UUID.FromString(serviceId.ToString()))); i++) await Task.Delay(10);
             machine.Connect();
             machine.EnableNotifications(BTConst.Connection.Characteristics.ClientWrite.ToUUID());
             var (error, granted) = await command;
