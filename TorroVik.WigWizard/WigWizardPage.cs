@@ -101,25 +101,17 @@ namespace TorroVik.WigWizard
 
         private void Show(Label label, string name, string key, double? value, string unit)
         {
-            Keep(key, value);
-            label.Text = name + ": " + (value == null ? "" : value + unit);
+            WizardValues.Show(model.Values, label, name, key, value, unit);
         }
 
         private double? Stored(string key)
         {
-            return model.Values.TryGetValue(key, out JToken value) ? WizardValues.Number(value.ToString()) : null;
+            return WizardValues.Stored(model.Values, key);
         }
 
         private void Keep(string key, double? value)
         {
-            if (value == null)
-            {
-                model.Values.Remove(key);
-            }
-            else
-            {
-                model.Values[key] = value.Value;
-            }
+            WizardValues.Keep(model.Values, key, value);
         }
 
         private static string Setting(string key)
