@@ -1,48 +1,11 @@
-using System.Collections.Generic;
-using System.Linq;
-using System.Runtime.Serialization;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json.Serialization;
-using Torvavel.Synergiclines;
+using TorroVik.Utils.Helpers;
 
 namespace TorroVik.WigWizard.ViewModel
 {
     /// <summary>
-    /// A TIG (WIG) data set as project files, mails and the wizard carry it: its name and the values of
-    /// the JSON, kept as they come so that they are shown and written back unchanged.
+    /// A TIG (WIG) data set as project files, mails and the wizard carry it.
     /// </summary>
-    public class WigModel
+    public class WigModel : WizardModel
     {
-        public string StorageName { get; set; }
-
-        [JsonExtensionData]
-        internal IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
-
-        /// <summary>
-        /// The first fault met while reading the JSON; the wizard page reports it.
-        /// </summary>
-        [JsonIgnore]
-        internal string Error;
-
-        [OnError]
-        internal void OnError(StreamingContext context, ErrorContext errorContext)
-        {
-            Error = Error ?? errorContext.Error.Message;
-            errorContext.Handled = true;
-        }
-
-        /// <summary>
-        /// A new data set for one synergic line: its number, materials, gas and diameters.
-        /// </summary>
-        internal static WigModel FromLine(Synergiclines.Synergicline line)
-        {
-            var model = new WigModel();
-            model.Values["SynergicLine"] = line.humanID;
-            model.Values["Material"] = string.Join(", ", line.material.Select(m => m.name));
-            model.Values["Gas"] = line.gas;
-            model.Values["Diameter"] = string.Join(", ", line.diameter.Select(d => d.name));
-            return model;
-        }
     }
 }

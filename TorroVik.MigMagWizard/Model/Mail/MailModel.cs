@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using TorroVik.Utils;
+using TorroVik.Utils.Helpers;
 
 namespace TorroVik.MigMagWizard.Model.Mail
 {
@@ -38,7 +39,7 @@ namespace TorroVik.MigMagWizard.Model.Mail
                 var line = synergicLineHelper.synergicLines.synergiclines.FirstOrDefault(l => l.humanID == (int)number);
                 if (line != null)
                 {
-                    model = MigMagModel.FromLine(line);
+                    model = WizardModel.FromLine<MigMagModel>(line);
                 }
             }
             // The name is the one the caller gives the data set.
