@@ -318,12 +318,11 @@ namespace Comparers {
             return HashCompare.GenericComparisonWithComparerIntrinsic<JobValueGroup<TpsiJobValue>[]>(comp, @this.zd, objTemp.zd);
         }
         /// <summary>
-        /// The n parameter is a result already computed by the caller. Any positive n is returned
-        /// at once; zero or a negative n falls through to the full field comparison, so a negative
-        /// n is ignored rather than returned.
+        /// The n parameter is a result already computed by the caller. Any nonzero n is returned
+        /// at once; only a zero n falls through to the full field comparison.
         /// </summary>
         internal static int CompareTpsiJobValues(TpsiJobValue @this, TpsiJobValue obj, int n, Unit unitVar) {
-            if (n > 0) {
+            if (n != 0) {
                 return n;
             }
             int nameOrder = string.CompareOrdinal(@this.zf, obj.zf);
@@ -375,7 +374,7 @@ namespace Comparers {
         /// option comparison.
         /// </summary>
         internal static int CompareTpsiJobValuesWithComparer(IComparer comp, TpsiJobValue @this, TpsiJobValue objTemp, int n, Unit unitVar) {
-            if (n > 0) {
+            if (n != 0) {
                 return n;
             }
             int nameOrder = string.CompareOrdinal(@this.zf, objTemp.zf);
