@@ -62,12 +62,18 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             if (_arg1 is LogDataItem.UInt32 @uint)
                 return BitConverter.GetBytes(@uint.item);
-            // WireType and GasType are written as raw UTF-8 with no length prefix, unlike the
+            // WireType and GasType are written as UTF-8 with an int32 length prefix, like the
             // length-prefixed string items further down.
             if (_arg1 is LogDataItem.WireType wireType)
-                return Encoding.UTF8.GetBytes(wireType.item);
+            {
+                var spelieilemann = Encoding.UTF8.GetBytes(wireType.item);
+                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+            }
             if (_arg1 is LogDataItem.GasType gasType)
-                return Encoding.UTF8.GetBytes(gasType.item);
+            {
+                var spelieilemann = Encoding.UTF8.GetBytes(gasType.item);
+                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+            }
             if (_arg1 is LogDataItem.FloatMean floatMean)
                 return BitConverter.GetBytes(floatMean.item.Value);
             // This is 12 bytes: min, mean and max as floats, in that order. item1 is not written
