@@ -196,8 +196,9 @@ namespace Comparers.l
         }
 
         /// <summary>
-        /// Orders Ok values by resistanceOld, then inductanceNew, then inductanceOld. resistanceNew
-        /// takes no part in the ordering but does take part in EqualsRLAlignmentEventDetails.
+        /// Orders Ok values by resistanceOld, then inductanceNew, then inductanceOld. CompareTo has
+        /// already ordered by resistanceNew and calls this only when that ties, so all four fields
+        /// that EqualsRLAlignmentEventDetails checks take part in the ordering.
         /// </summary>
         internal static int CompareRLAlignmentOk(RLAlignmentEventDetails.Ok thisCast, RLAlignmentEventDetails.Ok objCast, Unit unitVar)
         {
