@@ -38,6 +38,9 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
         private BTAdvertiseCallback AdvertiseCallback { get; set; }
         #endregion
 
+        // Prepared (long) write fragments, keyed by device address and characteristic, until executed.
+        readonly System.Collections.Generic.Dictionary<string, (BluetoothGattCharacteristic Characteristic, byte[] Data)> preparedWrites = new System.Collections.Generic.Dictionary<string, (BluetoothGattCharacteristic Characteristic, byte[] Data)>();
+
         public BTMachineScannerGattServerCallback(IBTScannerGattServerCallbackParent parent, ManualResetEvent advertisingStarted) {
             this.parent = parent;
             this.advertisingStarted = advertisingStarted;
@@ -67,6 +70,22 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
         public override void OnCharacteristicWriteRequest(BluetoothDevice? device, int requestId, BluetoothGattCharacteristic? characteristic, bool preparedWrite, bool responseNeeded, int offset, byte[] value) {
             base.OnCharacteristicWriteRequest(device, requestId, characteristic, preparedWrite, responseNeeded, offset, value);
 
+            if (preparedWrite) {
+                var key = device.Address + "|" + characteristic.Uuid;
+                lock (preparedWrites) {
+                    byte[] buffered = preparedWrites.TryGetValue(key, out var entry) ? entry.Data : new byte[0];
+                    if (buffered.Length < offset + value.Length) {
+                        Array.Resize(ref buffered, offset + value.Length);
+                    }
+                    Array.Copy(value, 0, buffered, offset, value.Length);
+                    preparedWrites[key] = (characteristic, buffered);
+                }
+                if (responseNeeded) {
+                    BluetoothGattServer.SendResponse(device, requestId, GattStatus.Success, offset, value);
+                }
+                return;
+            }
+
             GattStatus writeStatus;
             if (characteristic.Uuid.Equals(BTConst_Droid.NameCharUUID.Uuid)) {
                 writeStatus = ReceiveUTF8String(device.Address, "Name", value);
@@ -91,6 +110,25 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
             if (responseNeeded) {
                 BluetoothGattServer.SendResponse(device, requestId, writeStatus, offset, value);
             }
+        }
+
+        public override void OnExecuteWrite(BluetoothDevice? device, int requestId, bool execute) {
+            base.OnExecuteWrite(device, requestId, execute);
+            var prefix = device.Address + "|";
+            System.Collections.Generic.List<(BluetoothGattCharacteristic Characteristic, byte[] Data)> pending;
+            lock (preparedWrites) {
+                var keys = preparedWrites.Keys.Where(k => k.StartsWith(prefix, StringComparison.Ordinal)).ToList();
+                pending = keys.Select(k => preparedWrites[k]).ToList();
+                foreach (var k in keys) {
+                    preparedWrites.Remove(k);
+                }
+            }
+            if (execute) {
+                foreach (var entry in pending) {
+                    OnCharacteristicWriteRequest(device, requestId, entry.Characteristic, false, false, 0, entry.Data);
+                }
+            }
+            BluetoothGattServer.SendResponse(device, requestId, GattStatus.Success, 0, null);
         }
 
         private GattStatus ReveiveIPAdresses(string blueToothID, byte[] value) {

@@ -172,6 +172,9 @@ namespace Android.Bluetooth {
 
         public virtual void OnNotificationSent(BluetoothDevice device, [Runtime.GeneratedEnum] GattStatus status) {
         }
+
+        public virtual void OnExecuteWrite(BluetoothDevice device, int requestId, bool execute) {
+        }
     }
 
     public sealed class BluetoothGattService : Java.Lang.Object {
