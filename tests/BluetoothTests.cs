@@ -118,6 +118,7 @@ namespace TorroVik.Tests {
             Assert.Equal(new byte[] { 1, 2, 3 }, await link.ReceivedBytes.ReceiveAsync());
             link.Send(new byte[] { 4, 5 });
             link.Send(new byte[] { 6 });
+            for (int i = 0; i < 500 && machine.Notifications.Count < 2; i++) await Task.Delay(10); // the next goes out once the first is reported sent
             Assert.Equal(new[] { new byte[] { 4, 5 }, new byte[] { 6 } }, machine.Notifications);
 
             machine.Disconnect();

@@ -25,6 +25,9 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
         public BluetoothGattServer BluetoothGattServer { get; private set; }
 
         ConcurrentQueue<byte[]> outQueue = new ConcurrentQueue<byte[]>();
+
+        private object sendLock = new object();
+        private bool notificationInFlight;
         #endregion
 
         #region Properties
@@ -99,7 +102,11 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
 
         protected override void SendBytesToClientWriteChar(byte[] bytesToSend) {
             outQueue.Enqueue(bytesToSend);
-            SendQueuedBytes();
+            lock (sendLock) {
+                if (!notificationInFlight) {
+                    SendQueuedBytes();
+                }
+            }
         }
 
         #region Connection Service
@@ -191,11 +198,13 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
                 return;
             }
 
-            // Peeking before dequeuing keeps the chunk queued if SetValue fails.
+            // Peeking before dequeuing keeps the chunk queued if SetValue or the notification fails.
             if (!outQueue.IsEmpty && outQueue.TryPeek(out byte[] bytesToSend)) {
                 if (writeChar.SetValue(bytesToSend)) {
-                    outQueue.TryDequeue(out bytesToSend);
-                    BluetoothGattServer.NotifyCharacteristicChanged(connectedDevice, writeChar, false);
+                    if (BluetoothGattServer.NotifyCharacteristicChanged(connectedDevice, writeChar, false)) {
+                        outQueue.TryDequeue(out bytesToSend);
+                        notificationInFlight = true;
+                    }
                 }
             }
         }
@@ -206,6 +215,12 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
         public void DidConnectToMachine(BluetoothDevice device) {
             StopAdvertising();
             connectedDevice = device;
+            // A notification in flight when the link dropped is never reported sent; what is still
+            // queued goes out now.
+            lock (sendLock) {
+                notificationInFlight = false;
+                SendQueuedBytes();
+            }
             CallConnectedToMachineWhenDone();
         }
 
@@ -219,7 +234,10 @@ namespace Torvavel.MCUConnect.Bluetooth.Droid {
         }
 
         public void SendNextBytes() {
-            SendQueuedBytes();
+            lock (sendLock) {
+                notificationInFlight = false;
+                SendQueuedBytes();
+            }
         }
         #endregion
     }

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.Bluetooth.LE;
 using Android.Content;
 using Android.OS;
@@ -140,16 +141,32 @@ namespace Android.Bluetooth {
             return true;
         }
 
-        /// <summary>Stand-in: the central gets the characteristic's value at once, then OnNotificationSent follows.</summary>
+        bool notificationPending;
+
+        /// <summary>
+        /// Stand-in: the central gets the characteristic's value at once; OnNotificationSent follows
+        /// later on another thread, as on Android, and until then a further notification is refused.
+        /// </summary>
         public bool NotifyCharacteristicChanged(BluetoothDevice device, BluetoothGattCharacteristic characteristic, bool confirm) {
             if (device == null) {
                 return false;
+            }
+            lock (services) {
+                if (notificationPending) {
+                    return false;
+                }
+                notificationPending = true;
             }
             lock (device.notifications) {
                 device.notifications.Add(characteristic.value);
             }
             device.notified?.Invoke(characteristic.value);
-            callback.OnNotificationSent(device, GattStatus.Success);
+            Task.Run(() => {
+                lock (services) {
+                    notificationPending = false;
+                }
+                callback.OnNotificationSent(device, GattStatus.Success);
+            });
             return true;
         }
     }
