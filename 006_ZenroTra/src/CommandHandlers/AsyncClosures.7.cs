@@ -796,11 +796,16 @@ namespace CommandHandlers
                   ZenroTra.Commands.Stop stop = (ZenroTra.Commands.Stop) _arg9;
                   Exception error = stop.item;
                   this0.logger.Info(new PrintfFormat<Unit, Unit, string, Unit, Unit>("Stopping communication ..."), null);
-                  // Pending direct gets, sets and function calls are failed with the stop error.
-                  // The routed maps (alg, ali, alk) and the batch map (all) are not iterated here.
+                  // Pending direct and routed gets, sets and function calls are failed with the
+                  // stop error. The batch map (all) is not iterated here: its reply can carry no
+                  // error, and its callers fail with MailboxProcessorFinishedException once the
+                  // loop has ended.
                   Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, float>(error), state.alf);
                   Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, Unit>(error), state.alh);
                   Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, object>(error), state.alj);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, float>(error), state.alg);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, Unit>(error), state.ali);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, object>(error), state.alk);
                   // Both notification caches are completed with the same error, so their
                   // subscribers see the stop reason.
                   this0.notifierCache.Post(ZenroTra.NotificationCache.NotificationCacheCommands<byte[]>.NewComplete(FSharpOption<Exception>.Some(error)));
