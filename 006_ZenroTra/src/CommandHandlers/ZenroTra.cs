@@ -364,9 +364,8 @@ internal sealed class PostAndReplyWaiter<Reply, Msg> : FSharpFunc<CancellationTo
         // are dropped. A timeout surfaces as an exception through ExceptionSetter.
         FSharpAsync.StartWithContinuations<Reply>(Actor.mbox.PostAndAsyncReply<Reply>(buildMessage, timeout), new ResultSetter<Reply>(resultTcs), new ExceptionSetter<Reply>(resultTcs), new CancelledSetter<Reply>(resultTcs), FSharpOption<CancellationToken>.Some(cancellationToken));
         // Races the reply against the actor's completion. When both are already done, WhenAny
-        // returns the actor's task because it is listed first, so the call fails even if a reply
-        // exists.
-        FSharpAsync<Task> firstFinished = ZenroTra.Async.AwaitTask<Task>(Task.WhenAny(new Task[] { Actor.tcs.Task, resultTcs.Task }));
+        // returns the reply task because it is listed first, so an existing reply is kept.
+        FSharpAsync<Task> firstFinished = ZenroTra.Async.AwaitTask<Task>(Task.WhenAny(new Task[] { resultTcs.Task, Actor.tcs.Task }));
         FSharpFunc<Task, FSharpAsync<Reply>> continuation = new TaskRaceContinuation<Reply, Msg>(Actor, resultTcs);
         return AsyncPrimitives.MakeAsync<Reply>(new TaskBindRunner<Reply>(firstFinished, continuation));
     }
