@@ -1132,6 +1132,7 @@ namespace ZenroTra.Authenticated {
                         // The error is passed to the waiting receivers, and the loop ends because
                         // Zero is returned instead of a next state.
                         Shared.forwardExnToReceivers(logger, state, ex);
+                        smartCardCoordinator.ReleaseSmartCard(smartCard);
                         return ExtraTopLevelOperators.DefaultAsyncBuilder.Zero();
                     }
                     case 4:
@@ -1433,6 +1434,7 @@ namespace ZenroTra.Authenticated {
                         var transportError = (Commands.TransportError)command;
                         Exception ex = transportError.item;
                         Shared.forwardExnToReceivers(logger, state, ex);
+                        smartCardCoordinator.ReleaseSmartCard(smartCard);
                         return ExtraTopLevelOperators.DefaultAsyncBuilder.Zero();
                     }
                     case 4:
@@ -1915,11 +1917,10 @@ namespace ZenroTra.Authenticated {
                     {
                         var getMessage = (Commands.GetMessage)command;
                         var r_1 = getMessage.item;
-                        // The caller receives the handshake exception. The loop then returns Zero
-                        // instead of re-entering ErrorRecovery, so no further commands are read
-                        // after a GetMessage.
+                        // The caller receives the handshake exception. The loop then re-enters
+                        // ErrorRecovery, so further commands are still read after a GetMessage.
                         r_1.Reply(FSharpChoice<byte[], Exception>.NewChoice2Of2(ex));
-                        return ExtraTopLevelOperators.DefaultAsyncBuilder.Zero();
+                        return Server.ErrorRecovery<TValidation, TErrors>(logger, transport, smartCardCoordinator, validateCertificate, inbox, handleDataReceived, sendData, ex);
                     }
                     case 3:
                         // Transport errors do not replace the stored exception. Callers keep
@@ -1933,7 +1934,7 @@ namespace ZenroTra.Authenticated {
                         var getK2 = (Commands.GetK2)command;
                         var r_2 = getK2.item;
                         // GetK2 receives the exception because no session key exists after a
-                        // failed handshake. Unlike GetMessage and Send, this case loops back and
+                        // failed handshake. Like GetMessage and Send, this case loops back and
                         // keeps serving.
                         r_2.Reply(FSharpChoice<byte[], Exception>.NewChoice2Of2(ex));
                         return Server.ErrorRecovery<TValidation, TErrors>(logger, transport, smartCardCoordinator, validateCertificate, inbox, handleDataReceived, sendData, ex);
@@ -1943,9 +1944,9 @@ namespace ZenroTra.Authenticated {
                         var send = (Commands.Send)command;
                         var r = send.item2;
                         // Send callers receive the handshake exception and no bytes reach the
-                        // transport. As with GetMessage, the loop ends after this reply.
+                        // transport. As with GetMessage, the loop keeps serving after this reply.
                         r.Reply(FSharpChoice<Unit, Exception>.NewChoice2Of2(ex));
-                        return ExtraTopLevelOperators.DefaultAsyncBuilder.Zero();
+                        return Server.ErrorRecovery<TValidation, TErrors>(logger, transport, smartCardCoordinator, validateCertificate, inbox, handleDataReceived, sendData, ex);
                     }
                 }
             }
