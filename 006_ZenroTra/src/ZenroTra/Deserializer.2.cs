@@ -249,7 +249,24 @@ namespace ZenroTra
 
                     public override CommandParser Invoke(float value)
                     {
-                        return Parsing.parse.Return(SNCommand.NewGetResponse(id, value));
+                        return Parsing.parse.Bind<char, SNCommand>(semicolon, new GetResponseTerminator(id, value));
+                    }
+
+                    private sealed class GetResponseTerminator : FSharpFunc<char, CommandParser>
+                    {
+                        private readonly int id;
+                        private readonly float value;
+
+                        internal GetResponseTerminator(int id, float value)
+                        {
+                            this.id = id;
+                            this.value = value;
+                        }
+
+                        public override CommandParser Invoke(char terminator)
+                        {
+                            return Parsing.parse.Return(SNCommand.NewGetResponse(id, value));
+                        }
                     }
                 }
 
