@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 
 namespace ZenroTra
 {
@@ -72,14 +73,21 @@ namespace ZenroTra
                     tcpListener.Start();
                     // Waits for exactly one incoming client. Later clients get no accept call on
                     // this listener.
-                    var computation = FSharpAsync.AwaitTask(tcpListener.AcceptTcpClientAsync());
+                    var acceptTask = tcpListener.AcceptTcpClientAsync();
+                    acceptTask.ContinueWith(t => tcpListener.Stop(), TaskContinuationOptions.NotOnRanToCompletion);
+                    var computation = FSharpAsync.AwaitTask(acceptTask);
 
                     // The listener is handed to the continuation rather than stopped here. This
-                    // keeps the port bound for as long as the transport lives, and it is stopped
-                    // only when the transport is disposed.
+                    // keeps the port bound for as long as the transport lives, and once a client is
+                    // accepted it is stopped only when the transport is disposed.
                     FSharpFunc<TcpClient, FSharpAsync<ITelmeRixTransport>> clojure1 = new ListenerAcceptContinuation(tcpListener);
 
-                    return AsyncPrimitives.MakeAsync(new BindAcceptAsync(computation, clojure1));
+                    // AwaitTask does not end on cancellation, so OnCancel stops the listener at once,
+                    // which ends the pending accept; Using drops that handler once the accept is done.
+                    return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(
+                        FSharpAsync.OnCancel(FSharpFunc<Unit, Unit>.FromConverter(_ => { tcpListener.Stop(); return null; })),
+                        FSharpFunc<IDisposable, FSharpAsync<ITelmeRixTransport>>.FromConverter(onCancel => ExtraTopLevelOperators.DefaultAsyncBuilder.Using(onCancel,
+                            FSharpFunc<IDisposable, FSharpAsync<ITelmeRixTransport>>.FromConverter(_ => AsyncPrimitives.MakeAsync(new BindAcceptAsync(computation, clojure1))))));
                 }
             }
 
