@@ -195,11 +195,11 @@ namespace ZenroTra
 
         Task ITelmeRixCommunicationCS.FunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
         {
-            // ContinueWith without options runs whatever the outcome of the call, so this Task
-            // completes once the inner one has finished and does not carry its exception or
-            // cancellation. It only turns the Task<Unit> into a plain Task.
+            // ContinueWith without options runs whatever the outcome of the call, and Unwrap makes
+            // this Task carry the inner one's exception or cancellation. It only turns the
+            // Task<Unit> into a plain Task.
             return FSharpAsync.StartAsTask(((ITelmeRixCommunicationFS)this).FunctionCallAsync<Unit>(functionId, SeqModule.ToList(parameters), timeout), null, cancellationToken)
-                .ContinueWith(new Action<Task<Unit>>(_ => { }));
+                .ContinueWith(new Func<Task<Unit>, Task>(t => t)).Unwrap();
         }
 
         Task<TReturn> ITelmeRixCommunicationCS.FunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
@@ -255,10 +255,10 @@ namespace ZenroTra
         public Task ClientFunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
         {
             // Same conversion as FunctionCallTaskAsync: the continuation runs on success, fault or
-            // cancellation alike, and the inner exception is not carried over to the returned
-            // Task.
+            // cancellation alike, and the inner exception or cancellation is carried over to the
+            // returned Task.
             return FSharpAsync.StartAsTask(((ITelmeRixClientCommunicationFS)this).ClientFunctionCallAsync<Unit>(functionId, SeqModule.ToList(parameters), srcId, dstId, timeout), null, cancellationToken)
-                .ContinueWith(new Action<Task<Unit>>(_ => { }));
+                .ContinueWith(new Func<Task<Unit>, Task>(t => t)).Unwrap();
         }
 
         public Task<TReturn> ClientFunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
