@@ -514,9 +514,9 @@ namespace TelmeRixTypesCSharp.Devices
 
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            // Unlike the named setters, this waits with Wait() and discards the Result. Its value
-            // is never read, and any failure thrown surfaces wrapped in AggregateException.
-            connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            // Unlike the named setters, this blocks with .Result before reading the Result's Value,
+            // so any failure thrown surfaces wrapped in AggregateException.
+            _ = connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
@@ -526,8 +526,8 @@ namespace TelmeRixTypesCSharp.Devices
 
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            // Same as above with an explicit timeout. The Result<Unit> is not inspected.
-            connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            // Same as above with an explicit timeout.
+            _ = connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel)
