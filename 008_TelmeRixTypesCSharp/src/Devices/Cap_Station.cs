@@ -132,13 +132,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// Unlike the other sync wrappers, the setTag and getTag sync overloads require a token and
         /// still block the calling thread.
         /// </summary>
-        public void setTag(uint tagNumber, float value, CancellationToken cancel) => mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, IntOption.None, TokenOption.Some(cancel)).Wait();
+        public void setTag(uint tagNumber, float value, CancellationToken cancel) { _ = mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, IntOption.None, TokenOption.Some(cancel)).Result.Value; }
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) => mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, IntOption.Some(timeout), TokenOption.Some(cancel));
         /// <summary>
-        /// Wait() rethrows a failed call as an AggregateException. Callers must unwrap it to see
+        /// .Result rethrows a failed call as an AggregateException. Callers must unwrap it to see
         /// the connection's own exception.
         /// </summary>
-        public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) => mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, IntOption.Some(timeout), TokenOption.Some(cancel)).Wait();
+        public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) { _ = mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, IntOption.Some(timeout), TokenOption.Some(cancel)).Result.Value; }
         public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel) => mcu.cnn.GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, IntOption.None, TokenOption.Some(cancel));
         /// <summary>
         /// Blocks until the read finishes and then reads Value from the returned Result. The
