@@ -1974,9 +1974,9 @@ namespace TelmeRixTypesCSharp.Devices
 
 			Steuerungseinheit_MCU pu = this.pu;
 			// Unlike the other blocking calls, this one takes a CancellationToken and always wraps
-			// it in Some. Wait() reports a failure or cancellation as an AggregateException, not
+			// it in Some. .Result reports a failure or cancellation as an AggregateException, not
 			// as the inner exception.
-			pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, timeout, cancelToken).Wait();
+			var result = pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, timeout, cancelToken).Result.Value;
 		}
 
 		/// <summary>
@@ -2006,7 +2006,7 @@ namespace TelmeRixTypesCSharp.Devices
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
 			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, Some(timeout), cancelToken).Wait();
+			var result = pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, Some(timeout), cancelToken).Result.Value;
 		}
 
 		/// <summary>
