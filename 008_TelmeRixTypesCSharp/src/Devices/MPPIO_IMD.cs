@@ -415,15 +415,15 @@ namespace TelmeRixTypesCSharp.Devices
 
         /// <summary>
         /// Unlike the other blocking calls, this overload still takes a cancellation token. It does
-        /// not return the Result, so a Result reporting failure goes unnoticed here; only an
-        /// exception from the task reaches the caller, wrapped by .Wait().
+        /// not return the Result; it reads the Result's Value as getTag does, so a failed write
+        /// surfaces as the Result type decides. Task exceptions arrive wrapped by .Result.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
             Steuerungseinheit_MCU cs = this._mcu;
             ITelmeRixClientCommunicationCS cnn = cs.cnn;
             int tagNumber2 = (int)tagNumber;
-            cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, null, new FSharpOption<CancellationToken>(cancel)).Wait();
+            Unit written = cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, null, new FSharpOption<CancellationToken>(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
@@ -439,7 +439,7 @@ namespace TelmeRixTypesCSharp.Devices
             Steuerungseinheit_MCU cs = this._mcu;
             ITelmeRixClientCommunicationCS cnn = cs.cnn;
             int tagNumber2 = (int)tagNumber;
-            cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).Wait();
+            Unit written = cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).Result.Value;
         }
 
         /// <summary>
