@@ -611,15 +611,15 @@ public class OPTi_TWIN_Sync_Box: IDisposable
     return (((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync((int)(tagNumber), value, sb, sa, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel)));
   }
   /// <summary>
-  /// Waits only for the task to complete. The Result&lt;Unit&gt; it carries is not inspected here,
-  /// so a failure reported inside that result is not surfaced by this method. Only an exception
-  /// from the task itself is thrown, wrapped in AggregateException.
+  /// Blocks on .Result and then reads .Value from the Result&lt;Unit&gt;, as getTag does. What
+  /// .Value does for a failed result is decided by the Result type. An exception from the task
+  /// itself is thrown, wrapped in AggregateException.
   /// </summary>
   public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
   {
     var s = (rz);
     var t = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync((int)(tagNumber), value, sb, sa, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
-    (t).Wait();
+    var r = ((t).Result).Value;
   }
   public Task<Result<Unit>> setTagAsync(System.UInt32 tagNumber, Single value, System.Int32 timeout, System.Threading.CancellationToken cancel)
   {
@@ -627,14 +627,14 @@ public class OPTi_TWIN_Sync_Box: IDisposable
     return (((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync((int)(tagNumber), value, sb, sa, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)));
   }
   /// <summary>
-  /// Same as above, with a timeout. The Result&lt;Unit&gt; is dropped and only task exceptions
-  /// reach the caller.
+  /// Same as above, with a timeout. The .Value of the Result&lt;Unit&gt; is read as in the
+  /// overload above.
   /// </summary>
   public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
   {
     var s = (rz);
     var t = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync((int)(tagNumber), value, sb, sa, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
-    (t).Wait();
+    var r = ((t).Result).Value;
   }
   /// <summary>
   /// Returns the Result wrapper so the caller can inspect the outcome. The tag number wraps as
