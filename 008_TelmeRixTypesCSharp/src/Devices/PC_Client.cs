@@ -673,8 +673,8 @@ namespace TelmeRixTypesCSharp.Devices
 			return  ((ZenroTra.ITelmeRixClientCommunicationCS)iTelmeRixClientTypeCs).SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout, cancel1);
 		}
 		/// <summary>
-		/// Blocking write with no timeout. The Result returned by the connection is not inspected
-		/// here, so only a thrown exception (wrapped by Wait()) reaches the caller.
+		/// Blocking write with no timeout. The Result returned by the connection is read through
+		/// Value, as in getTag; transport failures arrive wrapped by .Result.
 		/// </summary>
 		public void setTag(uint tagNumber, float value, CancellationToken cancel)
 		{
@@ -686,7 +686,7 @@ namespace TelmeRixTypesCSharp.Devices
 			int clientIdTarget = this._clientIdTarget;
 			FSharpOption<int> timeout = FSharpOption<int>.None;
 			FSharpOption<CancellationToken> cancel1 = FSharpOption<CancellationToken>.Some(cancel);
-			 ((ZenroTra.ITelmeRixClientCommunicationCS)iTelmeRixClientTypeCs).SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout, cancel1).Wait();
+			Microsoft.FSharp.Core.Unit unitResult = ((ZenroTra.ITelmeRixClientCommunicationCS)iTelmeRixClientTypeCs).SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout, cancel1).Result.Value;
 		}
 		/// <summary>
 		/// Tag write with an explicit timeout and a cancellation token.
@@ -705,7 +705,7 @@ namespace TelmeRixTypesCSharp.Devices
 		}
 		/// <summary>
 		/// Blocking write with a timeout. As with setTag(uint, float, CancellationToken), the
-		/// returned Result is not read.
+		/// returned Result is read through Value.
 		/// </summary>
 		public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
 		{
@@ -717,7 +717,7 @@ namespace TelmeRixTypesCSharp.Devices
 			int clientIdTarget = this._clientIdTarget;
 			FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
 			FSharpOption<CancellationToken> cancel1 = FSharpOption<CancellationToken>.Some(cancel);
-			 ((ZenroTra.ITelmeRixClientCommunicationCS)iTelmeRixClientTypeCs).SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout1, cancel1).Wait();
+			Microsoft.FSharp.Core.Unit unitResult = ((ZenroTra.ITelmeRixClientCommunicationCS)iTelmeRixClientTypeCs).SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout1, cancel1).Result.Value;
 		}
 		/// <summary>
 		/// Reads a float tag. The value arrives wrapped in ZenroTra.Result for the caller to
