@@ -286,12 +286,12 @@ namespace TelmeRixTypesCSharp.Devices
             this.controller.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, null, new FSharpOption<CancellationToken>(cancel));
 
         /// <summary>
-        /// This overload blocks with Wait(), which discards the returned Result&lt;Unit&gt;, and
-        /// any fault is rethrown as an AggregateException.
+        /// This overload blocks with Task.Result and reads the returned Result&lt;Unit&gt;'s Value,
+        /// and any fault is rethrown as an AggregateException.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            this.controller.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, null, new FSharpOption<CancellationToken>(cancel)).Wait();
+            _ = this.controller.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, null, new FSharpOption<CancellationToken>(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) => 
@@ -299,12 +299,12 @@ namespace TelmeRixTypesCSharp.Devices
             this.controller.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
 
         /// <summary>
-        /// Same as the overload above, but with a timeout. The returned Result&lt;Unit&gt; is still
-        /// discarded after waiting.
+        /// Same as the overload above, but with a timeout. The returned Result&lt;Unit&gt; is
+        /// likewise read after waiting.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            this.controller.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).Wait();
+            _ = this.controller.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).Result.Value;
         }
 
         public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel) => 
