@@ -865,13 +865,13 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// Blocks through Wait(), so failures of the set task arrive wrapped in AggregateException.
-        /// The returned ZenroTra.Result is not read here.
+        /// Blocks through .Result, so failures of the set task arrive wrapped in AggregateException.
+        /// The returned ZenroTra.Result is then read through .Value.
         /// </summary>
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            Unit unitVar = mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
@@ -886,7 +886,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            Unit unitVar = mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>
@@ -935,7 +935,7 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// Unlike setTag, this reads .Value of the returned result after GetAwaiter().GetResult(),
+        /// Like setTag, this reads .Value of the returned result, here after GetAwaiter().GetResult(),
         /// so the result is examined rather than discarded. unitVar exists only to take that value.
         /// </summary>
         public void set_twindrivemode(float value, System.Threading.CancellationToken cancel)
