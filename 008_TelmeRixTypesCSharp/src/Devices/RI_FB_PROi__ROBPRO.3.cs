@@ -190,14 +190,14 @@ namespace TelmeRixTypesCSharp.Devices
             return ((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.os, this.oq, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
-        /// Unlike set_Currentflow, this waits on the task but never reads the Result, so a write
-        /// the device rejects still returns normally. Only transport failures or cancellation
-        /// surface, wrapped in an AggregateException by Wait.
+        /// Like set_Currentflow, this reads the Result after waiting, so a write the device
+        /// rejects throws here. Transport failures or cancellation surface wrapped in an
+        /// AggregateException by Result.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
             var _this = this.op;
-            ((Task)((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.os, this.oq, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel))).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.os, this.oq, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
@@ -207,7 +207,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
             var _this = this.op;
-            ((Task)((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.os, this.oq, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.os, this.oq, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel)
         {
