@@ -624,11 +624,9 @@ namespace TelmeRixTypesCSharp.Devices {
         /// </summary>
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU control = this.controlUnit;
-            // .Wait() only waits for the task to finish and never reads the Result<Unit> inside
-            // it. A completed task counts as success here whatever Result it carries. The named
-            // setters below differ: they read .Value, which makes this the one setter that skips
-            // that step.
-            control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            // .Result blocks and wraps a failed task in AggregateException, and .Value then opens
+            // the Result<Unit> inside it, as the named setters below do.
+            Unit _ = control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
@@ -637,12 +635,12 @@ namespace TelmeRixTypesCSharp.Devices {
         }
         
         /// <summary>
-        /// Both the timeout and the token are passed. .Wait() still wraps a failure in
-        /// AggregateException, and the Result is never read.
+        /// Both the timeout and the token are passed. .Result still wraps a failure in
+        /// AggregateException, and .Value opens the Result as above.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU control = this.controlUnit;
-            control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            Unit _ = control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         
         /// <summary>
@@ -692,7 +690,7 @@ namespace TelmeRixTypesCSharp.Devices {
             Steuerungseinheit_MCU control = this.controlUnit;
             // .Value is read only to open the Result; the Unit it yields goes to a discard.
             // Reading Value is the only point where the outcome of the write is examined, so
-            // removing it would reduce this setter to a bare wait like setTag.
+            // removing it would reduce this setter to a bare wait.
             Unit _ = control.Connection.SetClientTagTaskAsync(4, value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
         
@@ -1025,7 +1023,7 @@ namespace TelmeRixTypesCSharp.Devices {
         public void set_Welding_voltage(float value, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU control = this.controlUnit;
             // Reading .Value is what inspects the write's Result. A plain .Wait() here would
-            // behave like setTag and never look at the Result.
+            // never look at the Result.
             Unit _ = control.Connection.SetClientTagTaskAsync(55, value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
         
