@@ -481,12 +481,12 @@ namespace TelmeRixTypesCSharp.Devices
             return _mcu.cnn.SetClientTagTaskAsync((Int32) tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
-        /// Only waits for the task and never reads the returned Result, so the outcome reported
-        /// inside it is not looked at here. The named setters below read .Value instead. A task
-        /// failure surfaces as AggregateException.
+        /// Blocks with .Result and reads .Value of the returned Result, like the named setters
+        /// below, so the outcome reported inside it is looked at here. A task failure surfaces as
+        /// AggregateException.
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, CancellationToken cancel) {
-            _mcu.cnn.SetClientTagTaskAsync((Int32)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = _mcu.cnn.SetClientTagTaskAsync((Int32)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// Same unchecked UInt32-to-Int32 cast as above, with an explicit timeout.
@@ -495,11 +495,11 @@ namespace TelmeRixTypesCSharp.Devices
             return _mcu.cnn.SetClientTagTaskAsync((Int32)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
-        /// Waits without reading the Result, so a failure carried in the result value goes
-        /// unnoticed. A task failure arrives as AggregateException.
+        /// Blocks with .Result and reads .Value of the returned Result, as the overload above does.
+        /// A task failure arrives as AggregateException.
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel) {
-            _mcu.cnn.SetClientTagTaskAsync((Int32)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = _mcu.cnn.SetClientTagTaskAsync((Int32)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// Generic tag read. The tag number is narrowed to Int32 in the same unchecked way as in
@@ -534,8 +534,8 @@ namespace TelmeRixTypesCSharp.Devices
             return _mcu.cnn.SetClientTagTaskAsync(5, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
-        /// Reads .Value after blocking, so the write's outcome is touched, unlike setTag, which
-        /// only waits. A task failure is rethrown unwrapped.
+        /// Reads .Value after blocking, so the write's outcome is touched. A task failure is
+        /// rethrown unwrapped.
         /// </summary>
         public void set_TorchSwitch(Single value, CancellationToken cancel) {
             _ = _mcu.cnn.SetClientTagTaskAsync(5, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
