@@ -242,17 +242,17 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, CancellationToken cancel) => this.px.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.pz, this.py, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
     /// <summary>
-    /// This overload waits with Wait(), so a failed call throws an AggregateException. The
-    /// Result&lt;Unit&gt; produced by the set operation is discarded, so a failure reported only
-    /// inside that result never reaches the caller.
+    /// This overload waits through Result, so a failed call throws an AggregateException. The
+    /// Result&lt;Unit&gt; produced by the set operation is then read through Value, so a failure
+    /// reported inside that result is surfaced as the Result type decides.
     /// </summary>
-    public void setTag(uint tagNumber, float value, CancellationToken cancel) => this.px.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.pz, this.py, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+    public void setTag(uint tagNumber, float value, CancellationToken cancel) { _ = this.px.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.pz, this.py, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).Result.Value; }
     public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) => this.px.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.pz, this.py, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     /// <summary>
     /// The set overloads take a cancellation token even in their blocking form. This lets a caller
     /// abort a blocking write, which the function-call sync overloads do not allow.
     /// </summary>
-    public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) => this.px.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.pz, this.py, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+    public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) { _ = this.px.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.pz, this.py, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value; }
     /// <summary>
     /// Tag reads go through GetClientTagTaskAsync, not through a numbered function call. Callers of
     /// the Async form must inspect the returned Result&lt;float&gt; themselves.
