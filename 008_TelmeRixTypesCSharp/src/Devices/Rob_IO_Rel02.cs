@@ -175,19 +175,18 @@ public void setDeviceDetails(byte[] deviceDetails, Int32 timeout){var pf = mcu; 
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> setTagAsync(UInt32 tagNumber, float value, CancellationToken cancel){var pf = mcu; return pf.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,ph,pg,null,FSharpOption<CancellationToken>.Some(cancel));}
 /// <summary>
-/// This waits for completion but discards the returned Result, so a Result that reports failure is
-/// not raised here.
+/// This waits for completion and reads Value from the returned Result, so a Result that reports
+/// failure goes through that type's Value member.
 /// </summary>
-public void setTag(UInt32 tagNumber, float value, CancellationToken cancel){var pf = mcu; pf.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,ph,pg,null,FSharpOption<CancellationToken>.Some(cancel)).Wait();}
+public void setTag(UInt32 tagNumber, float value, CancellationToken cancel){var pf = mcu; var result = pf.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,ph,pg,null,FSharpOption<CancellationToken>.Some(cancel)).Result.Value;}
 /// <summary>
 /// This uses the same unchecked UInt32 to Int32 cast as the overload without a timeout.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> setTagAsync(UInt32 tagNumber, float value, Int32 timeout, CancellationToken cancel){var pf = mcu; return pf.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,ph,pg,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
 /// <summary>
-/// This discards the Result after Wait(). Only exceptions thrown by the task itself reach the
-/// caller.
+/// This reads Value from the Result after waiting, as the overload without a timeout does.
 /// </summary>
-public void setTag(UInt32 tagNumber, float value, Int32 timeout, CancellationToken cancel){var pf = mcu; pf.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,ph,pg,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).Wait();}
+public void setTag(UInt32 tagNumber, float value, Int32 timeout, CancellationToken cancel){var pf = mcu; var result = pf.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,ph,pg,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).Result.Value;}
 /// <summary>
 /// The tag number is cast unchecked to Int32, so values above Int32.MaxValue wrap to negative
 /// numbers. The float comes back wrapped in a Result.
@@ -211,7 +210,7 @@ public float getTag(UInt32 tagNumber, Int32 timeout, CancellationToken cancel){v
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin1Async(float value, CancellationToken cancel){var pf = mcu; return pf.cnn.SetClientTagTaskAsync(5000,value,ph,pg,null,FSharpOption<CancellationToken>.Some(cancel));}
 /// <summary>
 /// This blocks with GetResult and reads Value from the Result, so a failed Result goes through that
-/// type's Value member instead of being ignored as it is in setTag.
+/// type's Value member.
 /// </summary>
 public void set_extin1(float value, CancellationToken cancel){var pf = mcu; var result = pf.cnn.SetClientTagTaskAsync(5000,value,ph,pg,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin1Async(float value, Int32 timeout, CancellationToken cancel){var pf = mcu; return pf.cnn.SetClientTagTaskAsync(5000,value,ph,pg,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
