@@ -382,16 +382,15 @@ namespace TelmeRixTypesCSharp.Devices {
         /// token is the only way to abandon the wait when no timeout is given.
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, CancellationToken cancel) {
-            // .Wait() only blocks until the write finishes. The Result it produced is not read
-            // here, so a write the controller reports back inside that Result will not surface to
-            // the caller. A faulted Task surfaces as AggregateException.
-            this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            // .Result blocks until the write finishes, and reading .Value surfaces a write the
+            // controller reports back inside that Result. A faulted Task surfaces as AggregateException.
+            Unit ignored = this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         public Task<Result<Unit>> setTagAsync(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel) {
             return this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void setTag(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel) {
-            this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            Unit ignored = this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// Tag reads use their own connection entry point rather than a numbered function call. The
