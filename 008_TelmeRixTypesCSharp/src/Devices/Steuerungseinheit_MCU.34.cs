@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 
 namespace TelmeRixTypesCSharp.Devices
 {
-    public class Steuerungseinheit_MCU : ZenroTra.TelmeRixDevice
+    public partial class Steuerungseinheit_MCU : ZenroTra.TelmeRixDevice
     {
         /// <summary>
         /// Each for* method wraps the same notification stream; the first item is the sender cid
