@@ -292,14 +292,14 @@ namespace TelmeRixTypesCSharp.Devices
       return ((ZenroTra.ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
-    /// Blocks with Wait() until the task completes. The Result&lt;Unit&gt; it carries is not
-    /// returned to the caller. Cancelling the token while waiting surfaces as an
+    /// Blocks on .Result until the task completes, then reads Value from the Result&lt;Unit&gt; it
+    /// carries, which is not returned to the caller. Cancelling the token while waiting surfaces as an
     /// AggregateException.
     /// </summary>
     public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
     {
 
-      ((Task)((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel))).Wait();
+      Microsoft.FSharp.Core.Unit unused = ((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     /// <summary>
     /// Same as the other setTagAsync, but with a timeout forwarded as Some(timeout).
@@ -312,7 +312,7 @@ namespace TelmeRixTypesCSharp.Devices
     public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
     {
 
-      ((Task)((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel))).Wait();
+      Microsoft.FSharp.Core.Unit unused = ((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     /// <summary>
     /// The tag number is converted from uint to int before sending, with the same wrap-around as
