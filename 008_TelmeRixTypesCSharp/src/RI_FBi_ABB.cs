@@ -388,12 +388,12 @@ namespace TelmeRixTypesCSharp
         return _x.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, default(Microsoft.FSharp.Core.FSharpOption<int>), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
       }
       /// <summary>
-      /// Waits for the task but does not look at the returned ZenroTra.Result. Only an exception
-      /// from the task itself reaches the caller, wrapped in an AggregateException by .Wait().
+      /// Waits for the task with .Result, then reads .Value from the returned ZenroTra.Result, as
+      /// getTag does. An exception from the task itself arrives wrapped in an AggregateException.
       /// </summary>
       public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel) {
         var _x = this._mcu;
-        _x.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, default(Microsoft.FSharp.Core.FSharpOption<int>), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+        _ = _x.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, default(Microsoft.FSharp.Core.FSharpOption<int>), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
       }
       /// <summary>
       /// Same as above, with Some(timeout) passed to the connection.
@@ -403,12 +403,12 @@ namespace TelmeRixTypesCSharp
         return _x.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
       }
       /// <summary>
-      /// As with the untimed setTag, the returned result is not looked at, and exceptions come
-      /// wrapped by .Wait().
+      /// As with the untimed setTag, the returned result is read through .Value, and exceptions come
+      /// wrapped by .Result.
       /// </summary>
       public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
         var _x = this._mcu;
-        _x.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+        _ = _x.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
       }
       /// <summary>
       /// Returns the connection's result object unchanged, so the caller decides how to handle it.
