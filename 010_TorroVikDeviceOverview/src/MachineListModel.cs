@@ -241,7 +241,7 @@ namespace TorroVik.DeviceOverview
         {
             //search for paired machines and remove unpaired once
             List<MachineModel> machinesToRemove = new List<MachineModel>();
-            foreach (var machine in Machines)
+            foreach (var machine in new List<MachineModel>(Machines))
             {
                 // Only connectable machines are checked, and a null pairing result (unknown) keeps
                 // the machine, so only a confirmed unpaired state removes it.
