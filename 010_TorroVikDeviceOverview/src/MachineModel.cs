@@ -279,6 +279,11 @@ namespace TorroVik.DeviceOverview
             if (disposing)
             {
                 StopConnection();
+                MachineConnectionCollection.CollectionChanged -= MachineConnectionCollection_CollectionChanged;
+                if (observedMachineConnection != null)
+                {
+                    observedMachineConnection.PropertyChanged -= MachineConnection_PropertyChanged;
+                }
                 settings.Dispose();
                 TorvavelIAM.GlobalPropertyChanged -= TorvavelIAM_GlobalPropertyChanged;
             }
