@@ -30,6 +30,12 @@ namespace TorroVik.JobManager.Helper
                 }
             }
 
+            // outside the table range: hold the nearest end point
+            if (high <= low)
+            {
+                return list[low].Y;
+            }
+
             //calculate the increment 
             float x_incr = list[high].X - list[low].X;
             // Fraction of the way from low to high. For the example above, 2.5 / 10 = 0.25.
