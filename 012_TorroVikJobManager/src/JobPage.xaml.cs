@@ -115,10 +115,11 @@ namespace TorroVik.JobManager
                         PrintEditableJobVauleGroup(tpsiJobVauleGroup, editableJob.ChangeRules, job);
                     }
 
-                    // Fills the derived labels once after all groups are built; needs the value
-                    // 102 entry and the labels for 10, 13 and 16 to exist, otherwise vd or a label
-                    // is null here.
-                    CalcValues(vd.Text.Replace(',', '.'));
+                    // Fills the derived labels once after all groups are built, only when the value
+                    // 102 entry exists; needs the labels for 10, 13 and 16 to exist, otherwise a
+                    // label is null here.
+                    if (vd != null && stromList != null)
+                        CalcValues(vd.Text.Replace(',', '.'));
                 }
                 else
                 {
