@@ -346,7 +346,10 @@ namespace TorroVik.JobManager
                         }
                         else
                         {
-                            await UpdateJobListFromSQAsync();
+                            await Device.InvokeOnMainThreadAsync(async () =>
+                            {
+                                await UpdateJobListFromSQAsync();
+                            });
                         }
                     });
                 }
