@@ -207,6 +207,8 @@ namespace TorroVik.JobManager
                 // pick another machine after the alert.
                 if (await LoadNewMachineAsync(e.Connection, machineSelect))
                     await Navigation.PopAsync();
+                else
+                    machineSelectFlag = false;
 
                 machineSelect.ShowActivityIndicator = false;
             };
@@ -300,7 +302,7 @@ namespace TorroVik.JobManager
                     {
                         this.JobsListView.ScrollTo(j, ScrollToPosition.Start, false);
                     }
-                    else
+                    else if (model.ViewJobList.Any())
                     {
                         // Ansonsten letzten Job auswählen
                         this.JobsListView.ScrollTo(model.ViewJobList.Last(), ScrollToPosition.End, false);
