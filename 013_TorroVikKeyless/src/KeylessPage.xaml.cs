@@ -88,6 +88,11 @@ namespace TorroVik.Keyless
             // nothing to show.
             machineSelect.Closed += async (sender, e) =>
             {
+                try
+                {
+                    loadNewMachineRunning?.Cancel();
+                }
+                catch (ObjectDisposedException) { /* the page was disposed, which ended the check */ }
                 if (model.MachineConnection == null)
                 {
                     await Navigation.PopAsync();
@@ -132,6 +137,7 @@ namespace TorroVik.Keyless
                         if (newConnection.CheckPlatfomVersion(2, 1, 0) == true)
                         {
                             var paired = await newConnection.RefreshIsPairedAsync(loadNewMachineRunning.Token);
+                            loadNewMachineRunning.Token.ThrowIfCancellationRequested();
                             if (paired == true)
                             {
                                 model.MachineConnection = newConnection;
@@ -152,6 +158,9 @@ namespace TorroVik.Keyless
                 }
             }
             catch (ObjectDisposedException)
+            {
+            }
+            catch (OperationCanceledException)
             {
             }
             catch (Exception)
