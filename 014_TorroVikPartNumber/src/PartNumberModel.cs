@@ -88,7 +88,7 @@ namespace TorroVik.PartNumber
         {
             using (new StoreValuesDisabler(this))
             {
-                if (UndoEnabled)
+                if (UndoEnabled && undoStack.Count > 0)
                 {
                     var lastChange = undoStack.Pop();
                     await lastChange.UndoAsync();
