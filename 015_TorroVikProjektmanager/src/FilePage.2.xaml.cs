@@ -411,7 +411,7 @@ namespace TorroVik.Projektmanager
         void RegisterCommands ()
         {
             // Such Funktion ausblenden
-			var tapImgClosSearch = new TapGestureRecognizer();
+			var tapImgClosSearch = Tab_CancelSearch;
 			tapImgClosSearch.Tapped += (s, e) => {
 				model.IsSearchVisible = false;
 				// Clearing the text raises TextChanged, which calls SearchFile with an empty
@@ -419,26 +419,23 @@ namespace TorroVik.Projektmanager
 				Search.Text = "";
                 model.LoadFileList ();
 			};
-			Tab_CancelSearch.GestureRecognizers.Add(tapImgClosSearch);
 
             // Info Service anzeigen
-            var tapImgInfo = new TapGestureRecognizer ();
+            var tapImgInfo = tap_info;
             tapImgInfo.Tapped += (s, e) => {
                 // The null-conditional leaves the tap without effect when the model provides no
                 // InfoPopupCommand.
                 model.InfoPopupCommand?.Execute(null);
             };
-            tap_info.GestureRecognizers.Add (tapImgInfo);
 
             // Sortier Funktion A-Z
-			var tapImgFram_AZ_down = new TapGestureRecognizer();
+			var tapImgFram_AZ_down = Tab_Frame_AZ_Down;
 			tapImgFram_AZ_down.Tapped += (s, e) => {
 				// SortCommand takes the field path, followed by " desc" for descending order. The
 				// frame and the image inside it both send the same string, so a tap on either
 				// sorts the same way.
 				model.SortCommand.Execute("files.folders");
 			};
-			Tab_Frame_AZ_Down.GestureRecognizers.Add(tapImgFram_AZ_down);
 
 			var tapImgIcon_AZ_down = new TapGestureRecognizer();
 			tapImgIcon_AZ_down.Tapped += (s, e) => {
@@ -446,11 +443,10 @@ namespace TorroVik.Projektmanager
 			};
 			Image_AZ_Down.GestureRecognizers.Add(tapImgIcon_AZ_down);
 
-			var tapImgFram_AZ_up = new TapGestureRecognizer();
+			var tapImgFram_AZ_up = Tab_Frame_AZ_Up;
 			tapImgFram_AZ_up.Tapped += (s, e) => {
                 model.SortCommand.Execute ("files.folders desc");
 			};
-			Tab_Frame_AZ_Up.GestureRecognizers.Add(tapImgFram_AZ_up);
 
 			var tapImgIcon_AZ_up = new TapGestureRecognizer();
 			tapImgIcon_AZ_up.Tapped += (s, e) => {
@@ -458,11 +454,10 @@ namespace TorroVik.Projektmanager
 			};
 			Image_AZ_Up.GestureRecognizers.Add(tapImgIcon_AZ_up);
 
-			var tapImgFram_Date_down = new TapGestureRecognizer();
+			var tapImgFram_Date_down = Tab_Frame_Date_Down;
 			tapImgFram_Date_down.Tapped += (s, e) => {
 				model.SortCommand.Execute("files.LastModifiedDateFileUnixTime");
 			};
-			Tab_Frame_Date_Down.GestureRecognizers.Add(tapImgFram_Date_down);
 
 			var tapImgIcon_Date_down = new TapGestureRecognizer();
 			tapImgIcon_Date_down.Tapped += (s, e) => {
@@ -470,11 +465,10 @@ namespace TorroVik.Projektmanager
 			};
 			Image_Date_Down.GestureRecognizers.Add(tapImgIcon_Date_down);
 
-			var tapImgFram_Date_up = new TapGestureRecognizer();
+			var tapImgFram_Date_up = Tab_Frame_Date_Up;
 			tapImgFram_Date_up.Tapped += (s, e) => {
 				model.SortCommand.Execute("files.LastModifiedDateFileUnixTime desc");
 			};
-			Tab_Frame_Date_Up.GestureRecognizers.Add(tapImgFram_Date_up);
 
 			var tapImgIcon_Date_up = new TapGestureRecognizer();
 			tapImgIcon_Date_up.Tapped += (s, e) => {
@@ -482,12 +476,11 @@ namespace TorroVik.Projektmanager
 			};
 			Image_Date_Up.GestureRecognizers.Add(tapImgIcon_Date_up);
 
-			var tapImgCancel_Sort = new TapGestureRecognizer ();
+			var tapImgCancel_Sort = Tab_CancelSort;
 			tapImgCancel_Sort.Tapped += (s, e) => {
                 // remove sorting for files
 				model.SortCommand.Execute("files.ID asc");
 			};
-			Tab_CancelSort.GestureRecognizers.Add (tapImgCancel_Sort);
 
             // Item has been selected, show the information page
             lstView.ItemSelected += (sender, e) => {
