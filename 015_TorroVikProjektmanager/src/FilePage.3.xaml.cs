@@ -41,7 +41,7 @@ namespace TorroVik.Projektmanager
             // below.
             ObjectInfo.BindingContext = printFolder.Data;
             lblProjectName.Text = printFolder.Name;
-            lblLastModified.Text = $"{LastModifiedText.GetAsync(printFolder.Data.LastModifiedDate, false)}";
+            lblLastModified.Text = $"{await LastModifiedText.GetAsync(printFolder.Data.LastModifiedDate, false)}";
 
             // The close button shows only when the transfer model is a folder.
             btnCloseProject.IsVisible = printFolder.Type == FileType.Folder;
