@@ -84,9 +84,15 @@ namespace TorroVik.Projektmanager.Helper {
                                         // Both sides changed since the last sync. True keeps the
                                         // local copy, false takes the server copy.
                                         if (await PopupHelper.OpenAskYesOrNoAlertDialog(AppResources.Conflict, AppResources.ConflictInfo, AppResources.Local, AppResources.Online)) {
-                                            await updateAzureFromLocalAsync(localFilewithCurrentID, localFilesMain, type, project.ID.ToString());
+                                            if (localFilewithCurrentID.IsDeleted) {
+                                                await deleteFileAsync(localFilewithCurrentID, localFilesMain, type, project.ID.ToString());
+                                            }
+                                            else {
+                                                await updateAzureFromLocalAsync(localFilewithCurrentID, localFilesMain, type, project.ID.ToString());
+                                            }
                                         }
                                         else {
+                                            localFilewithCurrentID.IsDeleted = false;
                                             LocalupdateFile(azureFile.Id, azureFile.Version, azureFile.Version, contentObj.Content, localFilesMain, azureFile.ModifiedDate);
                                         }
                                     }
