@@ -78,14 +78,22 @@ namespace TorroVik.Projektmanager.Helper
                             else //CONFLICT!!! Ask User wich one to overwrite
                             {
                                 // Both sides changed since the last sync; a yes answer keeps the
-                                // local version and uploads it, a no answer takes the online
-                                // version.
+                                // local version (uploads it, or deletes it online if it was
+                                // deleted here), a no answer takes the online version.
                                 if (await PopupHelper.OpenAskYesOrNoAlertDialog(AppResources.Conflict, AppResources.ConflictInfo, AppResources.Local, AppResources.Online))
                                 {
-                                    await updateAzureFromLocalAsync(localProjectwithCurrentID, localProjectsMain);
+                                    if (localProjectwithCurrentID.IsDeleted)
+                                    {
+                                        await deleteProjectAsync(localProjectwithCurrentID, localProjectsMain);
+                                    }
+                                    else
+                                    {
+                                        await updateAzureFromLocalAsync(localProjectwithCurrentID, localProjectsMain);
+                                    }
                                 }
                                 else
                                 {
+                                    localProjectwithCurrentID.IsDeleted = false;
                                     LocalupdateProject(azureProject.Id, azureProject.Version, azureProject.Version, azureProject.Name, localProjectsMain, azureProject.ModifiedDate);
                                 }
                             }
