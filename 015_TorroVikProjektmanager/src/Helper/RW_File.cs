@@ -197,9 +197,8 @@ namespace TorroVik.Projektmanager.Helper
 
         private async static Task writeBlob(string projectID, Enum_DataType typeToStore, List<FileModel> blob)
         {
-            // Nothing is written for "all" or for an empty list, so removing the last file leaves
-            // the old blob on disk unchanged.
-            if (typeToStore != Enum_DataType.all && blob.Count > 0)
+            // Nothing is written for "all"; an empty list is stored so removed files stay removed.
+            if (typeToStore != Enum_DataType.all)
             {
                 string folderPostFix = await generateFolderPostFixAsync();
 
