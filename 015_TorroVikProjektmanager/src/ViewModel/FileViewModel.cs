@@ -368,7 +368,7 @@ namespace TorroVik.Projektmanager.ViewModel
             {
                 // Renaming needs exactly one selection; otherwise only an information dialog is
                 // shown.
-                if (CounterSelected == 1)
+                if (CounterSelected == 1 && localFilesView.Any(x => x.IsSelected))
                 {
                     FileModel selectedItem = localFilesView.Where(x => x.IsSelected).FirstOrDefault();
                     // The input is limited to 30 characters and prefilled with the current name.
