@@ -211,6 +211,19 @@ namespace TorroVik.Tests
         }
 
         [Fact]
+        public void MachineJobList_JumpWithNoJobShown_KeepsTheList()
+        {
+            machine.PlatformVersion = "2.1.0";
+            Open();
+            ChooseMachine();
+            host.Do("tap MenuItemSearch");
+            Assert.Equal("", Rows(host.Do("type Search Weave")));
+            host.Do("tap MenuItemJump");
+            Assert.DoesNotContain("Exception", host.Do("4"));
+            Assert.Equal("3 Root pass [ ]", Rows(host.Do("type Search PASS")));
+        }
+
+        [Fact]
         public void SelectedMachineJobs_AreStoredIntoAProject()
         {
             machine.PlatformVersion = "2.1.0";
@@ -261,6 +274,27 @@ namespace TorroVik.Tests
             host.Do("type vd 394");
             host.Do("back");
             Assert.Equal((10.008f, 7f), (Stored("Hall A", 102), Stored("Hall A", 900)));
+        }
+
+        [Fact]
+        public void StoredJobWithoutWireFeedSpeed_Opens()
+        {
+            const string xml = "<userjobs><job uid=\"3\"><name>Root pass</name><reference>1234</reference><type>1</type><values>"
+                + "<value tag=\"110\">6E+34</value></values></job></userjobs>";
+            Open(() => Run(async () =>
+            {
+                var project = new ProjectModel("Hall A");
+                await RW_File.WriteProjectsLocalAsync(new List<ProjectModel> { project });
+                await RW_File.WriteNewFileAsync("Root pass", Enum_DataType.jobxml, JsonConvert.SerializeObject(new { JobXml = xml, StorageName = "Root pass" }), project.ID.ToString());
+                return 0;
+            }));
+            host.Do("back");
+            host.Do("tap Projects");
+            host.Do("tap Hall A");
+            host.Do("tap Root pass");
+            string job = Until("[strom]");
+            Assert.DoesNotContain("[vd]", job);
+            Assert.DoesNotContain("Exception", job);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using MachineStandIn;
 using Newtonsoft.Json.Linq;
@@ -145,6 +146,26 @@ namespace TorroVik.Tests
             host.Do("tap Login");
             Assert.Equal(Me, machine.LoggedInUser);
             Until(() => host.Screen.Contains("Anna"));
+            page.Dispose();
+        }
+
+        [Fact]
+        public void KeylessPageLeftWhileTheChosenMachineIsCheckedTakesNoMachine()
+        {
+            KeylessPage page = null;
+            host.App.MainPage.Navigation.PushAsync(page = new KeylessPage());
+            Until(() => host.Screen.Contains("Cell 1"));
+            // The machine is tapped and the picker left before the machine has answered.
+            ListView list = ((StackLayout)((ContentPage)host.App.MainPage.Navigation.NavigationStack[2]).Content).Children.OfType<ListView>().Single();
+            list.NotifyRowTapped(0, (Cell)list.TemplatedItems[0]);
+            host.Do("back");
+            Until(() => host.App.MainPage.Navigation.NavigationStack.Count == 1);
+            for (int i = 0; i < 10; i++)
+            {
+                host.Do("");
+            }
+            Assert.Single(host.App.MainPage.Navigation.NavigationStack);
+            Assert.False(Application.Current.Properties.ContainsKey("TorroVik.DefaultMachineConnection"));
             page.Dispose();
         }
     }
