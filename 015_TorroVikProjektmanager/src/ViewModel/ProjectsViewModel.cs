@@ -174,7 +174,7 @@ namespace TorroVik.Projektmanager.ViewModel
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
-                if (CounterSelected == 1)
+                if (CounterSelected == 1 && localProjectsView.Any(x => x.IsSelected))
                 {
                     var selectedItem = localProjectsView.Where(x => x.IsSelected).FirstOrDefault();
 
