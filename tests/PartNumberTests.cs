@@ -175,6 +175,17 @@ namespace TorroVik.Tests
             }
         }
 
+        [Fact]
+        public void UndoWithNothingToUndo_DoesNothing()
+        {
+            using (var host = Start(() => new PartNumberPage()))
+            {
+                // The page keeps undo on while a field holds an edit typed back to its old text, before any change reached the model.
+                var model = new PartNumberModel("Test") { UndoEnabled = true };
+                Assert.Null(Record.Exception(() => model.UndoAsync().GetAwaiter().GetResult()));
+            }
+        }
+
         // A 2.0.x machine's HTTPS login check (/cgi-bin/wsc.cgi): 200 and a page for admin:secret, else 401 and an error page.
         private static async Task<bool> CheckCredentialsAsync(string user, string password)
         {

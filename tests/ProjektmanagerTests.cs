@@ -17,6 +17,7 @@ using TorroVik.IAM.Constants;
 using TorroVik.Projektmanager;
 using TorroVik.Projektmanager.Helper;
 using TorroVik.Projektmanager.Model;
+using TorroVik.Utils.Resources;
 using Torvavel.MCUConnect.TCP;
 using Xamarin.Auth.Presenters;
 using Xamarin.Forms;
@@ -180,6 +181,86 @@ namespace TorroVik.Tests
             page._localVM.RefreshCommand.Execute(null);
             host.Do("");
             Assert.Contains("Job 2", Assert.Single(Run(() => Api().GetChildBlobsAsync("projects", project.ID.ToString(), "jobxml"))).Content);
+        }
+
+        [Fact]
+        public void Rename_WithTheSelectionHiddenBySearch_OnlyInforms()
+        {
+            Open(() => { StoreProject("Hall A", "Job 1", "Job 2"); return new ProjektmanagerPage(); });
+            host.Do("tap Hall A");
+            host.Do("tap Select all");
+            host.Do("tap Job 2");
+            host.Do("tap MenuItemSearch");
+            host.Do("type Search 2");
+            Assert.Contains(AppResources.ProjektRenameInformation, host.Do("tap Rename"));
+            host.Do("OK");
+            host.Do("back");
+            host.Do("tap MenuItemAdd");
+            host.Do("Hall B");
+            host.Do("tap Select all");
+            host.Do("tap Hall B");
+            host.Do("tap MenuItemSearch");
+            host.Do("type Search l B");
+            Assert.Contains(AppResources.ProjektRenameInformation, host.Do("tap Rename"));
+        }
+
+        [Fact]
+        public void Files_DeletedOnline_LeaveThePhone_DeletedOfflineAndChangedOnline_LocalDeletesOnline()
+        {
+            ProjektmanagerPage page = null;
+            ProjectModel project = null;
+            Open(() => { project = StoreProject("Hall A", "Job 1", "Job 2"); return page = new ProjektmanagerPage(); });
+            page._localVM.RefreshCommand.Execute(null);
+            host.Do("");
+            var online = Run(() => Api().GetChildBlobsAsync("projects", project.ID.ToString(), "jobxml"));
+            Assert.Equal(2, online.Count);
+
+            // Job 1 is deleted online; Job 2 is deleted on the phone while it changes online.
+            TorvavelIAM.IsOnline = false;
+            host.Do("tap Hall A");
+            host.Do("tap Select all");
+            host.Do("tap Job 1");
+            host.Do("tap Delete");
+            host.Do("OK");
+            host.Do("back");
+            BlobDto job1 = online.Single(b => b.Content.Contains("Job 1")), job2 = online.Single(b => b.Content.Contains("Job 2"));
+            Run(async () => { await Api().DeleteChildBlobAsync("jobxml", job1.Id, "projects", project.ID.ToString()); return 0; });
+            Run(() => Api().SaveChildBlobAsync("projects", project.ID.ToString(), "jobxml", job2.Id, new ContentModel(Job("Job 2b"))));
+            TorvavelIAM.IsOnline = true;
+            page._localVM.RefreshCommand.Execute(null);
+            Assert.Contains("?? Conflict", host.Do(""));
+            host.Do("Local");
+            Assert.Empty(Run(() => Api().GetChildBlobsAsync("projects", project.ID.ToString(), "jobxml")));
+            Assert.Empty(Run(() => RW_File.ReadLocalFilesAsync(project.ID.ToString(), Enum_DataType.jobxml)));
+            Assert.Equal("", Rows(host.Do("tap Hall A")));
+        }
+
+        [Fact]
+        public void Projects_DeletedOfflineAndRenamedOnline_TheChosenSideStays()
+        {
+            ProjektmanagerPage page = null;
+            Open(() => page = new ProjektmanagerPage());
+            host.Do("tap MenuItemAdd");
+            host.Do("Hall A");
+            host.Do("tap MenuItemAdd");
+            host.Do("Hall B");
+            page._localVM.RefreshCommand.Execute(null);
+            host.Do("");
+            TorvavelIAM.IsOnline = false;
+            host.Do("tap Select all");
+            host.Do("tap Delete");
+            Assert.Equal("", Rows(host.Do("OK")));
+            foreach (ProjectDto online in Run(() => Api().GetProjectsAsync()))
+            {
+                Run(() => Api().SaveProjectWithHttpMessagesAsync(online.Id.Value, new ProjectCreateOrUpdateDto(online.Name + " renamed")));
+            }
+            // The cloud lists them in upload order, so Hall A's conflict comes first.
+            TorvavelIAM.IsOnline = true;
+            page._localVM.RefreshCommand.Execute(null);
+            Assert.Contains("?? Conflict", host.Do(""));
+            Assert.Contains("?? Conflict", host.Do("Local"));
+            Assert.StartsWith("Hall B renamed", Rows(host.Do("Online")));
+            Assert.Equal(new[] { "Hall B renamed" }, Run(() => Api().GetProjectsAsync()).Select(p => p.Name));
         }
 
         [Fact]
