@@ -262,13 +262,13 @@ namespace TelmeRixTypesCSharp {
               return s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
-      /// Blocks with .Wait() and drops the Result&lt;Unit&gt;. The caller sees only exceptions
-      /// thrown by the task, not the contents of the returned result. Unlike the other blocking
-      /// calls, this one accepts a cancellation token.
+      /// Blocks with .Result and reads Value from the Result&lt;Unit&gt;, so the caller sees the
+      /// contents of the returned result as well as exceptions thrown by the task. Unlike the
+      /// other blocking calls, this one accepts a cancellation token.
       /// </summary>
       public void setTag(UInt32 tagNumber, float value, CancellationToken cancel) {
               var s = sr;
-              s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+              _ = s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
       public Task<ZenroTra.Result<Unit>> setTagAsync(UInt32 tagNumber, float value, int timeout, CancellationToken cancel) {
               var s = sr;
@@ -279,7 +279,7 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public void setTag(UInt32 tagNumber, float value, int timeout, CancellationToken cancel) {
               var s = sr;
-              s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+              _ = s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
 
 

@@ -119,14 +119,14 @@ namespace TelmeRixTypesCSharp
             /// </summary>
             public global::System.Threading.Tasks.Task<global::ZenroTra.Result<global::Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, global::System.Threading.CancellationToken cancel) { return connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)); }
             /// <summary>
-            /// The waiting form discards the Result returned by the set, so a result the device
-            /// reports is not seen by the caller here. .Wait() wraps exceptions in
+            /// The waiting form reads Value from the Result returned by the set, so a result the
+            /// device reports is seen by the caller here. .Result wraps exceptions in
             /// AggregateException. Unlike the function-call methods, the tag methods take a
             /// cancellation token even in their waiting forms.
             /// </summary>
-            public void setTag(uint tagNumber, float value, global::System.Threading.CancellationToken cancel) { connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Wait(); }
+            public void setTag(uint tagNumber, float value, global::System.Threading.CancellationToken cancel) { _ = connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value; }
             public global::System.Threading.Tasks.Task<global::ZenroTra.Result<global::Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, global::System.Threading.CancellationToken cancel) { return connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, global::Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)); }
-            public void setTag(uint tagNumber, float value, int timeout, global::System.Threading.CancellationToken cancel) { connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, global::Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Wait(); }
+            public void setTag(uint tagNumber, float value, int timeout, global::System.Threading.CancellationToken cancel) { _ = connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, global::Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value; }
             /// <summary>
             /// The task yields the Result wrapper; callers of this form decide how to read it.
             /// </summary>

@@ -1967,12 +1967,12 @@ namespace TelmeRixTypesCSharp
             }
             /// <summary>
             /// Unlike the function-call wrappers, the blocking tag overloads always take a token.
-            /// The Result is dropped here; only setTagAsync returns it to the caller.
+            /// The Result is read through Value here; only setTagAsync returns it to the caller.
             /// </summary>
             public void setTag(uint tagNumber, float value, CancellationToken cancel)
             { 
-                // .Wait() wraps task failures in AggregateException.
-                this.controlUnit.Connection.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+                // .Result wraps task failures in AggregateException.
+                _ = this.controlUnit.Connection.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
             }
             public Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
             { 
@@ -1980,11 +1980,11 @@ namespace TelmeRixTypesCSharp
                 return result;
             }
             /// <summary>
-            /// Timed blocking form; the Result is dropped as in the untimed overload.
+            /// Timed blocking form; the Result is read as in the untimed overload.
             /// </summary>
             public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
             { 
-                this.controlUnit.Connection.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+                _ = this.controlUnit.Connection.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
             }
             /// <summary>
             /// Same unchecked cast as setTagAsync; the whole Result is returned.

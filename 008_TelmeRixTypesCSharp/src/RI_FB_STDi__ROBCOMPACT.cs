@@ -320,13 +320,13 @@ return ((ZenroTra.ITelmeRixClientCommunicationCS)(o1.cnn)).ClientFunctionCallTas
 return ((ZenroTra.ITelmeRixClientCommunicationCS)(o1.cnn)).SetClientTagTaskAsync(unchecked((int)(tagNumber)), value, this._clientSourceId, this._clientTargetId, (FSharpOption<int>) null, FSharpOption<CancellationToken>.Some(cancel));
 }
   /// <summary>
-  /// This blocks until the write completes and discards the returned ZenroTra.Result, so the
-  /// caller gets no status back. .Wait() reports task failures and cancellation as an
+  /// This blocks until the write completes and reads Value from the returned ZenroTra.Result.
+  /// .Result reports task failures and cancellation as an
   /// AggregateException.
   /// </summary>
   public void setTag(uint tagNumber,float value,CancellationToken cancel)
   { var o1 = this._mcu1;
-((ZenroTra.ITelmeRixClientCommunicationCS)(o1.cnn)).SetClientTagTaskAsync(unchecked((int)(tagNumber)), value, this._clientSourceId, this._clientTargetId, (FSharpOption<int>) null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+_ = ((ZenroTra.ITelmeRixClientCommunicationCS)(o1.cnn)).SetClientTagTaskAsync(unchecked((int)(tagNumber)), value, this._clientSourceId, this._clientTargetId, (FSharpOption<int>) null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 }
   public Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber,float value,int timeout,CancellationToken cancel)
   { var o1 = this._mcu1;
@@ -334,7 +334,7 @@ return ((ZenroTra.ITelmeRixClientCommunicationCS)(o1.cnn)).SetClientTagTaskAsync
 }
   public void setTag(uint tagNumber,float value,int timeout,CancellationToken cancel)
   { var o1 = this._mcu1;
-((ZenroTra.ITelmeRixClientCommunicationCS)(o1.cnn)).SetClientTagTaskAsync(unchecked((int)(tagNumber)), value, this._clientSourceId, this._clientTargetId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+_ = ((ZenroTra.ITelmeRixClientCommunicationCS)(o1.cnn)).SetClientTagTaskAsync(unchecked((int)(tagNumber)), value, this._clientSourceId, this._clientTargetId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 }
   /// <summary>
   /// Tag reads return a ZenroTra.Result&lt;float&gt;; unlike getTag, this async form leaves

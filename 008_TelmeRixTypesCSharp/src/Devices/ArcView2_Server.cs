@@ -396,12 +396,12 @@ namespace TelmeRixTypesCSharp.Devices
         }
         /// <summary>
         /// Unlike the function-call wrappers, this blocking form does take a token. The Result
-        /// produced by the write is discarded, so only an exception from the task reaches the
-        /// caller, wrapped in an AggregateException.
+        /// produced by the write is read through Value; an exception from the task reaches the
+        /// caller wrapped in an AggregateException.
         /// </summary>
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
-            this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            _ = this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
@@ -409,11 +409,11 @@ namespace TelmeRixTypesCSharp.Devices
         }
         /// <summary>
         /// Same as setTag above, with the timeout forwarded as Some(timeout). The returned Result
-        /// is still discarded.
+        /// is read through Value as well.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            _ = this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// Tag reads go through GetClientTagTaskAsync. The tagNumber cast to int follows the same

@@ -220,9 +220,9 @@ namespace TelmeRixTypesCSharp.Devices {
 		}
 		
 		public void setTag(uint tagNumber, float value, CancellationToken cancel) {
-			// Blocks until the call completes. The Result value is dropped, so only exceptions
-			// thrown by the task reach the caller, wrapped in AggregateException.
-			Connection.SetClientTagTaskAsync((int)tagNumber, value, qx, qw, NoTimeout, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+			// Blocks until the call completes, then reads Value from the Result. Exceptions thrown
+			// by the task reach the caller wrapped in AggregateException.
+			_ = Connection.SetClientTagTaskAsync((int)tagNumber, value, qx, qw, NoTimeout, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 		}
 		
 		public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) {
@@ -230,7 +230,7 @@ namespace TelmeRixTypesCSharp.Devices {
 		}
 		
 		public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) {
-			Connection.SetClientTagTaskAsync((int)tagNumber, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+			_ = Connection.SetClientTagTaskAsync((int)tagNumber, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 		}
 		
 		public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel) {

@@ -253,12 +253,12 @@ namespace TelmeRixTypesCSharp.Devices
 			}
 			
 		/// <summary>
-		/// Unlike the other blocking forms, this one takes a cancel token. .Wait() ignores the
-		/// returned Result&lt;Unit&gt;, so only a thrown failure reaches the caller.
+		/// Unlike the other blocking forms, this one takes a cancel token. .Result blocks and
+		/// .Value then reads the returned Result&lt;Unit&gt;.
 		/// </summary>
 		public void setTag(UInt32 tagNumber, Single value, CancellationToken cancel)
 			{
-			su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, null, cancel).Wait();
+			_ = su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, null, cancel).Result.Value;
 			}
 
 		public Task<Result<Unit>>setTagAsync(UInt32 tagNumber, Single value, int timeout, CancellationToken cancel)
@@ -268,7 +268,7 @@ namespace TelmeRixTypesCSharp.Devices
 			
 		public void setTag(UInt32 tagNumber, Single value, int timeout, CancellationToken cancel)
 			{
-			su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, timeout, cancel).Wait();
+			_ = su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, timeout, cancel).Result.Value;
 			}
 		
 		public Task<Result<Single>>getTagAsync(UInt32 tagNumber, CancellationToken cancel)

@@ -508,11 +508,11 @@ namespace TelmeRixTypesCSharp.Devices
 ///Sets a client value identified by the tagNumber. The type of the value provided is a float.
 /// </summary>
         public void setTag(System.UInt32 tagNumber, float value, System.Threading.CancellationToken cancel) {
-            // Blocking setTag waits on the task and discards the ZenroTra.Result<Unit>. Whatever
-            // outcome the Result carries is not seen by the caller; use setTagAsync to inspect it.
-            // A failed task is rethrown by Wait as an AggregateException.
+            // Blocking setTag waits on the task and reads Value from the ZenroTra.Result<Unit>;
+            // use setTagAsync to inspect the Result itself.
+            // A failed task is rethrown by .Result as an AggregateException.
             var ret = this.mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
-            ret.Wait();
+            _ = ret.Result.Value;
         }
         /// <summary>
         /// 
@@ -527,10 +527,10 @@ namespace TelmeRixTypesCSharp.Devices
 ///Sets a client value identified by the tagNumber. The type of the value provided is a float.
 /// </summary>
         public void setTag(System.UInt32 tagNumber, float value, Int32 timeout, System.Threading.CancellationToken cancel) {
-            // As in the overload above, the returned Result is dropped after waiting, and task
-            // failures arrive wrapped in an AggregateException from Wait.
+            // As in the overload above, the returned Result is read through Value, and task
+            // failures arrive wrapped in an AggregateException from .Result.
             var ret = this.mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
-            ret.Wait();
+            _ = ret.Result.Value;
         }
 
         //remote function: 'getTag'

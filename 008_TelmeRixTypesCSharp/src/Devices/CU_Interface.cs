@@ -530,13 +530,12 @@ namespace TelmeRixTypesCSharp.Devices
     }
     
     /// <summary>
-    /// This blocks with Wait(), unlike the other blocking forms here, which take no token. The
-    /// token can still cancel the wait. The returned result is discarded, so only an exception
-    /// reports failure.
+    /// This blocks with .Result, unlike the other blocking forms here, which take no token. The
+    /// token can still cancel the wait. The returned result is read through Value.
     /// </summary>
     public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
     {
-      this.controlUnit.cnn.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+      _ = this.controlUnit.cnn.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     
     public Task<ZenroTra.Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
@@ -546,7 +545,7 @@ namespace TelmeRixTypesCSharp.Devices
     
     public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
     {
-      this.controlUnit.cnn.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+      _ = this.controlUnit.cnn.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     
     /// <summary>

@@ -699,9 +699,9 @@ namespace TelmeRixTypesCSharp.Devices
         {
             uint tag = tagNumber;
             Steuerungseinheit_MCU _arg1 = rn;
-            // Wait() only blocks. The Result produced by the task is not returned to the caller,
-            // so this form reports only exceptions, never the content of the Result.
-            _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            // .Result blocks, and .Value reads the Result produced by the task; the Result is not
+            // returned to the caller.
+            _ = _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>Sets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> float32 -> Result<unit> </para></summary>
@@ -717,7 +717,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             uint tag = tagNumber;
             Steuerungseinheit_MCU _arg1 = rn;
-            _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>Gets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> Result<float32> </para></summary>

@@ -754,13 +754,12 @@ namespace TelmeRixTypesCSharp.Devices {
         }
 
         /// <summary>
-        /// Wait() discards the ZenroTra.Result returned by the connection, so a result the device
-        /// reports without faulting the task is not visible to the caller. Only a faulted or
-        /// cancelled task throws, and it throws as an AggregateException.
+        /// .Value reads the ZenroTra.Result returned by the connection once .Result has blocked.
+        /// A faulted or cancelled task throws as an AggregateException.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel) {
             Steuerungseinheit_MCU mcu0 = this.controlUnit;
-            ((Task)((ZenroTra.ITelmeRixClientCommunicationCS)mcu0.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel))).Wait();
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)mcu0.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<ZenroTra.Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) {
@@ -769,12 +768,12 @@ namespace TelmeRixTypesCSharp.Devices {
         }
 
         /// <summary>
-        /// The returned ZenroTra.Result is dropped after Wait(), just as in the overload without
-        /// a timeout. Callers that need the outcome should use setTagAsync.
+        /// The returned ZenroTra.Result is read through Value, just as in the overload without
+        /// a timeout. Callers that need the Result itself should use setTagAsync.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) {
             Steuerungseinheit_MCU mcu0 = this.controlUnit;
-            ((Task)((ZenroTra.ITelmeRixClientCommunicationCS)mcu0.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).Wait();
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)mcu0.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

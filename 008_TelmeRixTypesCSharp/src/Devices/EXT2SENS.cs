@@ -351,15 +351,14 @@ namespace TelmeRixTypesCSharp.Devices
         }
         /// <summary>
         /// Unlike the other blocking calls, this one takes a cancellation token. Cancelling makes
-        /// Wait() throw an AggregateException.
+        /// .Result throw an AggregateException.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            // The Result returned by the tag write is never inspected here. Only a faulted task
-            // raises, wrapped in an AggregateException by Wait(); a failure reported inside the
-            // Result is not raised.
+            // The Result returned by the tag write is read through Value. A faulted task raises,
+            // wrapped in an AggregateException by .Result.
             Steuerungseinheit_MCU unit = this.controlUnit;
-            ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>) null, Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
@@ -370,7 +369,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU unit = this.controlUnit;
-            ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

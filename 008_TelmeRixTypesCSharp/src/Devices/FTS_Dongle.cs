@@ -226,12 +226,12 @@ namespace TelmeRixTypesCSharp.Devices
         }
         /// <summary>
         /// Unlike most blocking methods here, this overload and the blocking getTag overloads
-        /// require a cancellation token and have no token-free form. .Wait() does not inspect the
-        /// returned Result, so only a thrown failure is reported.
+        /// require a cancellation token and have no token-free form. .Value reads the returned
+        /// Result once .Result has blocked.
         /// </summary>
         public void setTag(uint tagNumber, System.Single value, System.Threading.CancellationToken cancel)
         {
-            sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel)).Wait();
+            _ = sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, System.Single value,int timeout, System.Threading.CancellationToken cancel)
         {
@@ -239,7 +239,7 @@ namespace TelmeRixTypesCSharp.Devices
         }
         public void setTag(uint tagNumber, System.Single value,int timeout, System.Threading.CancellationToken cancel)
         {
-            sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel)).Wait();
+            _ = sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<Result<System.Single>> getTagAsync(uint tagNumber, System.Threading.CancellationToken cancel)
         {

@@ -1570,10 +1570,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="cancel"></param>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            // .Wait() blocks and throws away the Result<Unit>. The caller learns nothing of the
-            // outcome the Result carries, only exceptions from the task, wrapped in
-            // AggregateException.
-            connection.SetClientTagTaskAsync((int)tagNumber, value, sourceClientId, targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            // .Result blocks and .Value reads the Result<Unit>. Exceptions from the task arrive
+            // wrapped in AggregateException.
+            _ = connection.SetClientTagTaskAsync((int)tagNumber, value, sourceClientId, targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// setTag - set the value of a data parameter to the node arg1 = tag number to set, arg2 value 
@@ -1620,9 +1619,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="cancel"></param>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            // Blocks with .Wait(), so the Result<Unit> is dropped here as well. Only a failed or
-            // cancelled task reaches the caller, as AggregateException.
-            connection.SetClientTagTaskAsync((int)tagNumber, value, sourceClientId, targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            // Blocks with .Result and reads .Value here as well. A failed or cancelled task
+            // reaches the caller as AggregateException.
+            _ = connection.SetClientTagTaskAsync((int)tagNumber, value, sourceClientId, targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// getTag - gets the value of a tag with the given tagnumber 

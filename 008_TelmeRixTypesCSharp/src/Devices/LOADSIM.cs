@@ -654,10 +654,9 @@ namespace TelmeRixTypesCSharp.Devices
 
         public void setTag( uint tagNumber, float value, CancellationToken cancel) 
         {
-            // Wait blocks the caller until the write finishes and rethrows any fault as an
-            // AggregateException. The Result returned by the async call is thrown away, so a write
-            // that reports failure without throwing goes unnoticed here.
-            setTagAsync(tagNumber, value, cancel).Wait();
+            // .Result blocks the caller until the write finishes and rethrows any fault as an
+            // AggregateException. .Value then reads the Result returned by the async call.
+            _ = setTagAsync(tagNumber, value, cancel).Result.Value;
         }
 
         public async Task<Result<Unit>> setTagAsync( uint tagNumber, float value, int timeout, CancellationToken cancel)  
@@ -669,8 +668,8 @@ namespace TelmeRixTypesCSharp.Devices
 
         public void setTag( uint tagNumber, float value, int timeout, CancellationToken cancel) 
         {
-            // Blocks like the overload above. The Result returned from the write is discarded.
-            setTagAsync(tagNumber, value, timeout, cancel).Wait();
+            // Blocks like the overload above. The Result returned from the write is read through Value.
+            _ = setTagAsync(tagNumber, value, timeout, cancel).Result.Value;
         }
 
         /// <summary>

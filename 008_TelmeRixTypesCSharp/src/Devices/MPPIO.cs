@@ -952,12 +952,12 @@ namespace TelmeRixTypesCSharp.Devices {
 
         /// <summary>
         /// Unlike the other blocking calls, this one takes a cancellation token and has no timeout.
-        /// The Result&lt;Unit&gt; returned by the connection is not examined here, and Wait() wraps
+        /// The Result&lt;Unit&gt; returned by the connection is read through Value, and .Result wraps
         /// failures in an AggregateException.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel) {
             Steuerungseinheit_MCU _this = this.controlUnit;
-            ((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int) tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int) tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>
@@ -970,11 +970,11 @@ namespace TelmeRixTypesCSharp.Devices {
         }
 
         /// <summary>
-        /// Blocking tag write with a timeout. The returned Result&lt;Unit&gt; is not inspected.
+        /// Blocking tag write with a timeout. The returned Result&lt;Unit&gt; is read through Value.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) {
             Steuerungseinheit_MCU _this = this.controlUnit;
-            ((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int) tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)_this.cnn).SetClientTagTaskAsync((int) tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

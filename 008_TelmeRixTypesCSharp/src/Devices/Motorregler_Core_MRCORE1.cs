@@ -317,19 +317,19 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, CancellationToken cancel) => pr.cnn.SetClientTagTaskAsync((int)tagNumber, value, pt, ps, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
 
         /// <summary>
-        /// This overload takes no timeout but does take a token. It blocks with .Wait(), so
-        /// cancellation and errors arrive as an AggregateException. The returned result value is
-        /// not inspected.
+        /// This overload takes no timeout but does take a token. It blocks with .Result, so
+        /// cancellation and errors arrive as an AggregateException. The returned result is read
+        /// through Value.
         /// </summary>
-        public void setTag(uint tagNumber, float value, CancellationToken cancel) { pr.cnn.SetClientTagTaskAsync((int)tagNumber, value, pt, ps, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).Wait(); }
+        public void setTag(uint tagNumber, float value, CancellationToken cancel) { _ = pr.cnn.SetClientTagTaskAsync((int)tagNumber, value, pt, ps, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).Result.Value; }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) => pr.cnn.SetClientTagTaskAsync((int)tagNumber, value, pt, ps, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
 
         /// <summary>
-        /// Blocking with both a timeout and a token. As above, the returned result is discarded
-        /// after .Wait().
+        /// Blocking with both a timeout and a token. As above, the returned result is read
+        /// through Value after .Result.
         /// </summary>
-        public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) { pr.cnn.SetClientTagTaskAsync((int)tagNumber, value, pt, ps, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait(); }
+        public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) { _ = pr.cnn.SetClientTagTaskAsync((int)tagNumber, value, pt, ps, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value; }
 
         /// <summary>
         /// Returns the connection's result wrapper around the float, so the caller decides how to

@@ -47,12 +47,12 @@ namespace TelmeRixTypesCSharp.Devices
             return ((ITelmeRixClientCommunicationCS)x__.cnn).SetClientTagTaskAsync((Int32)tagNumber, value, nj, ni, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
-        /// Blocks until the write completes; the Result returned by the connection is dropped, so
-        /// only exceptions report failure here.
+        /// Blocks until the write completes, then reads Value from the Result returned by the
+        /// connection.
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, System.Threading.CancellationToken cancel){
             var x__ = nh;
-            ((ITelmeRixClientCommunicationCS)x__.cnn).SetClientTagTaskAsync((Int32)tagNumber, value, nj, ni, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)x__.cnn).SetClientTagTaskAsync((Int32)tagNumber, value, nj, ni, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         public Task<Result<Unit>> setTagAsync(UInt32 tagNumber, Single value, Int32 timeout, System.Threading.CancellationToken cancel){
             var x__ = nh;
@@ -60,7 +60,7 @@ namespace TelmeRixTypesCSharp.Devices
         }
         public void setTag(UInt32 tagNumber, Single value, Int32 timeout, System.Threading.CancellationToken cancel){
             var x__ = nh;
-            ((ITelmeRixClientCommunicationCS)x__.cnn).SetClientTagTaskAsync((Int32)tagNumber, value, nj, ni, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)x__.cnn).SetClientTagTaskAsync((Int32)tagNumber, value, nj, ni, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         public Task<Result<Single>> getTagAsync(UInt32 tagNumber, System.Threading.CancellationToken cancel){
             var x__ = nh;

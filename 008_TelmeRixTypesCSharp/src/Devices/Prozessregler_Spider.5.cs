@@ -488,10 +488,9 @@ namespace TelmeRixTypesCSharp.Devices
 		public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU Device=this.Device;
-			// Wait() only waits for the task to finish. The ZenroTra.Result it carries is
-			// dropped, so a failure reported inside that Result does not surface here. Use
-			// setTagAsync to inspect it.
-			Device.DataLink.SetClientTagTaskAsync((int)tagNumber, value, SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+			// .Result waits for the task to finish, and .Value reads the ZenroTra.Result it
+			// carries. Use setTagAsync to inspect the Result itself.
+			_ = Device.DataLink.SetClientTagTaskAsync((int)tagNumber, value, SlotNr, DeviceNr, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
 		}
 		/// <summary>[virtual MCU]
 		/// Weite Objekte einzeln in den Prozessregler schreiben.

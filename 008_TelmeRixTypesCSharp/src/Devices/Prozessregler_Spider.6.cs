@@ -10,16 +10,16 @@ namespace TelmeRixTypesCSharp.Devices
     public partial class Prozessregler_Spider : IDisposable
 {
     /// <summary>
-    /// Writes any numbered value. The call blocks on Wait(), so a failure surfaces wrapped in an
+    /// Writes any numbered value. The call blocks on .Result, so a failure surfaces wrapped in an
     /// AggregateException rather than as the original exception. The Result returned by the
-    /// connection is never inspected here.
+    /// connection is read through Value.
     /// </summary>
     public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
     {
         // The connection is reached through nq on every call, not cached. A change to nq or its
         // cnn takes effect on the next call.
         Steuerungseinheit_MCU spidey = nq;
-        ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync((int)tagNumber, (float) value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+        _ = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync((int)tagNumber, (float) value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 
     }
     

@@ -927,14 +927,14 @@ namespace TelmeRixTypesCSharp.Devices{
         }
 
         /// <summary>
-        /// Unlike the other blocking forms, setTag takes a token. It waits through Wait(), so a
-        /// fault arrives as an AggregateException, and the Result&lt;Unit&gt; from the task is not
-        /// returned to the caller.
+        /// Unlike the other blocking forms, setTag takes a token. It waits through .Result, so a
+        /// fault arrives as an AggregateException, and the Result&lt;Unit&gt; from the task is read
+        /// through Value, not returned to the caller.
         /// </summary>
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
             var s = this.pc;
-            ((Task)((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel))).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
@@ -946,7 +946,7 @@ namespace TelmeRixTypesCSharp.Devices{
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
             var s = this.pc;
-            ((Task)((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

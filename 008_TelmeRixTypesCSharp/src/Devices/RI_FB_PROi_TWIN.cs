@@ -1013,16 +1013,16 @@ namespace TelmeRixTypesCSharp.Devices
     public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
     {
       var builder = _builder;
-      // Wait() discards the Result of the write, so a write the far side rejects returns normally
-      // here. Only a faulted or cancelled task throws, wrapped in an AggregateException. Unlike
+      // .Value reads the Result of the write, so a write the far side rejects throws here. A
+      // faulted or cancelled task throws wrapped in an AggregateException. Unlike
       // the other blocking calls in this class, this one still takes a token.
-      builder.cnn.SetClientTagTaskAsync(
+      _ = builder.cnn.SetClientTagTaskAsync(
          (int) tagNumber, 
          value, 
          _sourceIndex, 
          _index, 
          (FSharpOption<int>) null, 
-         FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+         FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
 
     public System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
@@ -1041,15 +1041,15 @@ namespace TelmeRixTypesCSharp.Devices
     public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
     {
       var builder = _builder;
-      // As in the untimed setTag, the Result is dropped and only task faults surface, wrapped by
-      // Wait(). Both the timeout and the token are passed on.
-      builder.cnn.SetClientTagTaskAsync(
+      // As in the untimed setTag, the Result is read through Value and task faults surface
+      // wrapped by .Result. Both the timeout and the token are passed on.
+      _ = builder.cnn.SetClientTagTaskAsync(
          (int) tagNumber, 
          value, 
          _sourceIndex, 
          _index, 
          FSharpOption<int>.Some(timeout), 
-         FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+         FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
 
     public System.Threading.Tasks.Task<ZenroTra.Result<float>> getTagAsync(uint tagNumber, System.Threading.CancellationToken cancel)

@@ -362,10 +362,10 @@ namespace TelmeRixTypesCSharp.Devices {
             }
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
             {
-                // Blocks with .Wait() and discards the Result wrapper, so this overload never
-                // reports a device-side result to the caller. A faulted task surfaces as an
+                // Blocks with .Result and reads .Value of the Result wrapper, so a device-side
+                // error result reaches the caller. A faulted task surfaces as an
                 // AggregateException.
-                connection.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+                _ = connection.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
             }
         public System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
             {
@@ -375,10 +375,10 @@ namespace TelmeRixTypesCSharp.Devices {
             }
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
             {
-                // Same as the overload above, with an explicit timeout. The Result value is
-                // dropped and only a faulted task reaches the caller, wrapped in an
+                // Same as the overload above, with an explicit timeout. The Result is read
+                // through Value and a faulted task reaches the caller wrapped in an
                 // AggregateException.
-                connection.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+                _ = connection.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
             }
         #endregion
         #region TelmeRix Function getTag

@@ -266,22 +266,22 @@ namespace TelmeRixTypesCSharp.Devices {
          return this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
       }
       /// <summary>
-      /// This blocking write waits for the task and then drops its Result. Wait only throws when
-      /// the task itself faults or is cancelled, so this code never inspects an outcome reported
-      /// inside a completed Result. Callers who need that outcome should use setTagAsync.
+      /// This blocking write waits for the task and then reads Value from its Result, so an
+      /// outcome reported inside a completed Result surfaces too. Callers who need the Result
+      /// itself should use setTagAsync.
       /// </summary>
       public void setTag(UInt32 tagNumber, Single value, System.Threading.CancellationToken cancel) {
-         System.Threading.Tasks.Task task = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
-         task.Wait();
+         System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> task = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+         _ = task.Result.Value;
       }
       public System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(UInt32 tagNumber, Single value, Int32 timeout, System.Threading.CancellationToken cancel) {
          return this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
       }
       public void setTag(UInt32 tagNumber, Single value, Int32 timeout, System.Threading.CancellationToken cancel) {
-         // The timeout and the token are both passed on here. The wait still goes through Wait, so
+         // The timeout and the token are both passed on here. The wait still goes through Result, so
          // errors arrive wrapped.
-         System.Threading.Tasks.Task task = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
-         task.Wait();
+         System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> task = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+         _ = task.Result.Value;
       }
       public System.Threading.Tasks.Task<ZenroTra.Result<Single>> getTagAsync(UInt32 tagNumber, System.Threading.CancellationToken cancel) {
          // The same unchecked UInt32 to int cast applies here, so tag numbers above Int32.MaxValue

@@ -470,14 +470,14 @@ namespace TelmeRixTypesCSharp.Devices
 			return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
 		}
 		/// <summary>
-		/// Waits for the write, but the Result value carried by the task is not returned to the
-		/// caller. Only an exception that faults the task reaches the caller, and it arrives
-		/// wrapped in AggregateException by Wait().
+		/// Waits for the write and reads Value from the Result carried by the task, which is not
+		/// returned to the caller. An exception that faults the task arrives wrapped in
+		/// AggregateException by .Result.
 		/// </summary>
 		public void setTag(uint tagNumber, float value, CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU s = this.controlUnit;
-			((System.Threading.Tasks.Task)((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel))).Wait();
+			_ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 		}
 		/// <summary>
 		/// Same unchecked uint-to-int conversion of the tag number, here with an explicit timeout.
@@ -488,13 +488,13 @@ namespace TelmeRixTypesCSharp.Devices
 			return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
 		}
 		/// <summary>
-		/// As with the overload above, only a faulted task is visible to the caller, and the Result
-		/// value is dropped.
+		/// As with the overload above, the Result is read through Value and a faulted task arrives
+		/// wrapped in AggregateException.
 		/// </summary>
 		public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
 		{
 			Steuerungseinheit_MCU s = this.controlUnit;
-			((System.Threading.Tasks.Task)((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).Wait();
+			_ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 		}
 		/// <summary>
 		/// Returns the connection's Result wrapper unchanged, so the caller decides how to inspect

@@ -1034,14 +1034,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
+            _ = (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
                     tagId: (int)tagNumber,
                     value: value,
                     srcId: clientIdSource_,
                     dstId: clientIdTarget_,
                     timeout: null,
                     cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
-                ).Wait();
+                ).Result.Value;
         }
 
         /// <summary>
@@ -1067,14 +1067,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
+            _ = (mcu_.cnn as ITelmeRixClientCommunicationCS).SetClientTagTaskAsync(
                     tagId: (int)tagNumber,
                     value: value,
                     srcId: clientIdSource_,
                     dstId: clientIdTarget_,
                     timeout: FSharpOption<int>.Some(timeout),
                     cancellationToken: FSharpOption<CancellationToken>.Some(cancel)
-                ).Wait();
+                ).Result.Value;
         }
 
         /// <summary>

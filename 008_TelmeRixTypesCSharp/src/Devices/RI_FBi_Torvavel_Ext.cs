@@ -202,15 +202,15 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, CancellationToken cancel) => _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
 
         /// <summary>
-        /// .Wait() only waits for completion. The returned ZenroTra.Result is discarded, so the
-        /// caller never sees it. Unlike the other blocking calls, setTag and getTag require a
+        /// .Result waits for completion, and .Value reads the returned ZenroTra.Result. Unlike
+        /// the other blocking calls, setTag and getTag require a
         /// CancellationToken.
         /// </summary>
-        public void setTag(uint tagNumber, float value, CancellationToken cancel) => _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+        public void setTag(uint tagNumber, float value, CancellationToken cancel) => _ = _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 
         public Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) => _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
 
-        public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) => _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+        public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) => _ = _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 
         public Task<ZenroTra.Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel) => _mcu.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
 

@@ -287,13 +287,12 @@ namespace TelmeRixTypesCSharp.Devices
 
         /// <summary>
         /// Unlike the other blocking methods, this overload takes a cancellation token and no
-        /// timeout. Wait() throws an AggregateException if the task faults or is cancelled. The
-        /// returned result is discarded, so a reported outcome that is not an exception is not
-        /// visible to the caller.
+        /// timeout. .Result throws an AggregateException if the task faults or is cancelled. The
+        /// returned result is then read through Value.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<ZenroTra.Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
@@ -302,12 +301,12 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// Takes both a timeout and a token. Either one ending the task surfaces through Wait() as
+        /// Takes both a timeout and a token. Either one ending the task surfaces through .Result as
         /// an AggregateException.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = connection.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

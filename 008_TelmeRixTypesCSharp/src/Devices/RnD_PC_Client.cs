@@ -305,10 +305,10 @@ namespace TelmeRixTypesCSharp.Devices
         }
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
-            // Unlike the other blocking forms, setTag still takes a cancellation token. .Wait()
-            // discards the Result, so a failure reported inside the Result rather than thrown is
-            // not seen by the caller.
-            this.connection.SetClientTagTaskAsync((int)tagNumber, value, this.clientIdSource, this.clientIdTarget, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            // Unlike the other blocking forms, setTag still takes a cancellation token. .Value
+            // reads the Result once .Result has blocked, so a failure reported inside the Result
+            // rather than thrown is seen by the caller.
+            _ = this.connection.SetClientTagTaskAsync((int)tagNumber, value, this.clientIdSource, this.clientIdTarget, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         public Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
@@ -316,7 +316,7 @@ namespace TelmeRixTypesCSharp.Devices
         }
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            this.connection.SetClientTagTaskAsync((int)tagNumber, value, this.clientIdSource, this.clientIdTarget, timeout, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Wait();
+            _ = this.connection.SetClientTagTaskAsync((int)tagNumber, value, this.clientIdSource, this.clientIdTarget, timeout, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// This function is available partly to check that your code is working, and partly as an example - can you write some code using your library to support communication with the rnd project device

@@ -438,13 +438,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         /// <summary>
         /// Unlike the other blocking calls, this one takes a token, so cancellation can end the
-        /// wait. The Result&lt;Unit&gt; returned by the task is discarded, so only an exception
-        /// thrown by Wait() reaches the caller.
+        /// wait. The Result&lt;Unit&gt; returned by the task is read through Value, and a task
+        /// failure is thrown by .Result.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
             TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
@@ -454,13 +454,13 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// The Result&lt;Unit&gt; is dropped here as well. Failures surface only as an
-        /// AggregateException from Wait().
+        /// The Result&lt;Unit&gt; is read through Value here as well. Task failures surface as an
+        /// AggregateException from .Result.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
             TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

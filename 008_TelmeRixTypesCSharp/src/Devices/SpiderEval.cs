@@ -839,8 +839,8 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// Blocking tag write; the Result returned by the connection is discarded, so only
-        /// exceptions, not error results, reach the caller.
+        /// Blocking tag write; the Result returned by the connection is read through Value, so
+        /// error results reach the caller as well as exceptions.
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, CancellationToken cancel)
         {
@@ -852,7 +852,7 @@ namespace TelmeRixTypesCSharp.Devices
           int destination = this.pm;
           FSharpOption<int> timeout = FSharpOption<int>.None;
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
-          ((System.Threading.Tasks.Task) cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, destination, (FSharpOption<int>) timeout, (FSharpOption<CancellationToken>) fSharpOption)).Wait();
+          _ = cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, destination, (FSharpOption<int>) timeout, (FSharpOption<CancellationToken>) fSharpOption).Result.Value;
         }
 
         /// <summary>
@@ -872,8 +872,8 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// Blocking tag write with a timeout; as in the other blocking writes, the Result is not
-        /// examined.
+        /// Blocking tag write with a timeout; as in the other blocking writes, the Result is read
+        /// through Value.
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel)
         {
@@ -885,7 +885,7 @@ namespace TelmeRixTypesCSharp.Devices
           int destination = this.pm;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
-          ((System.Threading.Tasks.Task) cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption)).Wait();
+          _ = cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption).Result.Value;
         }
 
         /// <summary>

@@ -725,12 +725,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            // The Result<Unit> from the device is discarded by .Wait(), so only a faulted or
-            // cancelled task surfaces, as an AggregateException. The uint tag number wraps to a
+            // .Value reads the Result<Unit> from the device after .Result; a faulted or
+            // cancelled task surfaces as an AggregateException. The uint tag number wraps to a
             // negative int above int.MaxValue.
-            this.mcuUnit.cnn.SetClientTagTaskAsync(
+            _ = this.mcuUnit.cnn.SetClientTagTaskAsync(
                 (int)tagNumber, value,
-                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Wait();
+                srcId: sourceId, dstId: targetId, timeout: null, cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
 
@@ -777,12 +777,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            // The Result<Unit> from the device is discarded by .Wait(). Only exceptions from the
-            // task itself reach the caller, wrapped in an AggregateException. Unlike most blocking
+            // .Value reads the Result<Unit> from the device after .Result. Exceptions from the
+            // task itself reach the caller wrapped in an AggregateException. Unlike most blocking
             // forms in this class, setTag takes a CancellationToken.
-            this.mcuUnit.cnn.SetClientTagTaskAsync(
+            _ = this.mcuUnit.cnn.SetClientTagTaskAsync(
                 (int)tagNumber, value,
-                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Wait();
+                srcId: sourceId, dstId: targetId, timeout: FSharpOption<int>.Some(timeout), cancellationToken: FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

@@ -502,11 +502,11 @@ public class Switch_SCRAT_SW :IDisposable {
   
   /// <summary>
   /// This blocking form still takes a cancellation token, and there is no token-free overload. The
-  /// returned ZenroTra.Result is not inspected; Wait() only throws when the task itself faults or
+  /// returned ZenroTra.Result is read through Value; .Result throws when the task itself faults or
   /// is cancelled.
   /// </summary>
   public void setTag( uint tagNumber,  float value, CancellationToken cancel) {
-      this.mcuUnit.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+      _ = this.mcuUnit.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
     }
   
   public Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync( uint tagNumber,  float value, int timeout, CancellationToken cancel) {
@@ -515,10 +515,10 @@ public class Switch_SCRAT_SW :IDisposable {
   
   /// <summary>
   /// The timeout and cancellation token can both end the wait. Either way it surfaces as an
-  /// exception from Wait() wrapped in an AggregateException.
+  /// exception from .Result wrapped in an AggregateException.
   /// </summary>
   public void setTag( uint tagNumber,  float value,  int timeout, CancellationToken cancel) {
-      this.mcuUnit.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+      _ = this.mcuUnit.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.sourceId, this.targetId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
     }
   
   /// <summary>

@@ -548,14 +548,14 @@ namespace TelmeRixTypesCSharp.Devices
       }
 
       /// <summary>
-      /// This waits on the tag write but discards the returned Result. Only a faulted task, not the
-      /// content of the Result, shows up to the caller.
+      /// This waits on the tag write and reads Value from the returned Result, so a failed Result
+      /// shows up to the caller as well as a faulted task.
       /// </summary>
       public void setTag(System.UInt32 tagNumber, System.Single value, CancellationToken cancel)
       {
-          // Wait() throws an AggregateException when the task faults, and also when it is
+          // .Result throws an AggregateException when the task faults, and also when it is
           // cancelled through the token.
-          mcuImpl.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientSourceID, clientTargetID, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+          _ = mcuImpl.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientSourceID, clientTargetID, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
 
       public async Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(System.UInt32 tagNumber, System.Single value, System.Int32 timeout, CancellationToken cancel)
@@ -566,7 +566,7 @@ namespace TelmeRixTypesCSharp.Devices
 
       public void setTag(System.UInt32 tagNumber, System.Single value, System.Int32 timeout, CancellationToken cancel)
       {
-          mcuImpl.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientSourceID, clientTargetID, FSharpOption<System.Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+          _ = mcuImpl.cnn.SetClientTagTaskAsync((int)tagNumber, value, clientSourceID, clientTargetID, FSharpOption<System.Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
 
       /// <summary>

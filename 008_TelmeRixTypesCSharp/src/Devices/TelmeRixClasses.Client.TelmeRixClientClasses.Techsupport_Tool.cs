@@ -334,13 +334,13 @@ namespace TelmeRixTypesCSharp.Devices
       return ((ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
-    /// Only task faults surface here, as AggregateException. The Result value produced by the write
-    /// is discarded, so an outcome reported inside Result is not seen by the caller. Even this
+    /// Task faults surface here as AggregateException. The Result produced by the write is read
+    /// through Value, so an outcome reported inside Result is seen by the caller. Even this
     /// blocking form accepts a cancellation token.
     /// </summary>
     public void setTag(uint tagNumber, float value, global::System.Threading.CancellationToken cancel)
     {
-      ((System.Threading.Tasks.Task)((ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel))).Wait();
+      _ = ((ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     /// <summary>
     /// Same unchecked uint-to-int cast of tagNumber as the overload without a timeout.
@@ -350,12 +350,12 @@ namespace TelmeRixTypesCSharp.Devices
       return ((ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
-    /// Blocks with both timeout and cancellation. The Result of the write is discarded, as in
-    /// setTag without a timeout.
+    /// Blocks with both timeout and cancellation. The Result of the write is read through Value,
+    /// as in setTag without a timeout.
     /// </summary>
     public void setTag(uint tagNumber, float value, int timeout, global::System.Threading.CancellationToken cancel)
     {
-      ((System.Threading.Tasks.Task)((ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel))).Wait();
+      _ = ((ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     /// <summary>
     /// Returns the Result wrapper so the caller can inspect it before reading the float.

@@ -245,12 +245,12 @@ namespace TelmeRixTypesCSharp.Devices
   
     /// <summary>
     /// The blocking setTag takes a cancellation token, unlike the other blocking methods, which
-    /// always pass null. Wait() only waits for the task to finish. The returned Result value is
-    /// discarded, so a result that holds an error is not reported to the caller.
+    /// always pass null. .Result waits for the task to finish, and the returned Result is read
+    /// through Value, so a result that holds an error is reported to the caller.
     /// </summary>
     public void setTag(uint tagNumber, float value, CancellationToken cancel) {
           var x = connection.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, null, cancel);
-          x.Wait();
+          _ = x.Result.Value;
           return;
   }
   
@@ -260,7 +260,7 @@ namespace TelmeRixTypesCSharp.Devices
   
     public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) {
           var x = connection.SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, timeout, cancel);
-          x.Wait();
+          _ = x.Result.Value;
           return;
   }
   

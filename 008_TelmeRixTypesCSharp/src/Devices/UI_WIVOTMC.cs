@@ -290,9 +290,9 @@ namespace TelmeRixTypesCSharp.Devices {
     
     public void setTag(uint tagNumber, float value, CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.controlUnit;
-      // .Wait() discards the Result<Unit>, so this overload gives the caller no way to see the
-      // outcome it carries. Only exceptions from the task reach the caller.
-      s.cnn.SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, default(FSharpOption<int>), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Wait();
+      // .Value reads the Result<Unit> once .Result has blocked, so the outcome it carries
+      // reaches the caller, as do exceptions from the task.
+      _ = s.cnn.SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, default(FSharpOption<int>), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
     }
     
     public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel) {
@@ -302,7 +302,7 @@ namespace TelmeRixTypesCSharp.Devices {
     
     public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.controlUnit;
-      s.cnn.SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Wait();
+      _ = s.cnn.SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
     }
     
     public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel) {

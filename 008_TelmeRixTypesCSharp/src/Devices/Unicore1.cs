@@ -655,7 +655,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, null, FSharpOption<CancellationToken>.Some(cancel)).Wait(); 
+            _ = ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
         
         }
     
@@ -674,7 +674,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait(); 
+            _ = ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
         
         }
 

@@ -688,19 +688,19 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// This overload blocks with Wait() and drops the Result the connection returns, so only a
-        /// faulted or cancelled task reaches the caller, as an AggregateException. Use setTagAsync
-        /// when the Result itself is needed.
+        /// This overload blocks with .Result and reads Value from the Result the connection
+        /// returns; a faulted or cancelled task reaches the caller as an AggregateException. Use
+        /// setTagAsync when the Result itself is needed.
         /// </summary>
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
-            ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
                         .SetClientTagTaskAsync(
                             (int)tagNumber
                             , value
                          , sourceClientId, targetClientId
                             , null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)
-                    ).Wait();
+                    ).Result.Value;
         }
 
         /// <summary>
@@ -720,13 +720,13 @@ namespace TelmeRixTypesCSharp.Devices
 
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU unit = controlUnit;
-            ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)unit.Connection)
                         .SetClientTagTaskAsync(
                             (int)tagNumber
                             , value
                          , sourceClientId, targetClientId
                             , FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)
-                    ).Wait();
+                    ).Result.Value;
         }
 
         public Task<Result<float>> getTagAsync(uint tagNumber, System.Threading.CancellationToken cancel) {

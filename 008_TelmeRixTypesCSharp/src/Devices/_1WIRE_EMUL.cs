@@ -423,12 +423,12 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// Unlike the other blocking forms, this one takes a token. It also discards the returned
-        /// Result, so a result that reports failure without faulting the task goes unnoticed here.
+        /// Unlike the other blocking forms, this one takes a token. It also reads Value from the
+        /// returned Result, so a result that reports failure without faulting the task surfaces.
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
@@ -437,12 +437,12 @@ namespace TelmeRixTypesCSharp.Devices
         }
 
         /// <summary>
-        /// This blocks with Wait(), so a faulted task surfaces as an AggregateException. The Result
-        /// value of the call is not returned.
+        /// This blocks with .Result, so a faulted task surfaces as an AggregateException. The Result
+        /// of the call is read through Value, not returned.
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Wait();
+            _ = _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>
