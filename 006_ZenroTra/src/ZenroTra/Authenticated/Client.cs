@@ -337,6 +337,7 @@ namespace ZenroTra.Authenticated
                             // Each pending receiver gets the exception. Returning Zero then ends
                             // the loop, so no further commands are taken and the inbox is not
                             // disposed here.
+                            smartCardCoordinator.ReleaseSmartCard(smartCard);
                             Shared.forwardExnToReceivers(logger, state, exn);
                             return ExtraTopLevelOperators.DefaultAsyncBuilder.Zero();
                         }
