@@ -105,6 +105,16 @@ namespace TorroVik.Tests
         }
 
         [Fact]
+        public async Task BlockingTagWriteFailsWhenTheMachineRefusesIt()
+        {
+            var (mcu, machine) = await Open();
+            var device = new Seam_Master(mcu, clientIdTarget: 7, clientIdSource: 3);
+            await Task.Run(() => device.setTag(233, 5f, 5000, None));
+            Assert.Equal(5f, machine.Tags[233]);
+            await Assert.ThrowsAnyAsync<Exception>(() => Task.Run(() => device.setTag(77, 1f, None))); // the machine serves no tag 77
+        }
+
+        [Fact]
         public async Task DeviceCallIsRoutedFromSourceToTarget()
         {
             var (mcu, machine) = await Open();

@@ -128,6 +128,9 @@ namespace TorroVik.Tests
             var (client, _) = await ConnectUnauthenticated();
             await Assert.ThrowsAnyAsync<Exception>(() => client.ClientFunctionCallTaskAsync<int>(23, new object[] { 1 }, 1, 2, Timeout));
             await Assert.ThrowsAnyAsync<Exception>(() => client.ClientFunctionCallTaskAsync<int>(77, new object[0], 1, 2, Timeout));
+            // The calls without a result type fail too.
+            await Assert.ThrowsAnyAsync<Exception>(() => ((ITelmeRixCommunicationCS)client).FunctionCallTaskAsync(23, new object[] { 1 }, Timeout));
+            await Assert.ThrowsAnyAsync<Exception>(() => client.ClientFunctionCallTaskAsync(23, new object[] { 1 }, 1, 2, Timeout));
             Assert.Equal("x1", await client.ClientFunctionCallTaskAsync<string>(20, new object[] { "x", 1 }, 1, 2, Timeout));
         }
 
