@@ -90,13 +90,13 @@ namespace CommandHandlers
       // Each field is folded into a running hash as seed = 0x9E3779B9 + fieldHash + (seed << 6) +
       // (seed >> 2), starting from seed 0. The field order is fixed. Reordering these lines
       // changes every hash value, though equality stays the same.
-      int num2 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<TelmeRixReponse[]>>>(comp, @this.all) + ((num1 << 6) + (num1 >> 2)));
-      int num3 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<object>>>>(comp, @this.alk) + ((num2 << 6) + (num2 >> 2)));
-      int num4 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<Result<object>>>>(comp, @this.alj) + ((num3 << 6) + (num3 >> 2)));
-      int num5 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<Unit>>>>(comp, @this.ali) + ((num4 << 6) + (num4 >> 2)));
-      int num6 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<Result<Unit>>>>(comp, @this.alh) + ((num5 << 6) + (num5 >> 2)));
-      int num7 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<float>>>>(comp, @this.alg) + ((num6 << 6) + (num6 >> 2)));
-      int num8 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<Result<float>>>>(comp, @this.alf) + ((num7 << 6) + (num7 >> 2)));
+      int num2 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<TelmeRixReponse[]>>>(comp, @this.batchHandlers) + ((num1 << 6) + (num1 >> 2)));
+      int num3 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<object>>>>(comp, @this.clientFunctionCallHandlers) + ((num2 << 6) + (num2 >> 2)));
+      int num4 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<Result<object>>>>(comp, @this.functionCallHandlers) + ((num3 << 6) + (num3 >> 2)));
+      int num5 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<Unit>>>>(comp, @this.setClientResponseHandlers) + ((num4 << 6) + (num4 >> 2)));
+      int num6 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<Result<Unit>>>>(comp, @this.setResponseHandlers) + ((num5 << 6) + (num5 >> 2)));
+      int num7 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<float>>>>(comp, @this.getClientResponseHandlers) + ((num6 << 6) + (num6 >> 2)));
+      int num8 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpMap<string, FSharpAsyncReplyChannel<Result<float>>>>(comp, @this.getResponseHandlers) + ((num7 << 6) + (num7 >> 2)));
       // Arithmetic wraps silently on overflow, which is expected for a hash. The result may be any
       // int, including negative.
       return num8;

@@ -40,10 +40,10 @@ namespace CommandHandlers
                       Microsoft.FSharp.Collections.FSharpList<string> hex = ZenroTra.Formatting.formatByteArray(v);
                       string str1 = string.Join(Environment.NewLine, (System.Collections.Generic.IEnumerable<string>)hex);
                       FSharpFunc<byte[], string>.InvokeFast<string, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<byte[], FSharpFunc<string, FSharpFunc<string, Unit>>>, Unit, string, Unit, Tuple<byte[], string, string>>("%A%s%A"), null), v, Environment.NewLine, str1);
-                      // Before the exception is rethrown, every pending entry in alj (direct
+                      // Before the exception is rethrown, every pending entry in functionCallHandlers (direct
                       // function calls) gets an error reply built from e. The other pending maps
                       // are not touched here.
-                      Microsoft.FSharp.Collections.SeqModule.Iterate((FSharpFunc<Tuple<string, FSharpAsyncReplyChannel<ZenroTra.Result<object>>>, Unit>) new AsyncClosures.ReplyErrorHandler(e), Microsoft.FSharp.Collections.MapModule.ToSeq<string, FSharpAsyncReplyChannel<ZenroTra.Result<object>>>(state.alj));
+                      Microsoft.FSharp.Collections.SeqModule.Iterate((FSharpFunc<Tuple<string, FSharpAsyncReplyChannel<ZenroTra.Result<object>>>, Unit>) new AsyncClosures.ReplyErrorHandler(e), Microsoft.FSharp.Collections.MapModule.ToSeq<string, FSharpAsyncReplyChannel<ZenroTra.Result<object>>>(state.functionCallHandlers));
                       // Rethrowing leaves this invocation without recursing into
                       // RunCommunicationLoop, so a packet that cannot be parsed ends the loop.
                       throw e;
@@ -80,7 +80,7 @@ namespace CommandHandlers
                             string str = fsharpOption1.Value;
                             int num2 = getResponse.item1;
                             FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("G%d response for request #%s with value %A"), null), num2, str, num1);
-                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.alf.TryFind(str);
+                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.getResponseHandlers.TryFind(str);
                             // If no pending get request has this id, the response is dropped and
                             // the state is kept unchanged. Typical causes are a late answer or one
                             // already answered. The same rule applies in every response branch
@@ -93,7 +93,7 @@ namespace CommandHandlers
                             // Removing the id after replying keeps the rule that each reply
                             // channel is answered at most once. A duplicate response then takes
                             // the not-found path above.
-                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf.Remove(str), state.alg, state.alh, state.ali, state.alj, state.alk, state.all));
+                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers.Remove(str), state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                           }
                         }
                       }
@@ -110,7 +110,7 @@ namespace CommandHandlers
                       {
                         commands4 = commands3.TailOrNull;
                         // Tag 2 is GetErrorResponse. Its float is wrapped in GetSetError and sent
-                        // as an error Result on the same alf channel that a successful get would
+                        // as an error Result on the same getResponseHandlers channel that a successful get would
                         // use.
                         if (commands4.HeadOrDefault.Tag == 2)
                         {
@@ -121,13 +121,13 @@ namespace CommandHandlers
                             int num1 = getErrorResponse.item1;
                             float num2 = getErrorResponse.item2;
                             FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("GE%d response for request #%s with value %A"), null), num1, str, num2);
-                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.alf.TryFind(str);
+                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.getResponseHandlers.TryFind(str);
                             if (option == null)
                               return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                             FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> fsharpOption2 = option;
                             FSharpAsyncReplyChannel<ZenroTra.Result<float>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                             fsharpAsyncReplyChannel.Reply(ZenroTra.Result<float>.NewError(new ZenroTra.GetSetError(num2)));
-                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf.Remove(str), state.alg, state.alh, state.ali, state.alj, state.alk, state.all));
+                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers.Remove(str), state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                           }
                         }
                       }
@@ -170,16 +170,16 @@ namespace CommandHandlers
                               // node 5 with uid "x".
                               Tuple<int, int, string> key = new Tuple<int, int, string>(num4, num2, str);
                               FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("Routed G%d response for request #%s with value %A"), null), num3, str, num1);
-                              // Routed gets are kept in alg, separate from direct gets in alf. A
+                              // Routed gets are kept in getClientResponseHandlers, separate from direct gets in getResponseHandlers. A
                               // routed answer therefore never completes a direct request with the
                               // same id, and the reverse holds too.
-                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.alg.TryFind(key);
+                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.getClientResponseHandlers.TryFind(key);
                               if (option == null)
                                 return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                               FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> fsharpOption2 = option;
                               FSharpAsyncReplyChannel<ZenroTra.Result<float>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                               fsharpAsyncReplyChannel.Reply(ZenroTra.Result<float>.NewSuccess(num1));
-                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg.Remove(key), state.alh, state.ali, state.alj, state.alk, state.all));
+                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers.Remove(key), state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                             }
                           }
                         }
@@ -216,13 +216,13 @@ namespace CommandHandlers
                               int num4 = fsharpOption6.Value.Item2;
                               Tuple<int, int, string> key = new Tuple<int, int, string>(num4, num1, str);
                               FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("Routed GE%d response for request #%s with value %A"), null), num2, str, num3);
-                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.alg.TryFind(key);
+                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> option = state.getClientResponseHandlers.TryFind(key);
                               if (option == null)
                                 return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                               FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<float>>> fsharpOption2 = option;
                               FSharpAsyncReplyChannel<ZenroTra.Result<float>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                               fsharpAsyncReplyChannel.Reply(ZenroTra.Result<float>.NewError(new ZenroTra.GetSetError(num3)));
-                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg.Remove(key), state.alh, state.ali, state.alj, state.alk, state.all));
+                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers.Remove(key), state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                             }
                           }
                         }
@@ -249,13 +249,13 @@ namespace CommandHandlers
                             string str = fsharpOption8.Value;
                             int num = setResponse.item;
                             FSharpFunc<int, string>.InvokeFast<Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, Unit>>, Unit, string, Unit, Tuple<int, string>>("S%d response for request #%s succeeded"), null), num, str);
-                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.alh.TryFind(str);
+                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.setResponseHandlers.TryFind(str);
                             if (option == null)
                               return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                             FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> fsharpOption2 = option;
                             FSharpAsyncReplyChannel<ZenroTra.Result<Unit>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                             fsharpAsyncReplyChannel.Reply(ZenroTra.Result<Unit>.NewSuccess((Unit) null));
-                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh.Remove(str), state.ali, state.alj, state.alk, state.all));
+                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers.Remove(str), state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                           }
                         }
                       }
@@ -271,7 +271,7 @@ namespace CommandHandlers
                       if (fsharpOption9 != null && commands13.TailOrNull.TailOrNull != null)
                       {
                         commands14 = commands13.TailOrNull;
-                        // Tag 5 is SetErrorResponse. The error path uses the same alh entry as
+                        // Tag 5 is SetErrorResponse. The error path uses the same setResponseHandlers entry as
                         // success, so exactly one of the two branches consumes it.
                         if (commands14.HeadOrDefault.Tag == 5)
                         {
@@ -282,13 +282,13 @@ namespace CommandHandlers
                             int num1 = setErrorResponse.item1;
                             float num2 = setErrorResponse.item2;
                             FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("SE%d response for request #%s with value %A"), null), num1, str, num2);
-                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.alh.TryFind(str);
+                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.setResponseHandlers.TryFind(str);
                             if (option == null)
                               return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                             FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> fsharpOption2 = option;
                             FSharpAsyncReplyChannel<ZenroTra.Result<Unit>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                             fsharpAsyncReplyChannel.Reply(ZenroTra.Result<Unit>.NewError(new ZenroTra.GetSetError(num2)));
-                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh.Remove(str), state.ali, state.alj, state.alk, state.all));
+                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers.Remove(str), state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                           }
                         }
                       }
@@ -321,15 +321,15 @@ namespace CommandHandlers
                               int num3 = fsharpOption10.Value.Item2;
                               Tuple<int, int, string> key = new Tuple<int, int, string>(num3, num1, str);
                               FSharpFunc<int, string>.InvokeFast<Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, Unit>>, Unit, string, Unit, Tuple<int, string>>("Routed S%d response for request #%s succeeded"), null), num2, str);
-                              // Routed sets live in ali and use the same (Item2, Item1, id) key
+                              // Routed sets live in setClientResponseHandlers and use the same (Item2, Item1, id) key
                               // order as routed gets.
-                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.ali.TryFind(key);
+                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.setClientResponseHandlers.TryFind(key);
                               if (option == null)
                                 return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                               FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> fsharpOption2 = option;
                               FSharpAsyncReplyChannel<ZenroTra.Result<Unit>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                               fsharpAsyncReplyChannel.Reply(ZenroTra.Result<Unit>.NewSuccess((Unit) null));
-                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali.Remove(key), state.alj, state.alk, state.all));
+                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers.Remove(key), state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                             }
                           }
                         }
@@ -364,13 +364,13 @@ namespace CommandHandlers
                               int num4 = fsharpOption12.Value.Item2;
                               Tuple<int, int, string> key = new Tuple<int, int, string>(num4, num1, str);
                               FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("Routed SE%d response for request #%s with value %A"), null), num2, str, num3);
-                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.ali.TryFind(key);
+                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> option = state.setClientResponseHandlers.TryFind(key);
                               if (option == null)
                                 return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                               FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<Unit>>> fsharpOption2 = option;
                               FSharpAsyncReplyChannel<ZenroTra.Result<Unit>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                               fsharpAsyncReplyChannel.Reply(ZenroTra.Result<Unit>.NewError(new ZenroTra.GetSetError(num3)));
-                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali.Remove(key), state.alj, state.alk, state.all));
+                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers.Remove(key), state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                             }
                           }
                         }
@@ -398,13 +398,13 @@ namespace CommandHandlers
                             string str = fsharpOption14.Value;
                             int num = functionCallResponse.item1;
                             FSharpFunc<int, string>.InvokeFast<object, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<object, Unit>>>, Unit, string, Unit, Tuple<int, string, object>>("F%d reponse for request #%s with result %A"), null), num, str, (object) item2);
-                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.alj.TryFind(str);
+                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.functionCallHandlers.TryFind(str);
                             if (option == null)
                               return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                             FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> fsharpOption2 = option;
                             FSharpAsyncReplyChannel<ZenroTra.Result<object>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                             fsharpAsyncReplyChannel.Reply(ZenroTra.Result<object>.NewSuccess((object) item2));
-                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj.Remove(str), state.alk, state.all));
+                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers.Remove(str), state.clientFunctionCallHandlers, state.batchHandlers));
                           }
                         }
                       }
@@ -421,7 +421,7 @@ namespace CommandHandlers
                       {
                         commands24 = commands23.TailOrNull;
                         // Tag 8 is FunctionErrorResponse. Like the get and set errors, its float
-                        // becomes a GetSetError on the same alj channel.
+                        // becomes a GetSetError on the same functionCallHandlers channel.
                         if (commands24.HeadOrDefault.Tag == 8)
                         {
                           functionErrorResponse = (ZenroTra.Message.SNCommand.FunctionErrorResponse) commands24.HeadOrDefault;
@@ -431,13 +431,13 @@ namespace CommandHandlers
                             int num1 = functionErrorResponse.item1;
                             float num2 = functionErrorResponse.item2;
                             FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("FE%d reponse for request #%s with value %A"), null), num1, str, num2);
-                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.alj.TryFind(str);
+                            FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.functionCallHandlers.TryFind(str);
                             if (option == null)
                               return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                             FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> fsharpOption2 = option;
                             FSharpAsyncReplyChannel<ZenroTra.Result<object>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                             fsharpAsyncReplyChannel.Reply(ZenroTra.Result<object>.NewError(new ZenroTra.GetSetError(num2)));
-                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj.Remove(str), state.alk, state.all));
+                            return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers.Remove(str), state.clientFunctionCallHandlers, state.batchHandlers));
                           }
                         }
                       }
@@ -471,14 +471,14 @@ namespace CommandHandlers
                               int num3 = fsharpOption16.Value.Item2;
                               Tuple<int, int, string> key = new Tuple<int, int, string>(num3, num1, str);
                               FSharpFunc<int, string>.InvokeFast<object, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<object, Unit>>>, Unit, string, Unit, Tuple<int, string, object>>("F%d reponse for request #%s with result %A"), null), num2, str, (object) item2);
-                              // Routed calls are kept in alk, keyed like the other routed maps.
-                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.alk.TryFind(key);
+                              // Routed calls are kept in clientFunctionCallHandlers, keyed like the other routed maps.
+                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.clientFunctionCallHandlers.TryFind(key);
                               if (option == null)
                                 return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                               FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> fsharpOption2 = option;
                               FSharpAsyncReplyChannel<ZenroTra.Result<object>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                               fsharpAsyncReplyChannel.Reply(ZenroTra.Result<object>.NewSuccess((object) item2));
-                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj, state.alk.Remove(key), state.all));
+                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers.Remove(key), state.batchHandlers));
                             }
                           }
                         }
@@ -513,13 +513,13 @@ namespace CommandHandlers
                               int num4 = fsharpOption18.Value.Item2;
                               Tuple<int, int, string> key = new Tuple<int, int, string>(num4, num1, str);
                               FSharpFunc<int, string>.InvokeFast<float, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, FSharpFunc<float, Unit>>>, Unit, string, Unit, Tuple<int, string, float>>("FE%d reponse for request #%s with value %A"), null), num2, str, num3);
-                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.alk.TryFind(key);
+                              FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> option = state.clientFunctionCallHandlers.TryFind(key);
                               if (option == null)
                                 return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                               FSharpOption<FSharpAsyncReplyChannel<ZenroTra.Result<object>>> fsharpOption2 = option;
                               FSharpAsyncReplyChannel<ZenroTra.Result<object>> fsharpAsyncReplyChannel = fsharpOption2.Value;
                               fsharpAsyncReplyChannel.Reply(ZenroTra.Result<object>.NewError(new ZenroTra.GetSetError(num3)));
-                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj, state.alk.Remove(key), state.all));
+                              return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers.Remove(key), state.batchHandlers));
                             }
                           }
                         }
@@ -551,13 +551,13 @@ namespace CommandHandlers
                       // including none. This is reached only when none of the exact two-element
                       // shapes above returned. A packet of [id; GetResponse] is therefore always
                       // treated as a single get response, even if the id belongs to a batch in
-                      // all.
+                      // batchHandlers.
                       FSharpOption<string> fsharpOption20 = AsyncClosures.TryGetResponseString(commands1.HeadOrDefault);
                       if (fsharpOption20 != null)
                       {
                         string str = fsharpOption20.Value;
                         commands31 = commands1.TailOrNull;
-                        FSharpOption<FSharpAsyncReplyChannel<ZenroTra.TelmeRixReponse[]>> option1 = state.all.TryFind(str);
+                        FSharpOption<FSharpAsyncReplyChannel<ZenroTra.TelmeRixReponse[]>> option1 = state.batchHandlers.TryFind(str);
                         if (option1 == null)
                           return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                         FSharpOption<FSharpAsyncReplyChannel<ZenroTra.TelmeRixReponse[]>> fsharpOption21 = option1;
@@ -568,7 +568,7 @@ namespace CommandHandlers
                         ZenroTra.TelmeRixReponse[] array = Microsoft.FSharp.Collections.ListModule.ToArray<ZenroTra.TelmeRixReponse>(Microsoft.FSharp.Collections.ListModule.Choose<ZenroTra.Message.SNCommand, ZenroTra.TelmeRixReponse>((FSharpFunc<ZenroTra.Message.SNCommand, FSharpOption<ZenroTra.TelmeRixReponse>>) new AsyncClosures.BatchResponseConverter(this0), commands31));
                         fsharpAsyncReplyChannel.Reply(array);
                         // The batch entry is removed after the reply, so a batch is answered once.
-                        return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj, state.alk, state.all.Remove(str)));
+                        return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers.Remove(str)));
                       }
                     }
                     FSharpOption<Tuple<int, int>> fsharpOption22;
@@ -580,7 +580,7 @@ namespace CommandHandlers
                       commands31 = commands1;
                       fsharpOption22 = AsyncClosures.TryGetRouteInfo(this.@this, commands31.HeadOrDefault);
                       // Routed batch responses need at least [route; id]. The route values are
-                      // read but not used in the lookup; the entry in all is found by id alone.
+                      // read but not used in the lookup; the entry in batchHandlers is found by id alone.
                       // Direct and routed batches share the same map.
                       if (fsharpOption22 != null && commands31.TailOrNull.TailOrNull != null)
                       {
@@ -592,7 +592,7 @@ namespace CommandHandlers
                           string str = fsharpOption23.Value;
                           int num2 = fsharpOption22.Value.Item2;
                           commands33 = commands32.TailOrNull;
-                          FSharpOption<FSharpAsyncReplyChannel<ZenroTra.TelmeRixReponse[]>> option1 = state.all.TryFind(str);
+                          FSharpOption<FSharpAsyncReplyChannel<ZenroTra.TelmeRixReponse[]>> option1 = state.batchHandlers.TryFind(str);
                           if (option1 == null)
                             return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                           FSharpOption<FSharpAsyncReplyChannel<ZenroTra.TelmeRixReponse[]>> fsharpOption21 = option1;
@@ -602,7 +602,7 @@ namespace CommandHandlers
                           // batch branch.
                           ZenroTra.TelmeRixReponse[] array = Microsoft.FSharp.Collections.ListModule.ToArray<ZenroTra.TelmeRixReponse>(Microsoft.FSharp.Collections.ListModule.Choose<ZenroTra.Message.SNCommand, ZenroTra.TelmeRixReponse>((FSharpFunc<ZenroTra.Message.SNCommand, FSharpOption<ZenroTra.TelmeRixReponse>>) new AsyncClosures.ClientBatchResponseConverter(this0), commands33));
                           fsharpAsyncReplyChannel.Reply(array);
-                          return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj, state.alk, state.all.Remove(str)));
+                          return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers.Remove(str)));
                         }
                       }
                     }
@@ -637,7 +637,7 @@ namespace CommandHandlers
                     FSharpFunc<int, string>.InvokeFast<Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, Unit>>, Unit, string, Unit, Tuple<int, string>>("Sent G%i with request #%s"), null), i, uid);
                     // The uid is stored only after a successful send. It has to be unique among
                     // pending gets, because Map.Add replaces an existing entry with the same key.
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf.Add(uid, iReplyChannel), state.alg, state.alh, state.ali, state.alj, state.alk, state.all));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers.Add(uid, iReplyChannel), state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
                   ZenroTra.Commands.DoClientGetRequest doClientGetRequest = _arg9 as ZenroTra.Commands.DoClientGetRequest;
                   if (doClientGetRequest != null)
@@ -656,7 +656,7 @@ namespace CommandHandlers
                     FSharpFunc<int, int>.InvokeFast<int, string, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, Unit>>>>, Unit, string, Unit, Tuple<int, int, int, string>>("Sent routed G%i (%d -> %d) with request #%s"), null), i1, i2, i3, uid);
                     // The key is stored as (srcId, destId, uid), in that order. The routed
                     // response branches rebuild this same order from the route info.
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg.Add(new Tuple<int, int, string>(i2, i3, uid), iReplyChannel), state.alh, state.ali, state.alj, state.alk, state.all));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers.Add(new Tuple<int, int, string>(i2, i3, uid), iReplyChannel), state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
                   ZenroTra.Commands.DoSetRequest doSetRequest = _arg9 as ZenroTra.Commands.DoSetRequest;
                   if (doSetRequest != null)
@@ -670,7 +670,7 @@ namespace CommandHandlers
                     FSharpOption<string> fsharpOption = uidOp;
                     string uid = fsharpOption.Value;
                     FSharpFunc<int, float>.InvokeFast<string, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<float, FSharpFunc<string, Unit>>>, Unit, string, Unit, Tuple<int, float, string>>("Sent S%i=%f with request #%s"), null), i1, single, uid);
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh.Add(uid, iReplyChannel), state.ali, state.alj, state.alk, state.all));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers.Add(uid, iReplyChannel), state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
                   ZenroTra.Commands.DoClientSetRequest doClientSetRequest = _arg9 as ZenroTra.Commands.DoClientSetRequest;
                   if (doClientSetRequest != null)
@@ -686,9 +686,9 @@ namespace CommandHandlers
                     FSharpOption<string> fsharpOption = uidOp;
                     string uid = fsharpOption.Value;
                     FSharpFunc<int, float>.InvokeFast<int, int, string, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<float, FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, Unit>>>>>, Unit, string, Unit, Tuple<int, float, int, int, string>>("Sent routed S%i=%f (%d -> %d) with request #%s"), null), i1, single, i2, i3, uid);
-                    // Routed set requests are stored in ali under the same (srcId, destId, uid)
+                    // Routed set requests are stored in setClientResponseHandlers under the same (srcId, destId, uid)
                     // key order.
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali.Add(new Tuple<int, int, string>(i2, i3, uid), iReplyChannel), state.alj, state.alk, state.all));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers.Add(new Tuple<int, int, string>(i2, i3, uid), iReplyChannel), state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
                   ZenroTra.Commands.DoFunctionCall doFunctionCall = _arg9 as ZenroTra.Commands.DoFunctionCall;
                   if (doFunctionCall != null)
@@ -709,7 +709,7 @@ namespace CommandHandlers
                     FSharpOption<string> fsharpOption = uidOp;
                     string uid = fsharpOption.Value;
                     FSharpFunc<int, string>.InvokeFast<Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, Unit>>, Unit, string, Unit, Tuple<int, string>>("Sendt F%i with request #%s"), null), i, uid);
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj.Add(uid, iReplyChannel), state.alk, state.all));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers.Add(uid, iReplyChannel), state.clientFunctionCallHandlers, state.batchHandlers));
                   }
                   ZenroTra.Commands.DoClientFunctionCall doClientFunctionCall = _arg9 as ZenroTra.Commands.DoClientFunctionCall;
                   if (doClientFunctionCall != null)
@@ -721,7 +721,7 @@ namespace CommandHandlers
                     int i3 = doClientFunctionCall._destId;
                     FSharpOption<string> uidOp = AsyncClosures.TryCreatePacket(this.@this, messageId, inbox, Microsoft.FSharp.Collections.FSharpList<ZenroTra.Message.SNCommand>.Cons(ZenroTra.Message.SNCommand.NewFunctionCallRequest(i2, fsharpList), Microsoft.FSharp.Collections.FSharpList<ZenroTra.Message.SNCommand>.Empty), i1, i3);
                     // This error reply follows the same rule as the direct DoFunctionCall branch.
-                    // No alk entry is added, so a later response cannot match it.
+                    // No clientFunctionCallHandlers entry is added, so a later response cannot match it.
                     if (uidOp == null)
                     {
                       Exception exception = new Exception("Could not create function call packet (DoClientFunctionCall)");
@@ -731,7 +731,7 @@ namespace CommandHandlers
                     FSharpOption<string> fsharpOption = uidOp;
                     string uid = fsharpOption.Value;
                     FSharpFunc<int, int>.InvokeFast<int, string, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, Unit>>>>, Unit, string, Unit, Tuple<int, int, int, string>>("Sendt routed F%i (%d -> %d) with request #%s"), null), i2, i1, i3, uid);
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj, state.alk.Add(new Tuple<int, int, string>(i1, i3, uid), iReplyChannel), state.all));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers.Add(new Tuple<int, int, string>(i1, i3, uid), iReplyChannel), state.batchHandlers));
                   }
                   ZenroTra.Commands.DoNotification doNotification = _arg9 as ZenroTra.Commands.DoNotification;
                   if (doNotification != null)
@@ -764,9 +764,9 @@ namespace CommandHandlers
                     FSharpOption<string> fsharpOption = uidOp;
                     string uid = fsharpOption.Value;
                     this0.logger.Debug(new PrintfFormat<FSharpFunc<string, Unit>, Unit, string, Unit, string>("Sent batch request #%s"), null).Invoke(uid);
-                    // The batch is stored in all by uid. A response is found only by that id,
+                    // The batch is stored in batchHandlers by uid. A response is found only by that id,
                     // through the batch-response branches above.
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj, state.alk, state.all.Add(uid, iReplyChannel)));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers.Add(uid, iReplyChannel)));
                   }
                   ZenroTra.Commands.DoBatchClient doBatchClient = _arg9 as ZenroTra.Commands.DoBatchClient;
                   if (doBatchClient != null)
@@ -782,14 +782,14 @@ namespace CommandHandlers
                       destination[index] = this0.requestToCommand(src[index]);
                     Microsoft.FSharp.Collections.FSharpList<ZenroTra.Message.SNCommand> fsharpList = Microsoft.FSharp.Collections.ArrayModule.ToList<ZenroTra.Message.SNCommand>(destination);
                     // A client batch is built like a direct batch but sent with the source and
-                    // destination ids. It is still stored in all under the uid only.
+                    // destination ids. It is still stored in batchHandlers under the uid only.
                     FSharpOption<string> uidOp = AsyncClosures.TryCreatePacket(this.@this, messageId, inbox, fsharpList, i1, i2);
                     if (uidOp == null)
                       return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                     FSharpOption<string> fsharpOption = uidOp;
                     string uid = fsharpOption.Value;
                     this0.logger.Debug(new PrintfFormat<FSharpFunc<string, Unit>, Unit, string, Unit, string>("Sent client batch request #%s"), null).Invoke(uid);
-                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.alf, state.alg, state.alh, state.ali, state.alj, state.alk, state.all.Add(uid, iReplyChannel)));
+                    return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers.Add(uid, iReplyChannel)));
                   }
                   // Stop is the last case handled. Any command type not tested above fails this
                   // cast with InvalidCastException.
@@ -797,15 +797,15 @@ namespace CommandHandlers
                   Exception error = stop.item;
                   this0.logger.Info(new PrintfFormat<Unit, Unit, string, Unit, Unit>("Stopping communication ..."), null);
                   // Pending direct and routed gets, sets and function calls are failed with the
-                  // stop error. The batch map (all) is not iterated here: its reply can carry no
+                  // stop error. The batch map (batchHandlers) is not iterated here: its reply can carry no
                   // error, and its callers fail with MailboxProcessorFinishedException once the
                   // loop has ended.
-                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, float>(error), state.alf);
-                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, Unit>(error), state.alh);
-                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, object>(error), state.alj);
-                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, float>(error), state.alg);
-                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, Unit>(error), state.ali);
-                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, object>(error), state.alk);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, float>(error), state.getResponseHandlers);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, Unit>(error), state.setResponseHandlers);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<string, object>(error), state.functionCallHandlers);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, float>(error), state.getClientResponseHandlers);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, Unit>(error), state.setClientResponseHandlers);
+                  Microsoft.FSharp.Collections.MapModule.Iterate(AsyncClosures.CreateFailingReplyHandler<Tuple<int, int, string>, object>(error), state.clientFunctionCallHandlers);
                   // Both notification caches are completed with the same error, so their
                   // subscribers see the stop reason.
                   this0.notifierCache.Post(ZenroTra.NotificationCache.NotificationCacheCommands<byte[]>.NewComplete(FSharpOption<Exception>.Some(error)));

@@ -109,15 +109,6 @@ namespace ZenroTra
       }
     }
 
-    // The reply tables as the closures read them (AsyncClosures.2 and .7).
-    internal FSharpMap<string, FSharpAsyncReplyChannel<Result<float>>> alf => StringResponseChannels;
-    internal FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<float>>> alg => TupleResponseChannels;
-    internal FSharpMap<string, FSharpAsyncReplyChannel<Result<Unit>>> alh => StringSetResponseChannels;
-    internal FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<Unit>>> ali => TupleSetResponseChannels;
-    internal FSharpMap<string, FSharpAsyncReplyChannel<Result<object>>> alj => StringFunctionCallChannels;
-    internal FSharpMap<Tuple<int, int, string>, FSharpAsyncReplyChannel<Result<object>>> alk => TupleFunctionCallChannels;
-    internal FSharpMap<string, FSharpAsyncReplyChannel<TelmeRixReponse[]>> all => BatchResponseChannels;
-
     /// <summary>
     /// Arguments are stored without any check, so a null map stays null. Parameter order matches
     /// the CompilationMapping indices.
