@@ -12,7 +12,7 @@ namespace ZenroTra
             /// <summary>
             /// Connect failed: the client is closed and the error goes on to the caller.
             /// </summary>
-            internal static FSharpOption<FSharpAsync<Unit>> apu(TcpClient tcpClient, Exception error)
+            internal static FSharpOption<FSharpAsync<Unit>> closeOnConnectError(TcpClient tcpClient, Exception error)
             {
                 tcpClient.Close();
                 return null;

@@ -478,9 +478,9 @@ namespace ZenroTra
                 /// </summary>
                 public override FSharpOption<FSharpAsync<Unit>> Invoke(Exception edi)
                 {
-                    // The result of TCP.apu decides whether the connect error is handled or
+                    // The result of TCP.closeOnConnectError decides whether the connect error is handled or
                     // rethrown.
-                    return TCP.apu(tcpClient, edi);
+                    return TCP.closeOnConnectError(tcpClient, edi);
                 }
             }
 
