@@ -121,7 +121,7 @@ namespace ZenroTra.Authenticated
     }
 }
 
-namespace CommandHandlers.q
+namespace CommandHandlers
 {
     using Microsoft.FSharp.Collections;
     using ZenroTra.Authenticated;

@@ -84,10 +84,10 @@ namespace ZenroTra.Authenticated
             new CertificateValidationFailedException(string.Join(Environment.NewLine, errors));
 
         public static FSharpFunc<string, Task<FSharpResult<Unit, FSharpList<string>>>> noValidator =>
-            CommandHandlers.q.Authenticated.CertificateValidator;
+            CommandHandlers.Authenticated.CertificateValidator;
 
         internal static FSharpFunc<string, FSharpResult<Unit, FSharpList<string>>> DefaultValidator =>
-            CommandHandlers.q.Authenticated.ValidationPipeline;
+            CommandHandlers.Authenticated.ValidationPipeline;
 
         internal sealed class StringMapper : FSharpFunc<string, string>
         {

@@ -14,7 +14,7 @@ namespace ZenroTra.Authenticated
     [AutoOpen]
     internal static partial class Shared
     {
-        internal static State initialState => CommandHandlers.q.Authenticated.InitialState;
+        internal static State initialState => CommandHandlers.Authenticated.InitialState;
         internal static State
             handleUnverifiedDataMessageReceived<TKey>(FSharpFunc<SessionKey, TKey> keySelector,
                 ILogger logger,
