@@ -195,11 +195,9 @@ namespace ZenroTra
 
         Task ITelmeRixCommunicationCS.FunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
         {
-            // ContinueWith without options runs whatever the outcome of the call, and Unwrap makes
-            // this Task carry the inner one's exception or cancellation. It only turns the
-            // Task<Unit> into a plain Task.
-            return FSharpAsync.StartAsTask(((ITelmeRixCommunicationFS)this).FunctionCallAsync<Unit>(functionId, SeqModule.ToList(parameters), timeout), null, cancellationToken)
-                .ContinueWith(new Func<Task<Unit>, Task>(t => t)).Unwrap();
+            // The Task<Unit> is returned as the plain Task, so it carries the call's exception or
+            // cancellation.
+            return FSharpAsync.StartAsTask(((ITelmeRixCommunicationFS)this).FunctionCallAsync<Unit>(functionId, SeqModule.ToList(parameters), timeout), null, cancellationToken);
         }
 
         Task<TReturn> ITelmeRixCommunicationCS.FunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, FSharpOption<int> timeout, FSharpOption<CancellationToken> cancellationToken)
@@ -254,11 +252,9 @@ namespace ZenroTra
 
         public Task ClientFunctionCallTaskAsync(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
         {
-            // Same conversion as FunctionCallTaskAsync: the continuation runs on success, fault or
-            // cancellation alike, and the inner exception or cancellation is carried over to the
-            // returned Task.
-            return FSharpAsync.StartAsTask(((ITelmeRixClientCommunicationFS)this).ClientFunctionCallAsync<Unit>(functionId, SeqModule.ToList(parameters), srcId, dstId, timeout), null, cancellationToken)
-                .ContinueWith(new Func<Task<Unit>, Task>(t => t)).Unwrap();
+            // As in FunctionCallTaskAsync, the Task<Unit> is returned as the plain Task, with the
+            // call's exception or cancellation.
+            return FSharpAsync.StartAsTask(((ITelmeRixClientCommunicationFS)this).ClientFunctionCallAsync<Unit>(functionId, SeqModule.ToList(parameters), srcId, dstId, timeout), null, cancellationToken);
         }
 
         public Task<TReturn> ClientFunctionCallTaskAsync<TReturn>(int functionId, IEnumerable<object> parameters, int srcId, int dstId, FSharpOption<int> timeout = null, FSharpOption<CancellationToken> cancellationToken = null)
