@@ -18,16 +18,16 @@ namespace CommandHandlers
         internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> GetCommandParser;
         internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> EmptyCommandParser;
         internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> GetAssignmentParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> GetEndCommandParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> GetEndAssignmentParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SpeedCommandParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SpeedSetParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SpeedEndCommandParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SpeedEndAssignmentParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> NameCommandParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> NameAssignmentParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> FileEndCommandParser;
-        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> FileEndAssignmentParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> GetErrorCommandParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> GetErrorAssignmentParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SetCommandParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SetResponseParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SetErrorCommandParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> SetErrorAssignmentParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> NotificationCommandParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> NotificationAssignmentParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> FunctionErrorCommandParser;
+        internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> FunctionErrorAssignmentParser;
         internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> DelayedCommandParser;
         internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> DelayedSequenceParser;
         internal static readonly FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>> DelayedMessageParser;
@@ -86,45 +86,45 @@ namespace CommandHandlers
             GetCommandParser = new InternalParsers.GetCommandParserType(prefixedNumber, buildCommand);
             GetAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("G", new InternalParsers.GetAssignmentFactory());
             EmptyCommandParser = new InternalParsers.EmptyCommandParserType();
-            GetEndAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("GE", new InternalParsers.GetEndAssignmentFactory());
+            GetErrorAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("GE", new InternalParsers.GetErrorAssignmentFactory());
             // The "GE" assignment is built before its command parser; the "SE" and "FE" groups
             // below follow the same pairing.
-            GetEndCommandParser = new InternalParsers.GetEndCommandFactory();
+            GetErrorCommandParser = new InternalParsers.GetErrorCommandFactory();
 
-            // prefixedNumber is reused for the speed group. This form ends in ',' instead of ';'
+            // prefixedNumber is reused for the set group. This form ends in ',' instead of ';'
             // because a float value follows the number.
             prefixedNumber =
                 Parsing.op_DotGreaterGreater<Tuple<byte[], int>, int, char>(
                     Parsing.op_GreaterGreaterDot<Tuple<byte[], int>, char, int>(Parsing.matchChar('S'), InternalParsers.parseNumber),
                     Parsing.matchChar(','));
-            // The trailing ';' is matched after the value, so a complete speed command reads as
+            // The trailing ';' is matched after the value, so a complete set command reads as
             // 'S', a number, ',', a value, then ';'.
-            FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Tuple<int, float>>> speedValue =
+            FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Tuple<int, float>>> setValue =
                 Parsing.op_DotGreaterGreater<Tuple<byte[], int>, Tuple<int, float>, char>(
-                    new InternalParsers.SpeedValueParser(prefixedNumber),
+                    new InternalParsers.SetValueParser(prefixedNumber),
                     InternalParsers.semicolon);
-            FSharpFunc<Tuple<int, float>, Message.SNCommand> buildSpeedCommand = new InternalParsers.SpeedCommandBuilder();
-            SpeedCommandParser = new InternalParsers.SpeedCommandParserType(speedValue, buildSpeedCommand);
+            FSharpFunc<Tuple<int, float>, Message.SNCommand> buildSetCommand = new InternalParsers.SetCommandBuilder();
+            SetCommandParser = new InternalParsers.SetCommandParserType(setValue, buildSetCommand);
 
-            // prefixedNumber is rebuilt with ';' as the terminator for the speed-set command,
+            // prefixedNumber is rebuilt with ';' as the terminator for the set response,
             // which carries a number only. The comma form above has already been captured by
-            // SpeedValueParser, so replacing the local does not change it.
+            // SetValueParser, so replacing the local does not change it.
             prefixedNumber =
                 Parsing.op_DotGreaterGreater<Tuple<byte[], int>, int, char>(
                     Parsing.op_GreaterGreaterDot<Tuple<byte[], int>, char, int>(Parsing.matchChar('S'), InternalParsers.parseNumber),
                     InternalParsers.semicolon);
-            // buildCommand is reassigned to the speed-set builder; GetCommandParser already
+            // buildCommand is reassigned to the set-response builder; GetCommandParser already
             // captured the earlier Get factory, so it is unaffected.
-            buildCommand = new InternalParsers.SpeedSetBuilder();
-            SpeedSetParser = new InternalParsers.SpeedSetParserType(prefixedNumber, buildCommand);
-            SpeedEndAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("SE", new InternalParsers.SpeedEndAssignmentFactory());
-            SpeedEndCommandParser = new InternalParsers.SpeedEndCommandFactory();
+            buildCommand = new InternalParsers.SetResponseBuilder();
+            SetResponseParser = new InternalParsers.SetResponseParserType(prefixedNumber, buildCommand);
+            SetErrorAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("SE", new InternalParsers.SetErrorAssignmentFactory());
+            SetErrorCommandParser = new InternalParsers.SetErrorCommandFactory();
 
-            NameAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("N", new InternalParsers.NameAssignmentFactory());
-            NameCommandParser = new InternalParsers.NameCommandFactory();
+            NotificationAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("N", new InternalParsers.NotificationAssignmentFactory());
+            NotificationCommandParser = new InternalParsers.NotificationCommandFactory();
 
-            FileEndAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("FE", new InternalParsers.FileEndAssignmentFactory());
-            FileEndCommandParser = new InternalParsers.FileEndCommandFactory();
+            FunctionErrorAssignmentParser = InternalParsers.parseAssignment<Message.SNCommand>("FE", new InternalParsers.FunctionErrorAssignmentFactory());
+            FunctionErrorCommandParser = new InternalParsers.FunctionErrorCommandFactory();
 
             // These four are delayed because the command, sequence, message and list parsers refer
             // to one another recursively; building them directly would touch fields that are still

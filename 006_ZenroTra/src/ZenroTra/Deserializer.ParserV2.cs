@@ -45,20 +45,20 @@ namespace ZenroTra
 
                 internal static CommandParser parseGetRequest => ParserTable.GetCommandParser;
                 internal static CommandParser parseGetResponse => ParserTable.GetAssignmentParser;
-                internal static CommandParser parseGetError => ParserTable.GetEndAssignmentParser;
-                internal static CommandParser parseSetRequest => ParserTable.SpeedCommandParser;
-                internal static CommandParser parseSetResponse => ParserTable.SpeedSetParser;
-                internal static CommandParser parseSetError => ParserTable.SpeedEndAssignmentParser;
-                internal static CommandParser parseNotification => ParserTable.NameAssignmentParser;
+                internal static CommandParser parseGetError => ParserTable.GetErrorAssignmentParser;
+                internal static CommandParser parseSetRequest => ParserTable.SetCommandParser;
+                internal static CommandParser parseSetResponse => ParserTable.SetResponseParser;
+                internal static CommandParser parseSetError => ParserTable.SetErrorAssignmentParser;
+                internal static CommandParser parseNotification => ParserTable.NotificationAssignmentParser;
                 internal static CommandParser parseFunctionCallRequest => ParserTable.DelayedCommandParser;
                 internal static CommandParser parseFunctionCallResponse => ParserTable.DelayedSequenceParser;
-                internal static CommandParser parseFunctionError => ParserTable.FileEndAssignmentParser;
+                internal static CommandParser parseFunctionError => ParserTable.FunctionErrorAssignmentParser;
 
                 internal static CommandParser ParseGetValue => ParserTable.GetAssignmentParser;
-                internal static CommandParser ParseSetValue => ParserTable.GetEndAssignmentParser;
-                internal static CommandParser ParseNotificationValue => ParserTable.SpeedEndAssignmentParser;
-                internal static CommandParser ParseFunctionValue => ParserTable.NameAssignmentParser;
-                internal static CommandParser ParseFunctionCallValue => ParserTable.FileEndAssignmentParser;
+                internal static CommandParser ParseSetValue => ParserTable.GetErrorAssignmentParser;
+                internal static CommandParser ParseNotificationValue => ParserTable.SetErrorAssignmentParser;
+                internal static CommandParser ParseFunctionValue => ParserTable.NotificationAssignmentParser;
+                internal static CommandParser ParseFunctionCallValue => ParserTable.FunctionErrorAssignmentParser;
 
                 /// <summary>One or more ASCII digits read as a decimal number.</summary>
                 [Serializable]

@@ -281,9 +281,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class GetEndAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
+				internal sealed class GetErrorAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
 				{
-					internal GetEndAssignmentFactory()
+					internal GetErrorAssignmentFactory()
 					{
 					}
 
@@ -297,9 +297,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class GetEndCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
+				internal sealed class GetErrorCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
 				{
-					internal GetEndCommandFactory()
+					internal GetErrorCommandFactory()
 					{
 					}
 
@@ -316,12 +316,12 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class SpeedValueParser : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Tuple<int, float>>>
+				internal sealed class SetValueParser : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Tuple<int, float>>>
 				{
 	                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	                public FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<int>> parserA;
     
-					internal SpeedValueParser(FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<int>> parserA)
+					internal SetValueParser(FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<int>> parserA)
 					{
 						this.parserA = parserA;
 					}
@@ -335,9 +335,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class SpeedCommandBuilder : FSharpFunc<Tuple<int, float>, Message.SNCommand>
+				internal sealed class SetCommandBuilder : FSharpFunc<Tuple<int, float>, Message.SNCommand>
 				{
-					internal SpeedCommandBuilder()
+					internal SetCommandBuilder()
 					{
 					}
 
@@ -349,14 +349,14 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class SpeedCommandParserType : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
+				internal sealed class SetCommandParserType : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
 				{
 					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Tuple<int, float>>> parser;
 					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public FSharpFunc<Tuple<int, float>, Message.SNCommand> Mapper;
     
-					internal SpeedCommandParserType(FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Tuple<int, float>>> parser, FSharpFunc<Tuple<int, float>, Message.SNCommand> mapper)
+					internal SetCommandParserType(FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Tuple<int, float>>> parser, FSharpFunc<Tuple<int, float>, Message.SNCommand> mapper)
 					{
 						this.parser = parser;
 						this.Mapper = mapper;
@@ -369,9 +369,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class SpeedSetBuilder : FSharpFunc<int, Message.SNCommand>
+				internal sealed class SetResponseBuilder : FSharpFunc<int, Message.SNCommand>
 				{
-					internal SpeedSetBuilder()
+					internal SetResponseBuilder()
 					{
 					}
 
@@ -382,14 +382,14 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class SpeedSetParserType : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
+				internal sealed class SetResponseParserType : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
 				{
 					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<int>> parser;
 					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public FSharpFunc<int, Message.SNCommand> Mapper;
 
-					internal SpeedSetParserType(FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<int>> parser, FSharpFunc<int, Message.SNCommand> mapper)
+					internal SetResponseParserType(FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<int>> parser, FSharpFunc<int, Message.SNCommand> mapper)
 					{
 						this.parser = parser;
 						this.Mapper = mapper;
@@ -402,9 +402,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class SpeedEndAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
+				internal sealed class SetErrorAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
 				{
-					internal SpeedEndAssignmentFactory()
+					internal SetErrorAssignmentFactory()
 					{
 					}
 
@@ -418,9 +418,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class SpeedEndCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
+				internal sealed class SetErrorCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
 				{
-					internal SpeedEndCommandFactory()
+					internal SetErrorCommandFactory()
 					{
 					}
 
@@ -437,9 +437,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class NameAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
+				internal sealed class NotificationAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
 				{
-					internal NameAssignmentFactory()
+					internal NotificationAssignmentFactory()
 					{
 					}
 
@@ -453,9 +453,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class NameCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
+				internal sealed class NotificationCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
 				{
-					internal NameCommandFactory()
+					internal NotificationCommandFactory()
 					{
 					}
 
@@ -472,9 +472,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class FileEndAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
+				internal sealed class FunctionErrorAssignmentFactory : FSharpFunc<Tuple<int, float>, Message.SNCommand>
 				{
-					internal FileEndAssignmentFactory()
+					internal FunctionErrorAssignmentFactory()
 					{
 					}
 
@@ -489,9 +489,9 @@ namespace ZenroTra
 				}
 
 				[Serializable]
-				internal sealed class FileEndCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
+				internal sealed class FunctionErrorCommandFactory : FSharpFunc<Tuple<byte[], int>, Parsing.ParseResult<Message.SNCommand>>
 				{
-					internal FileEndCommandFactory()
+					internal FunctionErrorCommandFactory()
 					{
 					}
 
