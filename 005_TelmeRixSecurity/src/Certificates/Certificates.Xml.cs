@@ -11,18 +11,18 @@ namespace TelmeRix.Security.Certificates
         /// </summary>
         internal static IEnumerable<object> Create<a, b, c, d>(CertificateParameters certParams, a deviceCurve, b devicePublic, c caCurve, d caPublic)
         {
-            yield return new XElement(XName.Get("name"), certParams.u);
-            yield return new XElement(XName.Get("vendorname"), certParams.v);
+            yield return new XElement(XName.Get("name"), certParams.name);
+            yield return new XElement(XName.Get("vendorname"), certParams.vendorName);
             // Timeout is written only when it has a value.
-            if (certParams.aa != null)
+            if (certParams.timeout != null)
             {
-                yield return new XElement(XName.Get("timeout"), certParams.aa.Value);
+                yield return new XElement(XName.Get("timeout"), certParams.timeout.Value);
             }
             yield return new XElement(XName.Get("id"), new object[]
             {
-                new XElement(XName.Get("vendorid"), certParams.w),
-                new XElement(XName.Get("deviceid"), certParams.y),
-                new XElement(XName.Get("uniqueid"), certParams.z.PadLeft(20).Substring(0, 20))
+                new XElement(XName.Get("vendorid"), certParams.vendorId),
+                new XElement(XName.Get("deviceid"), certParams.deviceId),
+                new XElement(XName.Get("uniqueid"), certParams.uniqueId.PadLeft(20).Substring(0, 20))
             });
             yield return new XElement(XName.Get("publickeys"), new object[]
             {

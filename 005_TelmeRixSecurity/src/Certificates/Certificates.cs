@@ -43,39 +43,39 @@ namespace TelmeRix.Security.Certificates
         /// The fields are internal so the XML builder can read them directly; the getters below add
         /// nothing beyond that.
         /// </summary>
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal string u;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal string v;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal int w;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal int y;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal string z;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal FSharpOption<int> aa;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal string name;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal string vendorName;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal int vendorId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal int deviceId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal string uniqueId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] internal FSharpOption<int> timeout;
         
         [CompilationMapping(SourceConstructFlags.Field, 0)]
-        public string Name { get { return this.u; } }
+        public string Name { get { return this.name; } }
         
         [CompilationMapping(SourceConstructFlags.Field, 1)]
-        public string VendorName { get { return this.v; } }
+        public string VendorName { get { return this.vendorName; } }
         
         [CompilationMapping(SourceConstructFlags.Field, 2)]
-        public int VendorId { get { return this.w; } }
+        public int VendorId { get { return this.vendorId; } }
         
         [CompilationMapping(SourceConstructFlags.Field, 3)]
-        public int DeviceId { get { return this.y; } }
+        public int DeviceId { get { return this.deviceId; } }
         
         [CompilationMapping(SourceConstructFlags.Field, 4)]
-        public string UniqueId { get { return this.z; } }
+        public string UniqueId { get { return this.uniqueId; } }
         
         [CompilationMapping(SourceConstructFlags.Field, 5)]
-        public FSharpOption<int> Timeout { get { return this.aa; } }
+        public FSharpOption<int> Timeout { get { return this.timeout; } }
 
         public CertificateParameters(string name, string vendorName, int vendorId, int deviceId, string uniqueId, FSharpOption<int> timeout)
         {
-            this.u = name;
-            this.v = vendorName;
-            this.w = vendorId;
-            this.y = deviceId;
-            this.z = uniqueId;
-            this.aa = timeout;
+            this.name = name;
+            this.vendorName = vendorName;
+            this.vendorId = vendorId;
+            this.deviceId = deviceId;
+            this.uniqueId = uniqueId;
+            this.timeout = timeout;
         }
 
         public override string ToString()
@@ -97,7 +97,7 @@ namespace TelmeRix.Security.Certificates
                     IComparer genericComparer2 = LanguagePrimitives.GenericComparer;
                     // Ordinal comparison, so the order does not depend on the current culture and
                     // null strings sort first.
-                    num2 = string.CompareOrdinal((string)this.u, (string)obj.u);
+                    num2 = string.CompareOrdinal((string)this.name, (string)obj.name);
                     if (num2 < 0)
                     {
                         return num2;
@@ -107,7 +107,7 @@ namespace TelmeRix.Security.Certificates
                         return num2;
                     }
                     genericComparer2 = LanguagePrimitives.GenericComparer;
-                    int num3 = string.CompareOrdinal((string)this.v, (string)obj.v);
+                    int num3 = string.CompareOrdinal((string)this.vendorName, (string)obj.vendorName);
                     // A negative result returns at once; zero and positive results both go to
                     // CompareRemainingFields, which returns a positive one unchanged.
                     if (num3 < 0)
@@ -146,7 +146,7 @@ namespace TelmeRix.Security.Certificates
                 if ((CertificateParameters)obj != null)
                 {
                     int num2;
-                    num2 = string.CompareOrdinal(this.u, certificateParameters.u);
+                    num2 = string.CompareOrdinal(this.name, certificateParameters.name);
                     if (num2 < 0)
                     {
                         return num2;
@@ -155,7 +155,7 @@ namespace TelmeRix.Security.Certificates
                     {
                         return num2;
                     }
-                    int num3 = string.CompareOrdinal(this.v, certificateParameters.v);
+                    int num3 = string.CompareOrdinal(this.vendorName, certificateParameters.vendorName);
                     if (num3 < 0)
                     {
                         return num3;
@@ -184,24 +184,24 @@ namespace TelmeRix.Security.Certificates
             {
                 return previous;
             }
-            int num = this.w < obj.w ? -1 : (this.w > obj.w ? 1 : 0);
+            int num = this.vendorId < obj.vendorId ? -1 : (this.vendorId > obj.vendorId ? 1 : 0);
             if (num != 0)
             {
                 return num;
             }
-            num = this.y < obj.y ? -1 : (this.y > obj.y ? 1 : 0);
+            num = this.deviceId < obj.deviceId ? -1 : (this.deviceId > obj.deviceId ? 1 : 0);
             if (num != 0)
             {
                 return num;
             }
-            num = string.CompareOrdinal(this.z, obj.z);
+            num = string.CompareOrdinal(this.uniqueId, obj.uniqueId);
             if (num != 0)
             {
                 return num;
             }
             // For the optional timeout, the F# generic comparison treats None as smaller than any
             // Some value.
-            return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<int>>(comp, this.aa, obj.aa);
+            return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<int>>(comp, this.timeout, obj.timeout);
         }
 
         /// <summary>
@@ -214,14 +214,14 @@ namespace TelmeRix.Security.Certificates
             {
                 int num = 0;
                 // This constant is the usual golden-ratio mixing value, shown as a signed int.
-                num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<int>>(comp, this.aa) + ((num << 6) + (num >> 2)));
+                num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<int>>(comp, this.timeout) + ((num << 6) + (num >> 2)));
                 // Null strings hash to 0, so a null unique id and one whose own hash is 0 are not
                 // told apart here; Equals still separates them.
-                num = -1640531527 + ((this.z != null ? this.z.GetHashCode() : 0) + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (this.y + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (this.w + ((num << 6) + (num >> 2)));
-                num = -1640531527 + ((this.v != null ? this.v.GetHashCode() : 0) + ((num << 6) + (num >> 2)));
-                return -1640531527 + ((this.u != null ? this.u.GetHashCode() : 0) + ((num << 6) + (num >> 2)));
+                num = -1640531527 + ((this.uniqueId != null ? this.uniqueId.GetHashCode() : 0) + ((num << 6) + (num >> 2)));
+                num = -1640531527 + (this.deviceId + ((num << 6) + (num >> 2)));
+                num = -1640531527 + (this.vendorId + ((num << 6) + (num >> 2)));
+                num = -1640531527 + ((this.vendorName != null ? this.vendorName.GetHashCode() : 0) + ((num << 6) + (num >> 2)));
+                return -1640531527 + ((this.name != null ? this.name.GetHashCode() : 0) + ((num << 6) + (num >> 2)));
             }
             return 0;
         }
@@ -242,13 +242,13 @@ namespace TelmeRix.Security.Certificates
                 CertificateParameters certificateParameters = obj as CertificateParameters;
                 if (certificateParameters != null)
                 {
-                    if (string.Equals(this.u, certificateParameters.u))
+                    if (string.Equals(this.name, certificateParameters.name))
                     {
-                        if (string.Equals(this.v, certificateParameters.v))
+                        if (string.Equals(this.vendorName, certificateParameters.vendorName))
                         {
-                            if (((this.w == certificateParameters.w ? (this.y == certificateParameters.y ? true : false) : false) != false ? string.Equals(this.z, certificateParameters.z) : false) != false)
+                            if (((this.vendorId == certificateParameters.vendorId ? (this.deviceId == certificateParameters.deviceId ? true : false) : false) != false ? string.Equals(this.uniqueId, certificateParameters.uniqueId) : false) != false)
                             {
-                                return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<int>>(comp, this.aa, certificateParameters.aa);
+                                return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<int>>(comp, this.timeout, certificateParameters.timeout);
                             }
                             return false;
                         }
@@ -277,13 +277,13 @@ namespace TelmeRix.Security.Certificates
             {
                 if ((object)obj != null)
                 {
-                    if (string.Equals(this.u, obj.u))
+                    if (string.Equals(this.name, obj.name))
                     {
-                        if (string.Equals(this.v, obj.v))
+                        if (string.Equals(this.vendorName, obj.vendorName))
                         {
-                            if (((this.w == obj.w ? (this.y == obj.y ? true : false) : false) != false ? string.Equals(this.z, obj.z) : false) != false)
+                            if (((this.vendorId == obj.vendorId ? (this.deviceId == obj.deviceId ? true : false) : false) != false ? string.Equals(this.uniqueId, obj.uniqueId) : false) != false)
                             {
-                                return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<int>>(this.aa, obj.aa);
+                                return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<int>>(this.timeout, obj.timeout);
                             }
                             return false;
                         }
