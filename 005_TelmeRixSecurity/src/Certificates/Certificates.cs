@@ -97,7 +97,7 @@ namespace TelmeRix.Security.Certificates
                     IComparer genericComparer2 = LanguagePrimitives.GenericComparer;
                     // Ordinal comparison, so the order does not depend on the current culture and
                     // null strings sort first.
-                    num2 = string.CompareOrdinal((string)this.name, (string)obj.name);
+                    num2 = string.CompareOrdinal(this.name, obj.name);
                     if (num2 < 0)
                     {
                         return num2;
@@ -107,7 +107,7 @@ namespace TelmeRix.Security.Certificates
                         return num2;
                     }
                     genericComparer2 = LanguagePrimitives.GenericComparer;
-                    int num3 = string.CompareOrdinal((string)this.vendorName, (string)obj.vendorName);
+                    int num3 = string.CompareOrdinal(this.vendorName, obj.vendorName);
                     // A negative result returns at once; zero and positive results both go to
                     // CompareRemainingFields, which returns a positive one unchanged.
                     if (num3 < 0)
