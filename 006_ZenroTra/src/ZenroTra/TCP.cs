@@ -80,14 +80,14 @@ namespace ZenroTra
                     // The listener is handed to the continuation rather than stopped here. This
                     // keeps the port bound for as long as the transport lives, and once a client is
                     // accepted it is stopped only when the transport is disposed.
-                    FSharpFunc<TcpClient, FSharpAsync<ITelmeRixTransport>> clojure1 = new ListenerAcceptContinuation(tcpListener);
+                    FSharpFunc<TcpClient, FSharpAsync<ITelmeRixTransport>> binder = new ListenerAcceptContinuation(tcpListener);
 
                     // AwaitTask does not end on cancellation, so OnCancel stops the listener at once,
                     // which ends the pending accept; Using drops that handler once the accept is done.
                     return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(
                         FSharpAsync.OnCancel(FSharpFunc<Unit, Unit>.FromConverter(_ => { tcpListener.Stop(); return null; })),
                         FSharpFunc<IDisposable, FSharpAsync<ITelmeRixTransport>>.FromConverter(onCancel => ExtraTopLevelOperators.DefaultAsyncBuilder.Using(onCancel,
-                            FSharpFunc<IDisposable, FSharpAsync<ITelmeRixTransport>>.FromConverter(_ => AsyncPrimitives.MakeAsync(new BindAcceptAsync(computation, clojure1))))));
+                            FSharpFunc<IDisposable, FSharpAsync<ITelmeRixTransport>>.FromConverter(_ => AsyncPrimitives.MakeAsync(new BindAcceptAsync(computation, binder))))));
                 }
             }
 
@@ -356,15 +356,15 @@ namespace ZenroTra
 
                     // Any exception from the connect goes to the handler together with the client,
                     // so the handler can act on the socket.
-                    FSharpAsync<Unit> clojure1 = AsyncPrimitives.MakeAsync(new TryConnectAsync(tcpClient, computation));
+                    FSharpAsync<Unit> guardedConnect = AsyncPrimitives.MakeAsync(new TryConnectAsync(tcpClient, computation));
 
                     FSharpAsync<ITelmeRixTransport> computation2 = ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new CreateTransportAsync(tcpClient));
 
                     // The unit result of the guarded connect is dropped, and the delayed transport
                     // creation follows.
-                    FSharpFunc<Unit, FSharpAsync<ITelmeRixTransport>> clojure2 = new TransportAsyncPassthrough(computation2);
+                    FSharpFunc<Unit, FSharpAsync<ITelmeRixTransport>> binder = new TransportAsyncPassthrough(computation2);
 
-                    return AsyncPrimitives.MakeAsync(new BindTransportAsync(clojure1, clojure2));
+                    return AsyncPrimitives.MakeAsync(new BindTransportAsync(guardedConnect, binder));
                 }
             }
 
@@ -389,9 +389,9 @@ namespace ZenroTra
                     FSharpAsync<Unit> computation = Async.AwaitTask(tcpClient.ConnectAsync(ipAddress, port));
 
                     // Maps the completed connect to unit.
-                    FSharpFunc<Unit, FSharpAsync<Unit>> clojure1 = new UnitCompletionAsyncFactory();
+                    FSharpFunc<Unit, FSharpAsync<Unit>> binder = new UnitCompletionAsyncFactory();
 
-                    return AsyncPrimitives.MakeAsync(new ChainUnitAsync(computation, clojure1));
+                    return AsyncPrimitives.MakeAsync(new ChainUnitAsync(computation, binder));
                 }
             }
 
@@ -614,9 +614,9 @@ namespace ZenroTra
                     FSharpAsync<Unit> computation = CommonExtensions.AsyncWrite(stream, data, null, null);
 
                     // Maps the write's completion to a plain unit result.
-                    FSharpFunc<Unit, FSharpAsync<Unit>> clojure1 = new UnitAsyncFactory();
+                    FSharpFunc<Unit, FSharpAsync<Unit>> binder = new UnitAsyncFactory();
 
-                    return AsyncPrimitives.MakeAsync(new BindUnitAsync(computation, clojure1));
+                    return AsyncPrimitives.MakeAsync(new BindUnitAsync(computation, binder));
                 }
             }
 
