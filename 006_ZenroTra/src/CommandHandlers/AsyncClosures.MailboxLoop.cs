@@ -15,9 +15,9 @@ namespace CommandHandlers
             /// swapped out, and the other six are passed through unchanged. Stop is the only branch
             /// that returns without recursing, so it is the only normal way the loop ends.
             /// </summary>
-            public override FSharpAsync<Unit> Invoke(ZenroTra.Commands _arg9)
+            public override FSharpAsync<Unit> Invoke(ZenroTra.Commands command)
                 {
-                  ZenroTra.Commands.HandlePacket handlePacket = _arg9 as ZenroTra.Commands.HandlePacket;
+                  ZenroTra.Commands.HandlePacket handlePacket = command as ZenroTra.Commands.HandlePacket;
                   if (handlePacket != null)
                   {
                     byte[] v = handlePacket.item;
@@ -608,18 +608,18 @@ namespace CommandHandlers
                     }
                     // Anything not matched above, including a non-empty list whose head is not a
                     // recognised id or route, is treated as an incoming batch of requests. Each
-                    // command is mapped to an async job by BatchItemProcessor and run through asa.
+                    // command is mapped to an async job by BatchItemProcessor and run through Async.GatherAsync.
                     // ChooseCommandsFunction, used with the identity option, then keeps the jobs
                     // that produced a command, and BatchReceiver receives that list.
-                    FSharpAsync<Unit> op_GreaterGreaterEqual = ZenroTra.Async.MapAsync<Microsoft.FSharp.Collections.FSharpList<FSharpOption<ZenroTra.Message.SNCommand>>, Unit>(new AsyncClosures.BatchReceiver(this.@this, inbox, (FSharpFunc<Microsoft.FSharp.Collections.FSharpList<FSharpOption<ZenroTra.Message.SNCommand>>, Microsoft.FSharp.Collections.FSharpList<ZenroTra.Message.SNCommand>>) new AsyncClosures.ChooseCommandsFunction((FSharpFunc<FSharpOption<ZenroTra.Message.SNCommand>, FSharpOption<ZenroTra.Message.SNCommand>>) new AsyncClosures.IdentityCommandOption())), ZenroTra.Async.GatherAsync<FSharpOption<ZenroTra.Message.SNCommand>>(Microsoft.FSharp.Collections.ListModule.Map<ZenroTra.Message.SNCommand, FSharpAsync<FSharpOption<ZenroTra.Message.SNCommand>>>((FSharpFunc<ZenroTra.Message.SNCommand, FSharpAsync<FSharpOption<ZenroTra.Message.SNCommand>>>) new AsyncClosures.BatchItemProcessor(getables, setables, functions, this0, commands1), commands1), Microsoft.FSharp.Collections.FSharpList<FSharpOption<ZenroTra.Message.SNCommand>>.Empty));
+                    FSharpAsync<Unit> batch = ZenroTra.Async.MapAsync<Microsoft.FSharp.Collections.FSharpList<FSharpOption<ZenroTra.Message.SNCommand>>, Unit>(new AsyncClosures.BatchReceiver(this.@this, inbox, (FSharpFunc<Microsoft.FSharp.Collections.FSharpList<FSharpOption<ZenroTra.Message.SNCommand>>, Microsoft.FSharp.Collections.FSharpList<ZenroTra.Message.SNCommand>>) new AsyncClosures.ChooseCommandsFunction((FSharpFunc<FSharpOption<ZenroTra.Message.SNCommand>, FSharpOption<ZenroTra.Message.SNCommand>>) new AsyncClosures.IdentityCommandOption())), ZenroTra.Async.GatherAsync<FSharpOption<ZenroTra.Message.SNCommand>>(Microsoft.FSharp.Collections.ListModule.Map<ZenroTra.Message.SNCommand, FSharpAsync<FSharpOption<ZenroTra.Message.SNCommand>>>((FSharpFunc<ZenroTra.Message.SNCommand, FSharpAsync<FSharpOption<ZenroTra.Message.SNCommand>>>) new AsyncClosures.BatchItemProcessor(getables, setables, functions, this0, commands1), commands1), Microsoft.FSharp.Collections.FSharpList<FSharpOption<ZenroTra.Message.SNCommand>>.Empty));
                     // The batch is started without a cancellation token and is not awaited. The
                     // loop carries on with the next message while the batch runs, and
                     // receiverCts.Cancel in Stop does not reach it. An empty parsed list also
                     // reaches this point, with an empty batch.
-                    FSharpAsync.Start(op_GreaterGreaterEqual, (FSharpOption<System.Threading.CancellationToken>) null);
+                    FSharpAsync.Start(batch, (FSharpOption<System.Threading.CancellationToken>) null);
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                   }
-                  ZenroTra.Commands.DoGetRequest doGetRequest = _arg9 as ZenroTra.Commands.DoGetRequest;
+                  ZenroTra.Commands.DoGetRequest doGetRequest = command as ZenroTra.Commands.DoGetRequest;
                   if (doGetRequest != null)
                   {
                     int i = doGetRequest.item1;
@@ -639,7 +639,7 @@ namespace CommandHandlers
                     // pending gets, because Map.Add replaces an existing entry with the same key.
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers.Add(uid, iReplyChannel), state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
-                  ZenroTra.Commands.DoClientGetRequest doClientGetRequest = _arg9 as ZenroTra.Commands.DoClientGetRequest;
+                  ZenroTra.Commands.DoClientGetRequest doClientGetRequest = command as ZenroTra.Commands.DoClientGetRequest;
                   if (doClientGetRequest != null)
                   {
                     int i1 = doClientGetRequest._id;
@@ -658,7 +658,7 @@ namespace CommandHandlers
                     // response branches rebuild this same order from the route info.
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers.Add(new Tuple<int, int, string>(i2, i3, uid), iReplyChannel), state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
-                  ZenroTra.Commands.DoSetRequest doSetRequest = _arg9 as ZenroTra.Commands.DoSetRequest;
+                  ZenroTra.Commands.DoSetRequest doSetRequest = command as ZenroTra.Commands.DoSetRequest;
                   if (doSetRequest != null)
                   {
                     int i1 = doSetRequest.item1;
@@ -672,7 +672,7 @@ namespace CommandHandlers
                     FSharpFunc<int, float>.InvokeFast<string, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<float, FSharpFunc<string, Unit>>>, Unit, string, Unit, Tuple<int, float, string>>("Sent S%i=%f with request #%s"), null), i1, single, uid);
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers.Add(uid, iReplyChannel), state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
-                  ZenroTra.Commands.DoClientSetRequest doClientSetRequest = _arg9 as ZenroTra.Commands.DoClientSetRequest;
+                  ZenroTra.Commands.DoClientSetRequest doClientSetRequest = command as ZenroTra.Commands.DoClientSetRequest;
                   if (doClientSetRequest != null)
                   {
                     int i1 = doClientSetRequest.item1;
@@ -690,7 +690,7 @@ namespace CommandHandlers
                     // key order.
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers.Add(new Tuple<int, int, string>(i2, i3, uid), iReplyChannel), state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers));
                   }
-                  ZenroTra.Commands.DoFunctionCall doFunctionCall = _arg9 as ZenroTra.Commands.DoFunctionCall;
+                  ZenroTra.Commands.DoFunctionCall doFunctionCall = command as ZenroTra.Commands.DoFunctionCall;
                   if (doFunctionCall != null)
                   {
                     FSharpAsyncReplyChannel<ZenroTra.Result<object>> iReplyChannel = doFunctionCall.item3;
@@ -711,7 +711,7 @@ namespace CommandHandlers
                     FSharpFunc<int, string>.InvokeFast<Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<string, Unit>>, Unit, string, Unit, Tuple<int, string>>("Sendt F%i with request #%s"), null), i, uid);
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers.Add(uid, iReplyChannel), state.clientFunctionCallHandlers, state.batchHandlers));
                   }
-                  ZenroTra.Commands.DoClientFunctionCall doClientFunctionCall = _arg9 as ZenroTra.Commands.DoClientFunctionCall;
+                  ZenroTra.Commands.DoClientFunctionCall doClientFunctionCall = command as ZenroTra.Commands.DoClientFunctionCall;
                   if (doClientFunctionCall != null)
                   {
                     int i1 = doClientFunctionCall._srcId;
@@ -733,7 +733,7 @@ namespace CommandHandlers
                     FSharpFunc<int, int>.InvokeFast<int, string, Unit>(this0.logger.Debug(new PrintfFormat<FSharpFunc<int, FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, Unit>>>>, Unit, string, Unit, Tuple<int, int, int, string>>("Sendt routed F%i (%d -> %d) with request #%s"), null), i2, i1, i3, uid);
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers.Add(new Tuple<int, int, string>(i1, i3, uid), iReplyChannel), state.batchHandlers));
                   }
-                  ZenroTra.Commands.DoNotification doNotification = _arg9 as ZenroTra.Commands.DoNotification;
+                  ZenroTra.Commands.DoNotification doNotification = command as ZenroTra.Commands.DoNotification;
                   if (doNotification != null)
                   {
                     float single = doNotification.item2;
@@ -743,7 +743,7 @@ namespace CommandHandlers
                     AsyncClosures.SendPacket(this.@this, inbox, ZenroTra.Message.Serializer.encodeCommands.Invoke(Microsoft.FSharp.Collections.FSharpList<ZenroTra.Message.SNCommand>.Cons(ZenroTra.Message.SNCommand.NewNotification(i, single), Microsoft.FSharp.Collections.FSharpList<ZenroTra.Message.SNCommand>.Empty)));
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state);
                   }
-                  ZenroTra.Commands.DoBatch doBatch = _arg9 as ZenroTra.Commands.DoBatch;
+                  ZenroTra.Commands.DoBatch doBatch = command as ZenroTra.Commands.DoBatch;
                   if (doBatch != null)
                   {
                     FSharpAsyncReplyChannel<ZenroTra.TelmeRixReponse[]> iReplyChannel = doBatch.item2;
@@ -768,7 +768,7 @@ namespace CommandHandlers
                     // through the batch-response branches above.
                     return AsyncClosures.RunCommunicationLoop(this.@this, getables, setables, functions, messageId, receiverCts, inbox, new ZenroTra.State(state.getResponseHandlers, state.getClientResponseHandlers, state.setResponseHandlers, state.setClientResponseHandlers, state.functionCallHandlers, state.clientFunctionCallHandlers, state.batchHandlers.Add(uid, iReplyChannel)));
                   }
-                  ZenroTra.Commands.DoBatchClient doBatchClient = _arg9 as ZenroTra.Commands.DoBatchClient;
+                  ZenroTra.Commands.DoBatchClient doBatchClient = command as ZenroTra.Commands.DoBatchClient;
                   if (doBatchClient != null)
                   {
                     int i1 = doBatchClient._srcId;
@@ -793,7 +793,7 @@ namespace CommandHandlers
                   }
                   // Stop is the last case handled. Any command type not tested above fails this
                   // cast with InvalidCastException.
-                  ZenroTra.Commands.Stop stop = (ZenroTra.Commands.Stop) _arg9;
+                  ZenroTra.Commands.Stop stop = (ZenroTra.Commands.Stop) command;
                   Exception error = stop.item;
                   this0.logger.Info(new PrintfFormat<Unit, Unit, string, Unit, Unit>("Stopping communication ..."), null);
                   // Pending direct and routed gets, sets and function calls are failed with the

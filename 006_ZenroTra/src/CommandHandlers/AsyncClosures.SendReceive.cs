@@ -147,7 +147,7 @@ namespace CommandHandlers
 			{
 			}
 
-			public override FSharpAsync<Unit> Invoke(Unit _arg7)
+			public override FSharpAsync<Unit> Invoke(Unit unitVar)
 			{
 				return AsyncPrimitives.MakeAsync<Unit>(new CompletedUnitAsync());
 			}
@@ -293,9 +293,9 @@ namespace CommandHandlers
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public TelmeRixCommunication @this;
 
-			public override FSharpOption<TelmeRixReponse> Invoke(Message.SNCommand _arg2)
+			public override FSharpOption<TelmeRixReponse> Invoke(Message.SNCommand command)
 			{
-				return @this.responseCommandsToResult(_arg2);
+				return @this.responseCommandsToResult(command);
 			}
 		}
 
@@ -309,9 +309,9 @@ namespace CommandHandlers
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public TelmeRixCommunication @this;
 
-			public override FSharpOption<TelmeRixReponse> Invoke(Message.SNCommand _arg2)
+			public override FSharpOption<TelmeRixReponse> Invoke(Message.SNCommand command)
 			{
-				return @this.responseCommandsToResult(_arg2);
+				return @this.responseCommandsToResult(command);
 			}
 		}
 
@@ -449,9 +449,9 @@ namespace CommandHandlers
 				this.tagId = tagId;
 			}
 
-			public override FSharpAsync<Message.SNCommand> Invoke(float _arg10)
+			public override FSharpAsync<Message.SNCommand> Invoke(float tagValue)
 			{
-				Message.SNCommand value = Message.SNCommand.NewGetResponse(tagId, _arg10);
+				Message.SNCommand value = Message.SNCommand.NewGetResponse(tagId, tagValue);
 				return AsyncPrimitives.MakeAsync<Message.SNCommand>(new ReturnCommandAsync(value));
 			}
 		}

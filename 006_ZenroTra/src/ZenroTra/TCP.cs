@@ -130,9 +130,9 @@ namespace ZenroTra
                 /// Runs only after the accept has completed, so the client is connected when
                 /// GetStream is called.
                 /// </summary>
-                public override FSharpAsync<ITelmeRixTransport> Invoke(TcpClient _arg1)
+                public override FSharpAsync<ITelmeRixTransport> Invoke(TcpClient tcpClient)
                 {
-                    var stream = _arg1.GetStream();
+                    var stream = tcpClient.GetStream();
 
                     ITelmeRixTransport value = new TcpListenerTransport(tcpListener, stream);
 
@@ -422,7 +422,7 @@ namespace ZenroTra
                 {
                 }
 
-                public override FSharpAsync<Unit> Invoke(Unit _arg1)
+                public override FSharpAsync<Unit> Invoke(Unit unitVar)
                 {
                     return AsyncPrimitives.MakeAsync(new UnitCompletionContinuation());
                 }
@@ -647,7 +647,7 @@ namespace ZenroTra
                 {
                 }
 
-                public override FSharpAsync<Unit> Invoke(Unit _arg1)
+                public override FSharpAsync<Unit> Invoke(Unit unitVar)
                 {
                     return AsyncPrimitives.MakeAsync(new UnitSuccessContinuation());
                 }
