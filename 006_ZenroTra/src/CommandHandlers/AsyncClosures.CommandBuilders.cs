@@ -79,7 +79,7 @@ namespace CommandHandlers
                 // Each pass gets a new dispatcher built from the same maps, the shared messageId
                 // ref and the receiver token source. Every command therefore sees one message
                 // counter and one cancellation source.
-                FSharpFunc<Commands, FSharpAsync<Unit>> binder = new CommandDispatcher2(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state, this0);
+                FSharpFunc<Commands, FSharpAsync<Unit>> binder = new MailboxCommandDispatcher(this.@this, getables, setables, functions, messageId, receiverCts, inbox, state, this0);
 
                 // MakeAsync delays the work until the async is run. Calling Invoke alone neither
                 // receives nor dispatches.

@@ -158,7 +158,7 @@ namespace CommandHandlers
         }
 
         [Serializable]
-        internal sealed partial class CommandDispatcher2 : FSharpFunc<Commands, FSharpAsync<Unit>>
+        internal sealed partial class MailboxCommandDispatcher : FSharpFunc<Commands, FSharpAsync<Unit>>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public TelmeRixCommunication @this;

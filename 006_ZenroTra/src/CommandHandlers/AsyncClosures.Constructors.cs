@@ -254,10 +254,10 @@ namespace CommandHandlers
             }
         }
 
-        internal sealed partial class CommandDispatcher2
+        internal sealed partial class MailboxCommandDispatcher
         {
             [DebuggerNonUserCode]
-            internal CommandDispatcher2(TelmeRixCommunication @this, FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>> getables, FSharpMap<int, FSharpFunc<float, FSharpAsync<Unit>>> setables, FSharpMap<int, Tuple<FSharpList<Type>, FSharpFunc<FSharpList<object>, FSharpAsync<object>>>> functions, FSharpRef<long> messageId, CancellationTokenSource receiverCts, FSharpMailboxProcessor<Commands> inbox, State state, TelmeRixCommunication this0)
+            internal MailboxCommandDispatcher(TelmeRixCommunication @this, FSharpMap<int, FSharpFunc<Unit, FSharpAsync<float>>> getables, FSharpMap<int, FSharpFunc<float, FSharpAsync<Unit>>> setables, FSharpMap<int, Tuple<FSharpList<Type>, FSharpFunc<FSharpList<object>, FSharpAsync<object>>>> functions, FSharpRef<long> messageId, CancellationTokenSource receiverCts, FSharpMailboxProcessor<Commands> inbox, State state, TelmeRixCommunication this0)
             {
                 this.@this = @this;
                 this.getables = getables;

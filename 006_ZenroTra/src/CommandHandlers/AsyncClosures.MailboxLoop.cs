@@ -6,7 +6,7 @@ namespace CommandHandlers
 {
     static partial class AsyncClosures
     {
-        internal sealed partial class CommandDispatcher2 : FSharpFunc<ZenroTra.Commands, FSharpAsync<Unit>>
+        internal sealed partial class MailboxCommandDispatcher : FSharpFunc<ZenroTra.Commands, FSharpAsync<Unit>>
         {
             /// <summary>
             /// Handles one mailbox command and returns the rest of the loop. Every branch except
