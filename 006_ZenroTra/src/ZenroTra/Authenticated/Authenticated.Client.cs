@@ -248,7 +248,7 @@ namespace ZenroTra.Authenticated
         /// nonce, then moves on to smart card authentication.
         /// </summary>
         [Serializable]
-        internal sealed class SendClientVersionWorkflow2<TValidation, TErrors> : FSharpFunc<SecuritySmartCard.ISecuritySmartCard, FSharpAsync<Unit>> where TValidation : Task<FSharpResult<Unit, TErrors>> where TErrors : IEnumerable<string>
+        internal sealed class SendClientVersionWorkflow<TValidation, TErrors> : FSharpFunc<SecuritySmartCard.ISecuritySmartCard, FSharpAsync<Unit>> where TValidation : Task<FSharpResult<Unit, TErrors>> where TErrors : IEnumerable<string>
         {
             public Logging.ILogger logger;
 
@@ -268,7 +268,7 @@ namespace ZenroTra.Authenticated
 
             public State state;
 
-            internal SendClientVersionWorkflow2(Logging.ILogger logger, Transport.ITelmeRixTransport transport, ISmartCardResourceManager smartCardCoordinator, int authTimeout, FSharpFunc<string, TValidation> validateCertificate, FSharpMailboxProcessor<Commands> inbox, FSharpFunc<State, FSharpFunc<UnverifiedDataMessage, State>> handleDataReceived, FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, FSharpFunc<State, FSharpFunc<byte[], FSharpAsync<State>>>> sendData, State state)
+            internal SendClientVersionWorkflow(Logging.ILogger logger, Transport.ITelmeRixTransport transport, ISmartCardResourceManager smartCardCoordinator, int authTimeout, FSharpFunc<string, TValidation> validateCertificate, FSharpMailboxProcessor<Commands> inbox, FSharpFunc<State, FSharpFunc<UnverifiedDataMessage, State>> handleDataReceived, FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, FSharpFunc<State, FSharpFunc<byte[], FSharpAsync<State>>>> sendData, State state)
             {
                 this.logger = logger;
                 this.transport = transport;

@@ -134,7 +134,7 @@ namespace ZenroTra.Authenticated
             /// <summary>Starts a handshake: a card, then the client version block.</summary>
             public override FSharpAsync<Unit> Invoke(Unit unitVar)
             {
-                FSharpFunc<ISecuritySmartCard, FSharpAsync<Unit>> sendVersion = new SendClientVersionWorkflow2<TValidation, TErrors>(logger, transport, smartCardCoordinator, authTimeout, validateCertificate, inbox, handleDataReceived, sendData, state);
+                FSharpFunc<ISecuritySmartCard, FSharpAsync<Unit>> sendVersion = new SendClientVersionWorkflow<TValidation, TErrors>(logger, transport, smartCardCoordinator, authTimeout, validateCertificate, inbox, handleDataReceived, sendData, state);
                 return AsyncPrimitives.MakeAsync<Unit>(new BindSmartCardAsync(smartCardCoordinator.GetSmartCard(), sendVersion));
             }
         }

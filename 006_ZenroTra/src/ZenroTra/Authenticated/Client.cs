@@ -70,11 +70,11 @@ namespace ZenroTra.Authenticated
         /// Adapts transport.Send to the byte[] -&gt; async function that sendData expects as its
         /// first argument.
         /// </summary>
-        internal sealed class TransportSender2 : FSharpFunc<byte[], FSharpAsync<Unit>>
+        internal sealed class TransportSender : FSharpFunc<byte[], FSharpAsync<Unit>>
         {
             public ITelmeRixTransport transport;
 
-            internal TransportSender2(ITelmeRixTransport transport)
+            internal TransportSender(ITelmeRixTransport transport)
             {
                 this.transport = transport;
             }
@@ -368,7 +368,7 @@ namespace ZenroTra.Authenticated
                             var m = send.item1;
                             // sendData receives the transport as a function value, the current
                             // state and the payload, and yields the state to continue with.
-                            var sending = FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, State>.InvokeFast<byte[], FSharpAsync<State>>(sendData, new TransportSender2(transport), state, m);
+                            var sending = FSharpFunc<FSharpFunc<byte[], FSharpAsync<Unit>>, State>.InvokeFast<byte[], FSharpAsync<State>>(sendData, new TransportSender(transport), state, m);
                             FSharpFunc<State, FSharpAsync<Unit>> continuation = new ReplyAndContinue<TValidation, TErrors>(logger, transport, smartCardCoordinator, authTimeout, validateCertificate, inbox, handleDataReceived, sendData, smartCard, reply);
                             return AsyncPrimitives.MakeAsync<Unit>(new StateBind(sending, continuation));
                         }
