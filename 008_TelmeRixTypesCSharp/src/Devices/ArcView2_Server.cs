@@ -3,8 +3,8 @@ namespace TelmeRixTypesCSharp.Devices
     #nullable enable
     using Microsoft.FSharp.Core;
     /// <summary>
-    /// Proxy for one remote device reached over the connection held by so. Every call sends the
-    /// function or tag number with clientIdSource (sq) and then clientIdTarget (sp), in that order.
+    /// Proxy for one remote device reached over the connection held by _mcu. Every call sends the
+    /// function or tag number with clientIdSource (_clientIdSource) and then clientIdTarget (_clientIdTarget), in that order.
     /// Swapping them would address the reply path the wrong way round.
     /// </summary>
     [System.Serializable]
@@ -12,33 +12,33 @@ namespace TelmeRixTypesCSharp.Devices
     public class ArcView2_Server : System.IDisposable
     {
         /// <summary>
-        /// Holds the shared connection through so.cnn. Every member reads cnn at call time, so a
+        /// Holds the shared connection through _mcu.cnn. Every member reads cnn at call time, so a
         /// replaced connection is picked up by the next call.
         /// </summary>
-        internal Steuerungseinheit_MCU so;
+        internal Steuerungseinheit_MCU _mcu;
         /// <summary>
-        /// Target client id, exposed as clientIdTarget. It is always passed after sq in the call
+        /// Target client id, exposed as clientIdTarget. It is always passed after _clientIdSource in the call
         /// arguments.
         /// </summary>
-        internal int sp;
+        internal int _clientIdTarget;
         /// <summary>
-        /// Source client id, exposed as clientIdSource. It is always passed before sp in the call
+        /// Source client id, exposed as clientIdSource. It is always passed before _clientIdTarget in the call
         /// arguments.
         /// </summary>
-        internal int sq;
+        internal int _clientIdSource;
 
         public ArcView2_Server(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            so = mcu;
-            sp = clientIdTarget;
-            sq = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         public Steuerungseinheit_MCU mcu
         {
             get
             {
-                return this.so;
+                return this._mcu;
             }
         }
         /// <summary>
@@ -48,21 +48,21 @@ namespace TelmeRixTypesCSharp.Devices
         {
             get
             {
-                return this.so.cnn;
+                return this._mcu.cnn;
             }
         }
         public int clientIdSource
         {
             get
             {
-                return this.sq;
+                return this._clientIdSource;
             }
         }
         public int clientIdTarget
         {
             get
             {
-                return this.sp;
+                return this._clientIdTarget;
             }
         }
         /// <summary>
@@ -74,10 +74,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // A null timeout means no per-call timeout is sent. Only the token can end the wait
             // early.
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks the caller until the reply arrives, with no timeout and no token.
@@ -86,17 +86,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] echo(byte[] echoString)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, null, null).GetAwaiter().GetResult();
+            }), this._clientIdSource, this._clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<byte[]> echoAsync(byte[] echoString, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking form with a timeout. Waiting on .Result wraps any failure in an
@@ -104,10 +104,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] echo(byte[] echoString, int timeout)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Result;
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
         /// <summary>
         /// Sends the same function number and argument as echoAsync. It asks the connection to give
@@ -115,10 +115,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<string> echo_AsTextAsync(byte[] echoString, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks with no timeout or token. A failure arrives wrapped in an AggregateException
@@ -126,24 +126,24 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string echo_AsText(byte[] echoString)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, null, null).Result;
+            }), this._clientIdSource, this._clientIdTarget, null, null).Result;
         }
         public System.Threading.Tasks.Task<string> echo_AsTextAsync(byte[] echoString, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public string echo_AsText(byte[] echoString, int timeout)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(14, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 echoString
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Result;
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
         /// <summary>
         /// Function number 4 is used by every identifier overload. The byte[] and _AsText forms
@@ -151,10 +151,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<byte[]> identifierAsync(byte[] id, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks until the reply arrives, and rethrows the original exception through
@@ -162,17 +162,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] identifier(byte[] id)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, null, null).GetAwaiter().GetResult();
+            }), this._clientIdSource, this._clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<byte[]> identifierAsync(byte[] id, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// The timeout is forwarded as Some(timeout). Failures come out wrapped in an
@@ -180,38 +180,38 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] identifier(byte[] id, int timeout)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Result;
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
         public System.Threading.Tasks.Task<string> identifier_AsTextAsync(byte[] id, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public string identifier_AsText(byte[] id)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, null, null).Result;
+            }), this._clientIdSource, this._clientIdTarget, null, null).Result;
         }
         public System.Threading.Tasks.Task<string> identifier_AsTextAsync(byte[] id, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public string identifier_AsText(byte[] id, int timeout)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(4, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 id
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Result;
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
         /// <summary>
         /// Function number 5 takes no arguments, so the empty F# list is sent. The result type is
@@ -219,18 +219,18 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> keepAliveAsync(System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks with no timeout or token, and rethrows the original exception.
         /// </summary>
         public void keepAlive()
         {
-            this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this.sq, this.sp, null, null).GetAwaiter().GetResult();
+            this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this._clientIdSource, this._clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> keepAliveAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Uses Wait(), so a failure arrives as an AggregateException rather than the inner
@@ -238,7 +238,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive(int timeout)
         {
-            this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Wait();
+            this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, Microsoft.FSharp.Collections.FSharpList<object>.Empty, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
         /// <summary>
         /// Function number 15 sends two arguments in this order: notifyNumber, then arg2.
@@ -246,143 +246,143 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 notifyNumber,
                 arg2
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks with no timeout or token, and rethrows the original exception.
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
-            this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 notifyNumber,
                 arg2
-            }), this.sq, this.sp, null, null).GetAwaiter().GetResult();
+            }), this._clientIdSource, this._clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 notifyNumber,
                 arg2
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Uses Wait(), so failures are wrapped in an AggregateException.
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout)
         {
-            this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 notifyNumber,
                 arg2
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Wait();
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
         /// <summary>
         /// Function number 99 is shared by all route overloads, in both the byte[] and text forms.
         /// </summary>
         public System.Threading.Tasks.Task<byte[]> routeAsync(byte[] routeInfo, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks with no timeout or token, and rethrows the original exception.
         /// </summary>
         public byte[] route(byte[] routeInfo)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, null, null).GetAwaiter().GetResult();
+            }), this._clientIdSource, this._clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<byte[]> routeAsync(byte[] routeInfo, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking form with a timeout. .Result wraps failures in an AggregateException.
         /// </summary>
         public byte[] route(byte[] routeInfo, int timeout)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Result;
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
         public System.Threading.Tasks.Task<string> route_AsTextAsync(byte[] routeInfo, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public string route_AsText(byte[] routeInfo)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, null, null).Result;
+            }), this._clientIdSource, this._clientIdTarget, null, null).Result;
         }
         public System.Threading.Tasks.Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public string route_AsText(byte[] routeInfo, int timeout)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<string>(99, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 routeInfo
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Result;
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
         /// <summary>
         /// Function number 7 sends the details as one byte[] argument and expects no value back.
         /// </summary>
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 deviceDetails
-            }), this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks with no timeout or token, and rethrows the original exception.
         /// </summary>
         public void setDeviceDetails(byte[] deviceDetails)
         {
-            this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 deviceDetails
-            }), this.sq, this.sp, null, null).GetAwaiter().GetResult();
+            }), this._clientIdSource, this._clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            return this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 deviceDetails
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Uses Wait(), so failures are wrapped in an AggregateException.
         /// </summary>
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
-            this.so.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
+            this._mcu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, Microsoft.FSharp.Collections.ListModule.OfArray<object>(new object[]
             {
                 deviceDetails
-            }), this.sq, this.sp, FSharpOption<int>.Some(timeout), null).Wait();
+            }), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
         /// <summary>
         /// Tag writes go through SetClientTagTaskAsync rather than a function call. The result is a
@@ -392,7 +392,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // tagNumber is cast to int in the default unchecked context. Values above int.MaxValue
             // become negative; for example, 2147483648 is sent as -2147483648.
-            return this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return this._mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Unlike the function-call wrappers, this blocking form does take a token. The Result
@@ -401,11 +401,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
-            _ = this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = this._mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return this._mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Same as setTag above, with the timeout forwarded as Some(timeout). The returned Result
@@ -413,7 +413,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            _ = this.so.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = this._mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// Tag reads go through GetClientTagTaskAsync. The tagNumber cast to int follows the same
@@ -421,7 +421,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<ZenroTra.Result<float>> getTagAsync(uint tagNumber, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.GetClientTagTaskAsync((int)tagNumber, this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return this._mcu.cnn.GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks on .Result and then reads Value from the ZenroTra.Result. Task failures are
@@ -429,11 +429,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float getTag(uint tagNumber, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.GetClientTagTaskAsync((int)tagNumber, this.sq, this.sp, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            return this._mcu.cnn.GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<ZenroTra.Result<float>> getTagAsync(uint tagNumber, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.GetClientTagTaskAsync((int)tagNumber, this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return this._mcu.cnn.GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking read with a timeout. It unwraps the value the same way as the overload without
@@ -441,11 +441,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float getTag(uint tagNumber, int timeout, System.Threading.CancellationToken cancel)
         {
-            return this.so.cnn.GetClientTagTaskAsync((int)tagNumber, this.sq, this.sp, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            return this._mcu.cnn.GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// Disposing does nothing. It does not close or release the shared connection reached
-        /// through so.
+        /// through _mcu.
         /// </summary>
         void System.IDisposable.Dispose()
         {
