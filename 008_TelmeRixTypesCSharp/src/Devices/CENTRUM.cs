@@ -9,31 +9,31 @@ namespace TelmeRixTypesCSharp.Devices
 {
     /// <summary>
     /// Wraps one device reached through the connection of an Steuerungseinheit_MCU. Every call
-    /// passes sw and then sv to the connection, so clientIdSource (sw) always goes first and
-    /// clientIdTarget (sv) second. Swapping the two fields swaps the direction of every call.
+    /// passes _clientIdSource and then _clientIdTarget to the connection, so clientIdSource (_clientIdSource) always goes first and
+    /// clientIdTarget (_clientIdTarget) second. Swapping the two fields swaps the direction of every call.
     /// </summary>
     [Serializable]
     public class CENTRUM: IDisposable
     {
-	    internal Steuerungseinheit_MCU su;
-        public Steuerungseinheit_MCU mcu => su;
+	    internal Steuerungseinheit_MCU _mcu;
+        public Steuerungseinheit_MCU mcu => _mcu;
 	    /// <summary>
-	    /// This is read from su on every access, so it always follows the connection su currently
+	    /// This is read from _mcu on every access, so it always follows the connection _mcu currently
 	    /// holds.
 	    /// </summary>
-	    public ITelmeRixClientCommunicationCS connection { get { return su.cnn; } }
-        internal int sv;
-        internal int sw;
+	    public ITelmeRixClientCommunicationCS connection { get { return _mcu.cnn; } }
+        internal int _clientIdTarget;
+        internal int _clientIdSource;
 
 	    public CENTRUM(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
 	    {
-	        su = mcu;
-	        sv = clientIdTarget;
-	        sw = clientIdSource;
+	        _mcu = mcu;
+	        _clientIdTarget = clientIdTarget;
+	        _clientIdSource = clientIdSource;
 	    }
 
-        public int clientIdSource => sw;
-        public int clientIdTarget => sv;
+        public int clientIdSource => _clientIdSource;
+        public int clientIdTarget => _clientIdTarget;
 
 		/// <summary>
 		/// The byte[] and text forms of a call use the same function number (14 here). Only the
@@ -42,7 +42,7 @@ namespace TelmeRixTypesCSharp.Devices
 		public Task<byte[]>echoAsync(byte[] echoString, CancellationToken cancel)
 			{
 			// A null timeout passes no timeout value through to the connection.
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public byte[]echo(byte[] echoString)
@@ -50,39 +50,39 @@ namespace TelmeRixTypesCSharp.Devices
 			// GetAwaiter().GetResult() rethrows the call's own exception. The .Result and .Wait()
 			// forms below wrap it in an AggregateException, so callers catching a specific type
 			// see different shapes depending on the overload.
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, null, null).GetAwaiter().GetResult();
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
 			}
 
 		public Task<byte[]>echoAsync(byte[] echoString, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public byte[]echo(byte[] echoString, int timeout)
 			{
 			// .Result blocks this thread. Any failure, including a timeout raised by the call,
 			// arrives wrapped in an AggregateException.
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, timeout, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, timeout, null).Result;
 			}
 
 		public Task<String>echo_AsTextAsync(byte[] echoString, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public String echo_AsText(byte[] echoString)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, null, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, null, null).Result;
 			}
 
 		public Task<String>echo_AsTextAsync(byte[] echoString, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public String echo_AsText(byte[] echoString, int timeout)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), sw, sv, timeout, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(14, ListModule.OfArray(new Object[] { echoString }), _clientIdSource, _clientIdTarget, timeout, null).Result;
 			}
 
 		/// <summary>
@@ -90,42 +90,42 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<byte[]>identifierAsync(byte[] id, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public byte[]identifier(byte[] id)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), sw, sv, null, null).GetAwaiter().GetResult();
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
 			}
 
 		public Task<byte[]>identifierAsync(byte[] id, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public byte[]identifier(byte[] id, int timeout)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), sw, sv, timeout, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, timeout, null).Result;
 			}
 
 		public Task<String>identifier_AsTextAsync(byte[] id, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public String identifier_AsText(byte[] id)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), sw, sv, null, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, null, null).Result;
 			}
 
 		public Task<String>identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public String identifier_AsText(byte[] id, int timeout)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), sw, sv, timeout, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(4, ListModule.OfArray(new Object[] { id }), _clientIdSource, _clientIdTarget, timeout, null).Result;
 			}
 
 		/// <summary>
@@ -133,22 +133,22 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Unit>keepAliveAsync(CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public void keepAlive()
 			{
-			su.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), sw, sv, null, null).GetAwaiter().GetResult();
+			_mcu.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
 			}
 
 		public Task<Unit>keepAliveAsync(int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public void keepAlive(int timeout)
 			{
-			su.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), sw, sv, timeout, null).Wait();
+			_mcu.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), _clientIdSource, _clientIdTarget, timeout, null).Wait();
 			}
 
 		/// <summary>
@@ -157,22 +157,22 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Unit>notifyFunctionAsync(UInt32 notifyNumber, byte[] arg2, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public void notifyFunction(UInt32 notifyNumber, byte[] arg2)
 			{
-			su.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), sw, sv, null, null).GetAwaiter().GetResult();
+			_mcu.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
 			}
 
 		public Task<Unit>notifyFunctionAsync(UInt32 notifyNumber, byte[] arg2, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public void notifyFunction(UInt32 notifyNumber, byte[] arg2, int timeout)
 			{
-			su.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), sw, sv, timeout, null).Wait();
+			_mcu.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new Object[] { notifyNumber, arg2 }), _clientIdSource, _clientIdTarget, timeout, null).Wait();
 			}
 
 		/// <summary>
@@ -181,42 +181,42 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<byte[]>routeAsync(byte[] routeInfo, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public byte[]route(byte[] routeInfo)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, null, null).GetAwaiter().GetResult();
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
 			}
 
 		public Task<byte[]>routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public byte[]route(byte[] routeInfo, int timeout)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, timeout, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, timeout, null).Result;
 			}
 
 		public Task<String>route_AsTextAsync(byte[] routeInfo, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public String route_AsText(byte[] routeInfo)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, null, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, null, null).Result;
 			}
 
 		public Task<String>route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public String route_AsText(byte[] routeInfo, int timeout)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), sw, sv, timeout, null).Result;
+			return _mcu.cnn.ClientFunctionCallTaskAsync<String>(99, ListModule.OfArray(new Object[] { routeInfo }), _clientIdSource, _clientIdTarget, timeout, null).Result;
 			}
 
 		/// <summary>
@@ -224,22 +224,22 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Unit>setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), sw, sv, null, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public void setDeviceDetails(byte[] deviceDetails)
 			{
-			su.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), sw, sv, null, null).GetAwaiter().GetResult();
+			_mcu.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
 			}
 
 		public Task<Unit>setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), sw, sv, timeout, cancel);
+			return _mcu.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public void setDeviceDetails(byte[] deviceDetails, int timeout)
 			{
-			su.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), sw, sv, timeout, null).Wait();
+			_mcu.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new Object[] { deviceDetails }), _clientIdSource, _clientIdTarget, timeout, null).Wait();
 			}
 
 		/// <summary>
@@ -249,7 +249,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Unit>>setTagAsync(UInt32 tagNumber, Single value, CancellationToken cancel)
 			{
-			return su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, null, cancel);
+			return _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		/// <summary>
@@ -258,42 +258,42 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public void setTag(UInt32 tagNumber, Single value, CancellationToken cancel)
 			{
-			_ = su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, null, cancel).Result.Value;
+			_ = _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, cancel).Result.Value;
 			}
 
 		public Task<Result<Unit>>setTagAsync(UInt32 tagNumber, Single value, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, timeout, cancel);
+			return _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public void setTag(UInt32 tagNumber, Single value, int timeout, CancellationToken cancel)
 			{
-			_ = su.cnn.SetClientTagTaskAsync((int)tagNumber, value, sw, sv, timeout, cancel).Result.Value;
+			_ = _mcu.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, timeout, cancel).Result.Value;
 			}
 		
 		public Task<Result<Single>>getTagAsync(UInt32 tagNumber, CancellationToken cancel)
 			{
-			return su.cnn.GetClientTagTaskAsync((int)tagNumber, sw, sv, null, cancel);
+			return _mcu.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, null, cancel);
 			}
 			
 		public Single getTag(UInt32 tagNumber, CancellationToken cancel)
 			{
 			// This blocks on .Result and then unwraps the Result<Single> through Value.
-			return su.cnn.GetClientTagTaskAsync((int)tagNumber, sw, sv, null, cancel).Result.Value;
+			return _mcu.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, null, cancel).Result.Value;
 			}
 
 		public Task<Result<Single>>getTagAsync(UInt32 tagNumber, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.GetClientTagTaskAsync((int)tagNumber, sw, sv, timeout, cancel);
+			return _mcu.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, timeout, cancel);
 			}
 			
 		public Single getTag(UInt32 tagNumber, int timeout, CancellationToken cancel)
 			{
-			return su.cnn.GetClientTagTaskAsync((int)tagNumber, sw, sv, timeout, cancel).Result.Value;
+			return _mcu.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, timeout, cancel).Result.Value;
 			}
 
 		/// <summary>
-		/// Disposal does nothing here: it neither releases su nor closes its connection.
+		/// Disposal does nothing here: it neither releases _mcu nor closes its connection.
 		/// </summary>
 		void IDisposable.Dispose()
 		    {			
