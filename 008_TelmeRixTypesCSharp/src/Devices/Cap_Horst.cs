@@ -13,8 +13,8 @@ namespace TelmeRixTypesCSharp.Devices
 
     /// <summary>
     /// Thin wrapper that forwards every call to the connection held by the Steuerungseinheit_MCU in
-    /// rn, always addressed from rp (source) to ro (target). It keeps no state of its own, so one
-    /// instance can be shared by callers as long as rn and its connection stay usable.
+    /// _mcu, always addressed from _clientIdSource (source) to _clientIdTarget (target). It keeps no state of its own, so one
+    /// instance can be shared by callers as long as _mcu and its connection stay usable.
     /// </summary>
     [System.SerializableAttribute()]
     [Microsoft.FSharp.Core.CompilationMappingAttribute(Microsoft.FSharp.Core.SourceConstructFlags.ObjectType)]
@@ -22,41 +22,41 @@ namespace TelmeRixTypesCSharp.Devices
     {
         
         /// <summary>
-        /// The connection is read from rn on every call rather than cached, so a connection swapped
+        /// The connection is read from _mcu on every call rather than cached, so a connection swapped
         /// on the MCU object is picked up by the next call.
         /// </summary>
-        internal Steuerungseinheit_MCU rn;
+        internal Steuerungseinheit_MCU _mcu;
         /// <summary>
-        /// Target client id. Every call passes it as the argument after rp, so swapping rp and ro
+        /// Target client id. Every call passes it as the argument after _clientIdSource, so swapping _clientIdSource and _clientIdTarget
         /// would address the request back to this client.
         /// </summary>
-        internal int ro;
+        internal int _clientIdTarget;
         /// <summary>
-        /// Source client id. It is always passed before ro in every call below.
+        /// Source client id. It is always passed before _clientIdTarget in every call below.
         /// </summary>
-        internal int rp;
+        internal int _clientIdSource;
 
         public Cap_Horst(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            rn = mcu;
-            ro = clientIdTarget;
-            rp = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         public Steuerungseinheit_MCU mcu
         {
             get
             {
-                return rn;
+                return _mcu;
             }
         }
         public ZenroTra.ITelmeRixClientCommunicationCS connection
         {
             get
             {
-                // Reads rn.cnn each time, matching how the call methods reach the connection. It
-                // throws NullReferenceException if rn is null.
-                Steuerungseinheit_MCU _arg1 = rn;
+                // Reads _mcu.cnn each time, matching how the call methods reach the connection. It
+                // throws NullReferenceException if _mcu is null.
+                Steuerungseinheit_MCU _arg1 = _mcu;
                 return _arg1.cnn;
             }
         }
@@ -64,14 +64,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
             get
             {
-                return rp;
+                return _clientIdSource;
             }
         }
         public int clientIdTarget
         {
             get
             {
-                return ro;
+                return _clientIdTarget;
             }
         }
         /// <summary>Call "msg echo" on the target. Will throw when timeout or error.
@@ -81,11 +81,11 @@ namespace TelmeRixTypesCSharp.Devices
             // The tuple argument is sent as an F# list of boxed objects, and the order in the list
             // is the order on the wire. Single-argument calls wrap the value as [echoString].
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 14 selects "msg echo". Passing null as the timeout option leaves the
             // timeout choice to the connection, while the token is wrapped in Some so cancellation
             // reaches the call.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg echo" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
@@ -97,10 +97,10 @@ namespace TelmeRixTypesCSharp.Devices
             // call.
             System.Runtime.CompilerServices.TaskAwaiter<byte[]> awaiter;
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // No timeout and no cancellation are given, so this call can only end through the
             // connection's own timeout or error handling.
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult();
         }
         /// <summary>Call "msg echo" on the target. Will throw when timeout or error.
@@ -108,16 +108,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> echoAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg echo" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public byte[] echo(byte[] echoString, int timeout)
         {
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             // .Result blocks the calling thread, and any failure arrives wrapped in an
             // AggregateException. On a thread with a single-threaded synchronization context, this
             // can deadlock if the connection's continuation needs that context.
@@ -128,18 +128,18 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> echo_AsTextAsync(byte[] echoString, CancellationToken cancel)
         {
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Same function code 14 as the byte[] form; only the requested result type differs.
             // The conversion of the reply to string happens inside the connection.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg echo" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string echo_AsText(byte[] echoString)
         {
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null);
             return _arg2.Result;
         }
         /// <summary>Call "msg echo" on the target. Will throw when timeout or error.
@@ -147,16 +147,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> echo_AsTextAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg echo" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string echo_AsText(byte[] echoString, int timeout)
         {
             byte[] arg10_0040 = echoString;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -164,11 +164,11 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> getCapHorstSystemValuesAsync(byte[] value_selection, CancellationToken cancel)
         {
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 9000 selects get_Cap_Horst_System_Values. Do not confuse it with tag
             // 9000-range numbers used by the tag methods further down, which go through a
             // different connection method.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
@@ -176,10 +176,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             System.Runtime.CompilerServices.TaskAwaiter<byte[]> awaiter;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // GetResult rethrows the original exception rather than an AggregateException, unlike
             // the timeout overload of this method.
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult();
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -187,16 +187,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> getCapHorstSystemValuesAsync(byte[] value_selection, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public byte[] getCapHorstSystemValues(byte[] value_selection, int timeout)
         {
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -204,16 +204,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> getCapHorstSystemValues_AsTextAsync(byte[] value_selection, CancellationToken cancel)
         {
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string getCapHorstSystemValues_AsText(byte[] value_selection)
         {
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null);
             return _arg2.Result;
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -221,16 +221,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> getCapHorstSystemValues_AsTextAsync(byte[] value_selection, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg get_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string getCapHorstSystemValues_AsText(byte[] value_selection, int timeout)
         {
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9000, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
@@ -238,9 +238,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> identifierAsync(byte[] id, CancellationToken cancel)
         {
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 4 selects "msg identifier".
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
@@ -248,8 +248,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             System.Runtime.CompilerServices.TaskAwaiter<byte[]> awaiter;
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult();
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
@@ -257,16 +257,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> identifierAsync(byte[] id, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public byte[] identifier(byte[] id, int timeout)
         {
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
@@ -274,16 +274,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> identifier_AsTextAsync(byte[] id, CancellationToken cancel)
         {
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string identifier_AsText(byte[] id)
         {
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null);
             return _arg2.Result;
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
@@ -291,34 +291,34 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg identifier" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string identifier_AsText(byte[] id, int timeout)
         {
             byte[] arg10_0040 = id;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg keep_alive" on the target. Will throw when timeout or error.
         /// <para>Signature: unit -> unit </para></summary>
         public Task<FSharp.Core.Unit> keepAliveAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 5 selects keep_alive. It takes no arguments, so the empty list is
             // sent. The Unit result carries no data, and completion alone signals success.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg keep_alive" on the target. Will throw when timeout or error.
         /// <para>Signature: unit -> unit </para></summary>
         public void keepAlive()
         {
             System.Runtime.CompilerServices.TaskAwaiter<FSharp.Core.Unit> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             // GetResult is called only to surface a failure or timeout as an exception; there is
             // no value to return.
             awaiter.GetResult();
@@ -327,15 +327,15 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> unit </para></summary>
         public Task<FSharp.Core.Unit> keepAliveAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg keep_alive" on the target. Will throw when timeout or error.
         /// <para>Signature: unit -> unit </para></summary>
         public void keepAlive(int timeout)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             // Wait() blocks and wraps failures in AggregateException, unlike keepAlive() without a
             // timeout, which rethrows the bare exception.
             _arg2.Wait();
@@ -348,10 +348,10 @@ namespace TelmeRixTypesCSharp.Devices
             // arg2], so the number goes first on the wire. Keep that order if arguments are added.
             byte[] arg20_0040 = arg2;
             uint arg10_0040 = notifyNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 15 selects notify_function. notifyNumber is boxed as a uint, so the
             // connection receives a System.UInt32 object, not a 16-bit value.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg notify_function" on the target. Will throw when timeout or error.
         /// <para>Signature: uint16 * byte[] -> unit </para></summary>
@@ -360,8 +360,8 @@ namespace TelmeRixTypesCSharp.Devices
             System.Runtime.CompilerServices.TaskAwaiter<FSharp.Core.Unit> awaiter;
             byte[] arg20_0040 = arg2;
             uint arg10_0040 = notifyNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             awaiter.GetResult();
         }
         /// <summary>Call "msg notify_function" on the target. Will throw when timeout or error.
@@ -370,8 +370,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = arg2;
             uint arg10_0040 = notifyNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg notify_function" on the target. Will throw when timeout or error.
         /// <para>Signature: uint16 * byte[] -> unit </para></summary>
@@ -379,8 +379,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = arg2;
             uint arg10_0040 = notifyNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(15, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             _arg2.Wait();
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
@@ -388,9 +388,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> routeAsync(byte[] routeInfo, CancellationToken cancel)
         {
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 99 selects "msg route".
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
@@ -398,8 +398,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             System.Runtime.CompilerServices.TaskAwaiter<byte[]> awaiter;
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult();
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
@@ -407,16 +407,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public byte[] route(byte[] routeInfo, int timeout)
         {
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
@@ -424,16 +424,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel)
         {
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string route_AsText(byte[] routeInfo)
         {
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null);
             return _arg2.Result;
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
@@ -441,16 +441,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg route" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> byte[] </para></summary>
         public string route_AsText(byte[] routeInfo, int timeout)
         {
             byte[] arg10_0040 = routeInfo;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -461,11 +461,11 @@ namespace TelmeRixTypesCSharp.Devices
             // the value regardless of the order of these local assignments.
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 9001 selects set_Cap_Horst_System_Values through the function-call
             // path. The set_cap_* tag methods also use 9001 and up, but as tag numbers through
             // SetClientTagTaskAsync, which is a separate path.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] * byte[] -> byte[] </para></summary>
@@ -474,8 +474,8 @@ namespace TelmeRixTypesCSharp.Devices
             System.Runtime.CompilerServices.TaskAwaiter<byte[]> awaiter;
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult();
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -484,8 +484,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] * byte[] -> byte[] </para></summary>
@@ -493,8 +493,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<byte[]> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<byte[]>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -503,8 +503,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] * byte[] -> byte[] </para></summary>
@@ -512,8 +512,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, null, null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, null);
             return _arg2.Result;
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
@@ -522,8 +522,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set_Cap_Horst_System_Values" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] * byte[] -> byte[] </para></summary>
@@ -531,8 +531,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             byte[] arg20_0040 = value;
             byte[] arg10_0040 = value_selection;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<string> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<string>(9001, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Cons(arg20_0040, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             return _arg2.Result;
         }
         /// <summary>Call "msg set device details" on the target. Will throw when timeout or error.
@@ -540,10 +540,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel)
         {
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 7 selects "set device details". The Unit result means only completion
             // or an exception is reported.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set device details" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
@@ -551,8 +551,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             System.Runtime.CompilerServices.TaskAwaiter<FSharp.Core.Unit> awaiter;
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             awaiter.GetResult();
         }
         /// <summary>Call "msg set device details" on the target. Will throw when timeout or error.
@@ -560,16 +560,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set device details" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(7, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             _arg2.Wait();
         }
         /// <summary>Call "msg set notification setup" on the target. Will throw when timeout or error.
@@ -577,10 +577,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setNotificationSetupAsync(byte[] deviceDetails, CancellationToken cancel)
         {
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 8 selects "set notification setup". The parameter name deviceDetails
             // is the payload sent as the single list element.
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set notification setup" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
@@ -588,8 +588,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             System.Runtime.CompilerServices.TaskAwaiter<FSharp.Core.Unit> awaiter;
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             awaiter.GetResult();
         }
         /// <summary>Call "msg set notification setup" on the target. Will throw when timeout or error.
@@ -597,16 +597,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setNotificationSetupAsync(byte[] deviceDetails, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set notification setup" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
         public void setNotificationSetup(byte[] deviceDetails, int timeout)
         {
             byte[] arg10_0040 = deviceDetails;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(8, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             _arg2.Wait();
         }
         /// <summary>Call "msg set statemachine data" on the target. Will throw when timeout or error.
@@ -614,9 +614,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setStatemachineDataAsync(byte[] stateMachinedata, CancellationToken cancel)
         {
             byte[] arg10_0040 = stateMachinedata;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 1 selects "set statemachine data".
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set statemachine data" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
@@ -624,8 +624,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             System.Runtime.CompilerServices.TaskAwaiter<FSharp.Core.Unit> awaiter;
             byte[] arg10_0040 = stateMachinedata;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             awaiter.GetResult();
         }
         /// <summary>Call "msg set statemachine data" on the target. Will throw when timeout or error.
@@ -633,16 +633,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setStatemachineDataAsync(byte[] stateMachinedata, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = stateMachinedata;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set statemachine data" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
         public void setStatemachineData(byte[] stateMachinedata, int timeout)
         {
             byte[] arg10_0040 = stateMachinedata;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(1, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             _arg2.Wait();
         }
         /// <summary>Call "msg set synergic data" on the target. Will throw when timeout or error.
@@ -650,9 +650,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setSynergicDataAsync(byte[] synergicData, CancellationToken cancel)
         {
             byte[] arg10_0040 = synergicData;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Function code 2 selects "set synergic data".
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set synergic data" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
@@ -660,8 +660,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
             System.Runtime.CompilerServices.TaskAwaiter<FSharp.Core.Unit> awaiter;
             byte[] arg10_0040 = synergicData;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, null, null).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter();
             awaiter.GetResult();
         }
         /// <summary>Call "msg set synergic data" on the target. Will throw when timeout or error.
@@ -669,16 +669,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<FSharp.Core.Unit> setSynergicDataAsync(byte[] synergicData, int timeout, CancellationToken cancel)
         {
             byte[] arg10_0040 = synergicData;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "msg set synergic data" on the target. Will throw when timeout or error.
         /// <para>Signature: byte[] -> unit </para></summary>
         public void setSynergicData(byte[] synergicData, int timeout)
         {
             byte[] arg10_0040 = synergicData;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), rp, ro, FSharpOption<int>.Some(timeout), null);
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<FSharp.Core.Unit> _arg2 = _arg1.cnn.ClientFunctionCallTaskAsync<FSharp.Core.Unit>(2, FSharpList<object>.Cons(arg10_0040, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null);
             _arg2.Wait();
         }
         /// <summary>Sets the value of a tag at the connected target mcu
@@ -686,55 +686,55 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<ZenroTra.Result<FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // The uint tag is cast to int in an unchecked context, so numbers above int.MaxValue
             // wrap negative. For example, 4294967295 becomes -1 and 2147483648 becomes
             // -2147483648. Tag numbers from the uint16 signature, at most 65535, pass through
             // unchanged.
-            return _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.SetClientTagTaskAsync((int)tag, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Sets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> float32 -> Result<unit> </para></summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // .Result blocks, and .Value reads the Result produced by the task; the Result is not
             // returned to the caller.
-            _ = _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            _ = _arg1.cnn.SetClientTagTaskAsync((int)tag, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>Sets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.SetClientTagTaskAsync((int)tag, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Sets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> float32 -> Result<unit> </para></summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            _ = _arg1.cnn.SetClientTagTaskAsync((int)tag, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            _ = _arg1.cnn.SetClientTagTaskAsync((int)tag, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>Gets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // The default timeout applies here because the timeout option is null.
-            return _arg1.cnn.GetClientTagTaskAsync((int)tag, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.GetClientTagTaskAsync((int)tag, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Gets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> Result<float32> </para></summary>
         public float getTag(uint tagNumber, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<ZenroTra.Result<float>> _arg2 = _arg1.cnn.GetClientTagTaskAsync((int)tag, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<ZenroTra.Result<float>> _arg2 = _arg1.cnn.GetClientTagTaskAsync((int)tag, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
             // The Result wrapper is unwrapped through Value, so this form returns a bare float
             // while getTagAsync returns the wrapper. .Result wraps task failures in
             // AggregateException.
@@ -745,16 +745,16 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<ZenroTra.Result<float>> getTagAsync(uint tagNumber, int timeout, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync((int)tag, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync((int)tag, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Gets the value of a tag at the connected target mcu
         /// <para>Signature: uint16 -> Result<float32> </para></summary>
         public float getTag(uint tagNumber, int timeout, CancellationToken cancel)
         {
             uint tag = tagNumber;
-            Steuerungseinheit_MCU _arg1 = rn;
-            Task<ZenroTra.Result<float>> _arg2 = _arg1.cnn.GetClientTagTaskAsync((int)tag, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            Task<ZenroTra.Result<float>> _arg2 = _arg1.cnn.GetClientTagTaskAsync((int)tag, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
             // Same unwrapping as the overload without a timeout, with the caller's timeout passed
             // as Some.
             return _arg2.Result.Value;
@@ -765,11 +765,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_current_actualAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Tag numbers for these named accessors are 9000 plus the parameter value in the
             // summary. Parameter 1 gives 9001, 4 gives 9004, 7 gives 9007, 10 gives 9010, 12 gives
             // 9012 and 21 gives 9021. Keep each getter and setter pair on the same number.
-            return _arg1.cnn.SetClientTagTaskAsync(9001, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.SetClientTagTaskAsync(9001, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_current_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 1, instance value 1.
@@ -778,10 +778,10 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_current_actual(float value, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // The returned task is awaited synchronously through GetAwaiter, so exceptions come
             // out unwrapped.
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9001, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9001, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             // Reading Value is the only use of the Result. The discard keeps the read while
             // returning nothing to the caller.
             _ = awaiter.GetResult().Value;
@@ -792,8 +792,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_current_actualAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.SetClientTagTaskAsync(9001, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.SetClientTagTaskAsync(9001, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_current_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 1, instance value 1.
@@ -802,8 +802,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_current_actual(float value, int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9001, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9001, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_current_actual" on the target. Will throw when timeout or error.
@@ -812,8 +812,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_current_actualAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9001, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9001, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_current_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 1, instance value 1.
@@ -822,10 +822,10 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_current_actual()
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Unlike the setter forms, this blocking getter takes no token, so both options are
             // null and the call cannot be cancelled from outside.
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9001, rp, ro, null, null)).GetAwaiter();
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9001, _clientIdSource, _clientIdTarget, null, null)).GetAwaiter();
             // Returns the bare float taken from the Result through Value.
             return awaiter.GetResult().Value;
         }
@@ -835,8 +835,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_current_actualAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9001, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9001, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_current_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 1, instance value 1.
@@ -845,8 +845,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_current_actual(int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9001, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9001, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -855,9 +855,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_primary_gas_flow_actualAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Tag 9004 is 9000 plus parameter value 4.
-            return _arg1.cnn.SetClientTagTaskAsync(9004, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.SetClientTagTaskAsync(9004, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 4, instance value 1.
@@ -866,8 +866,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_primary_gas_flow_actual(float value, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9004, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9004, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -876,8 +876,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_primary_gas_flow_actualAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.SetClientTagTaskAsync(9004, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.SetClientTagTaskAsync(9004, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 4, instance value 1.
@@ -886,8 +886,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_primary_gas_flow_actual(float value, int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9004, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9004, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -896,8 +896,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_primary_gas_flow_actualAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9004, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9004, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 4, instance value 1.
@@ -906,8 +906,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_primary_gas_flow_actual()
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9004, rp, ro, null, null)).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9004, _clientIdSource, _clientIdTarget, null, null)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -916,8 +916,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_primary_gas_flow_actualAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9004, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9004, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_primary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 4, instance value 1.
@@ -926,8 +926,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_primary_gas_flow_actual(int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9004, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9004, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -936,9 +936,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_secondary_gas_flow_actualAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Tag 9007 is 9000 plus parameter value 7.
-            return _arg1.cnn.SetClientTagTaskAsync(9007, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.SetClientTagTaskAsync(9007, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 7, instance value 1.
@@ -947,8 +947,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_secondary_gas_flow_actual(float value, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9007, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9007, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -957,8 +957,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_secondary_gas_flow_actualAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.SetClientTagTaskAsync(9007, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.SetClientTagTaskAsync(9007, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 7, instance value 1.
@@ -967,8 +967,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_secondary_gas_flow_actual(float value, int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9007, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9007, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -977,8 +977,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_secondary_gas_flow_actualAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9007, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9007, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 7, instance value 1.
@@ -987,8 +987,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_secondary_gas_flow_actual()
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9007, rp, ro, null, null)).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9007, _clientIdSource, _clientIdTarget, null, null)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
@@ -997,8 +997,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_secondary_gas_flow_actualAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9007, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9007, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_secondary_gas_flow_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 7, instance value 1.
@@ -1007,8 +1007,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_secondary_gas_flow_actual(int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9007, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9007, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
@@ -1017,9 +1017,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_heater_temperature_actualAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Tag 9010 is 9000 plus parameter value 10.
-            return _arg1.cnn.SetClientTagTaskAsync(9010, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.SetClientTagTaskAsync(9010, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 10, instance value 1.
@@ -1028,8 +1028,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_heater_temperature_actual(float value, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9010, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9010, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
@@ -1038,8 +1038,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_heater_temperature_actualAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.SetClientTagTaskAsync(9010, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.SetClientTagTaskAsync(9010, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 10, instance value 1.
@@ -1048,8 +1048,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_heater_temperature_actual(float value, int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9010, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9010, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
@@ -1058,8 +1058,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_heater_temperature_actualAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9010, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9010, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 10, instance value 1.
@@ -1068,8 +1068,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_heater_temperature_actual()
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9010, rp, ro, null, null)).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9010, _clientIdSource, _clientIdTarget, null, null)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
@@ -1078,8 +1078,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_heater_temperature_actualAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9010, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9010, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_heater_temperature_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 10, instance value 1.
@@ -1088,8 +1088,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_heater_temperature_actual(int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9010, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9010, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_heater_power_actual" on the target. Will throw when timeout or error.
@@ -1098,9 +1098,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_heater_power_actualAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Tag 9012 is 9000 plus parameter value 12.
-            return _arg1.cnn.SetClientTagTaskAsync(9012, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.SetClientTagTaskAsync(9012, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_heater_power_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 12, instance value 1.
@@ -1109,8 +1109,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_heater_power_actual(float value, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9012, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9012, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_heater_power_actual" on the target. Will throw when timeout or error.
@@ -1119,8 +1119,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_heater_power_actualAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.SetClientTagTaskAsync(9012, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.SetClientTagTaskAsync(9012, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_heater_power_actual" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 12, instance value 1.
@@ -1129,8 +1129,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_heater_power_actual(float value, int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9012, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9012, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_heater_power_actual" on the target. Will throw when timeout or error.
@@ -1139,8 +1139,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_heater_power_actualAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9012, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9012, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_heater_power_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 12, instance value 1.
@@ -1149,8 +1149,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_heater_power_actual()
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9012, rp, ro, null, null)).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9012, _clientIdSource, _clientIdTarget, null, null)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_heater_power_actual" on the target. Will throw when timeout or error.
@@ -1159,8 +1159,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_heater_power_actualAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9012, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9012, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_heater_power_actual" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 12, instance value 1.
@@ -1169,8 +1169,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_heater_power_actual(int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9012, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9012, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_dlimiter" on the target. Will throw when timeout or error.
@@ -1179,9 +1179,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_dlimiterAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
+            Steuerungseinheit_MCU _arg1 = _mcu;
             // Tag 9021 is 9000 plus parameter value 21.
-            return _arg1.cnn.SetClientTagTaskAsync(9021, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            return _arg1.cnn.SetClientTagTaskAsync(9021, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_dlimiter" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 21, instance value 1.
@@ -1190,8 +1190,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_dlimiter(float value, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9021, value, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9021, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "set_cap_dlimiter" on the target. Will throw when timeout or error.
@@ -1200,8 +1200,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: float32 -> Result<unit> </para></summary>
         public Task<ZenroTra.Result<FSharp.Core.Unit>> set_cap_dlimiterAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.SetClientTagTaskAsync(9021, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.SetClientTagTaskAsync(9021, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "set_cap_dlimiter" on the target. Will throw when timeout or error.
         /// Sets the CAP's socket value for parameter value 21, instance value 1.
@@ -1210,8 +1210,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_cap_dlimiter(float value, int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9021, value, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.SetClientTagTaskAsync(9021, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             _ = awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_dlimiter" on the target. Will throw when timeout or error.
@@ -1220,8 +1220,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_dlimiterAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9021, rp, ro, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9021, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_dlimiter" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 21, instance value 1.
@@ -1230,8 +1230,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_dlimiter()
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9021, rp, ro, null, null)).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9021, _clientIdSource, _clientIdTarget, null, null)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>Call "get_cap_dlimiter" on the target. Will throw when timeout or error.
@@ -1240,8 +1240,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// <para>Signature: unit -> Result<float32> </para></summary>
         public Task<ZenroTra.Result<float>> get_cap_dlimiterAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU _arg1 = rn;
-            return _arg1.cnn.GetClientTagTaskAsync(9021, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            return _arg1.cnn.GetClientTagTaskAsync(9021, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>Call "get_cap_dlimiter" on the target. Will throw when timeout or error.
         /// Gets the CAP's socket value for parameter value 21, instance value 1.
@@ -1250,8 +1250,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_cap_dlimiter(int timeout, CancellationToken cancel)
         {
             System.Runtime.CompilerServices.TaskAwaiter<ZenroTra.Result<float>> awaiter;
-            Steuerungseinheit_MCU _arg1 = rn;
-            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9021, rp, ro, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
+            Steuerungseinheit_MCU _arg1 = _mcu;
+            awaiter = (_arg1.cnn.GetClientTagTaskAsync(9021, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel))).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
