@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 namespace TelmeRixTypesCSharp.Devices
 {
     /// <summary>
-    /// Every call goes through sc.cnn with the stored sourceId and targetId. The ids start at 0,
+    /// Every call goes through mcuUnit.cnn with the stored sourceId and targetId. The ids start at 0,
     /// and nothing in this class changes them, so internal code must set them before any call is
     /// routed to the intended client.
     /// </summary>
@@ -15,25 +15,25 @@ namespace TelmeRixTypesCSharp.Devices
     {
         /// <summary>
         /// This field must be assigned before any member is used. Every method and the connection
-        /// property dereference sc.
+        /// property dereference mcuUnit.
         /// </summary>
-        internal Steuerungseinheit_MCU sc;
+        internal Steuerungseinheit_MCU mcuUnit;
         internal int targetId = 0;
         internal int sourceId = 0;
 
         public FTS_Dongle(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            sc = mcu;
+            mcuUnit = mcu;
             targetId = clientIdTarget;
             sourceId = clientIdSource;
         }
 
-        public Steuerungseinheit_MCU mcu { get { return sc; } }
+        public Steuerungseinheit_MCU mcu { get { return mcuUnit; } }
         /// <summary>
         /// The connection is read from the control unit on each access, not cached. A replaced cnn
-        /// on sc is picked up on the next call.
+        /// on mcuUnit is picked up on the next call.
         /// </summary>
-        public ITelmeRixClientCommunicationCS connection { get { return sc.cnn; } }
+        public ITelmeRixClientCommunicationCS connection { get { return mcuUnit.cnn; } }
         public int clientIdSource {get {return sourceId;}}
         public int clientIdTarget {get {return targetId;}}
 
@@ -46,7 +46,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Passing null for an F# option argument means None, so this overload sends no
             // timeout. The token is wrapped in Some, so cancellation applies.
-            return (sc.cnn).ClientFunctionCallTaskAsync<byte[]>(14, new []{echoString}, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return (mcuUnit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, new []{echoString}, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public byte[] echo(byte[] echoString)
         {
@@ -54,34 +54,34 @@ namespace TelmeRixTypesCSharp.Devices
             // exception directly. The .Result and .Wait() forms below wrap failures in an
             // AggregateException instead. Callers catching a specific exception type see different
             // types depending on the overload.
-            return (sc.cnn).ClientFunctionCallTaskAsync<byte[]>(14, new []{echoString}, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
+            return (mcuUnit.cnn).ClientFunctionCallTaskAsync<byte[]>(14, new []{echoString}, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<byte[]> echoAsync(byte[] echoString,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public byte[] echo(byte[] echoString,int timeout)
         {
             // .Result blocks until the call finishes, and any failure surfaces as an
             // AggregateException. Both option arguments show the timeout-only form: a timeout is
             // given, and no cancellation token is passed.
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
         }
         public System.Threading.Tasks.Task<string> echo_AsTextAsync(byte[] echoString, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public string echo_AsText(byte[] echoString)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, null, null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, null, null).Result;
         }
         public System.Threading.Tasks.Task<string> echo_AsTextAsync(byte[] echoString,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public string echo_AsText(byte[] echoString,int timeout)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(14, new[] { echoString }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
         }
         /// <summary>
         /// Identifier is function number 14's sibling, number 4. The id array is sent as the single
@@ -89,35 +89,35 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<byte[]> identifierAsync(byte[] id, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public byte[] identifier(byte[] id)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<byte[]> identifierAsync(byte[] id,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public byte[] identifier(byte[] id,int timeout)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
         }
         public System.Threading.Tasks.Task<string> identifier_AsTextAsync(byte[] id, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public string identifier_AsText(byte[] id)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, null, null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, null, null).Result;
         }
         public System.Threading.Tasks.Task<string> identifier_AsTextAsync(byte[] id,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public string identifier_AsText(byte[] id,int timeout)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(4, new[] { id }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
         }
         /// <summary>
         /// Keep-alive is function number 5 and sends an empty argument array. The Unit result only
@@ -125,22 +125,22 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> keepAliveAsync(System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public void keepAlive()
         {
-            sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
+            mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> keepAliveAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         /// <summary>
         /// .Wait() discards the Unit result and only surfaces failure, as an AggregateException.
         /// </summary>
         public void keepAlive(int timeout)
         {
-            sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Wait();
+            mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(5, new object[] { }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Wait();
         }
         /// <summary>
         /// Notify is function number 15. The argument order is fixed as number first, then payload,
@@ -148,19 +148,19 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
-            sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
+            mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public void notifyFunction(uint notifyNumber, byte[] arg2,int timeout)
         {
-            sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Wait();
+            mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(15, new object[] { notifyNumber, arg2 }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Wait();
         }
         /// <summary>
         /// Route is function number 99. It takes the same single-array argument shape as echo and
@@ -168,61 +168,61 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<byte[]> routeAsync(byte[] routeInfo, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public byte[] route(byte[] routeInfo)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<byte[]> routeAsync(byte[] routeInfo,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public byte[] route(byte[] routeInfo,int timeout)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<byte[]>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
         }
         public System.Threading.Tasks.Task<string> route_AsTextAsync(byte[] routeInfo, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public string route_AsText(byte[] routeInfo)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, null, null).Result;
         }
         public System.Threading.Tasks.Task<string> route_AsTextAsync(byte[] routeInfo,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public string route_AsText(byte[] routeInfo,int timeout)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<string>(99, new[] { routeInfo }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Result;
         }
         /// <summary>
         /// Set device details is function number 7. The call returns only completion, with no data.
         /// </summary>
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public void setDeviceDetails(byte[] deviceDetails)
         {
-            sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
+            mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult();
         }
         public System.Threading.Tasks.Task<Microsoft.FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public void setDeviceDetails(byte[] deviceDetails,int timeout)
         {
-            sc.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Wait();
+            mcuUnit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, new[] { deviceDetails }, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), null).Wait();
         }
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, System.Single value, System.Threading.CancellationToken cancel)
         {
             // The uint tag number is cast to int unchecked, so numbers above int.MaxValue arrive
             // negative; for example, 2147483648 is sent as -2147483648. The same cast appears in
             // every tag method.
-            return sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         /// <summary>
         /// Unlike most blocking methods here, this overload and the blocking getTag overloads
@@ -231,19 +231,19 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, System.Single value, System.Threading.CancellationToken cancel)
         {
-            _ = sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
+            _ = mcuUnit.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, System.Single value,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public void setTag(uint tagNumber, System.Single value,int timeout, System.Threading.CancellationToken cancel)
         {
-            _ = sc.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
+            _ = mcuUnit.cnn.SetClientTagTaskAsync((System.Int32)tagNumber, value, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<Result<System.Single>> getTagAsync(uint tagNumber, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         /// <summary>
         /// This method blocks on the task and then reads Value from the returned Result. The
@@ -251,19 +251,19 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Single getTag(uint tagNumber, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
+            return mcuUnit.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, null, new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
         }
         public System.Threading.Tasks.Task<Result<System.Single>> getTagAsync(uint tagNumber,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
+            return mcuUnit.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel));
         }
         public System.Single getTag(uint tagNumber,int timeout, System.Threading.CancellationToken cancel)
         {
-            return sc.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
+            return mcuUnit.cnn.GetClientTagTaskAsync((System.Int32)tagNumber, clientIdSource, clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<System.Threading.CancellationToken>(cancel)).Result.Value;
         }
         /// <summary>
         /// This is an explicit interface implementation, so Dispose is reachable only through an
-        /// IDisposable reference. It releases nothing, and sc and its connection stay untouched.
+        /// IDisposable reference. It releases nothing, and mcuUnit and its connection stay untouched.
         /// </summary>
         void IDisposable.Dispose() { }
     }
