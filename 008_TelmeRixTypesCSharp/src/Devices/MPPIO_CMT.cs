@@ -18,45 +18,45 @@ namespace TelmeRixTypesCSharp.Devices
 		/// <summary>
 		///	 Steuerungseinheit_MCU
 		/// </summary>
-		internal Steuerungseinheit_MCU pu;
+		internal Steuerungseinheit_MCU _mcu;
 
 
 		/// <summary>
 		///	 Steuerungseinheit_MCU
 		/// </summary>
-		public Steuerungseinheit_MCU mcu { get => pu; }
+		public Steuerungseinheit_MCU mcu { get => _mcu; }
 
 
 		/// <summary>
 		///  ITelmeRixClientCommunicationCS
 		/// </summary>
-		public ZenroTra.ITelmeRixClientCommunicationCS connection { get { Steuerungseinheit_MCU pu = this.pu; return pu.cnn; } }
+		public ZenroTra.ITelmeRixClientCommunicationCS connection { get { Steuerungseinheit_MCU unit = this._mcu; return unit.cnn; } }
 
 		/// <summary>
 		/// WSBaseModule parameter clientIdTarget
 		/// </summary>
-		internal int pv;
+		internal int _clientIdTarget;
 		/// <summary>
 		/// WSBaseModule parameter clientIdSource
 		/// </summary>
-		public int clientIdSource { get { return pw; } }
+		public int clientIdSource { get { return _clientIdSource; } }
 
 		/// <summary>
 		/// WSBaseModule parameter clientIdSource
 		/// </summary>
-		internal int pw;
+		internal int _clientIdSource;
 
 		public MPPIO_CMT(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
 		{
-			pu = mcu;
-			pv = clientIdTarget;
-			pw = clientIdSource;
+			_mcu = mcu;
+			_clientIdTarget = clientIdTarget;
+			_clientIdSource = clientIdSource;
 		}
 
 		/// <summary>
 		/// WSBaseModule parameter clientIdTarget
 		/// </summary>
-		public int clientIdTarget { get { return pv; } }
+		public int clientIdTarget { get { return _clientIdTarget; } }
 
 		/// <summary>
 		/// clearEEPROM
@@ -74,13 +74,13 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			// The connection is read from pu on every call rather than cached. If pu is null, this
+			// The connection is read from _mcu on every call rather than cached. If _mcu is null, this
 			// throws a NullReferenceException when the call is made.
-			Steuerungseinheit_MCU pu = this.pu;
-			// Every call sends pw and then pv, the values exposed as clientIdSource and
+			Steuerungseinheit_MCU unit = this._mcu;
+			// Every call sends _clientIdSource and then _clientIdTarget, the values exposed as clientIdSource and
 			// clientIdTarget. Keep this order in every overload so source and target stay
 			// consistent across all commands.
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -96,8 +96,8 @@ namespace TelmeRixTypesCSharp.Devices
 			// end by completing, failing or timing out.
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			// GetAwaiter().GetResult() rethrows the task's own exception unwrapped. The overload
 			// that takes a timeout uses Wait(), which wraps the same failure in an
@@ -116,10 +116,10 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// Some(timeout) comes from the static import of FSharpOption<int>, which wraps the
 			// caller's int as an F# option.
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -132,11 +132,11 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// Wait() blocks the calling thread until the device answers or the timeout passes. If
 			// the caller's synchronization context is needed to finish the task, this can
 			// deadlock.
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -153,8 +153,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -169,8 +169,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -186,8 +186,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)echoString, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -201,10 +201,10 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)echoString, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// .Result wraps failures in an AggregateException. The parameterless echo overload
 			// instead uses GetAwaiter().GetResult(), which does not wrap them.
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -221,8 +221,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -237,8 +237,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -252,8 +252,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)echoString, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -267,8 +267,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)echoString, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -285,8 +285,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -301,8 +301,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -318,8 +318,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -333,8 +333,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -349,8 +349,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -365,8 +365,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -380,8 +380,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -395,8 +395,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -413,8 +413,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -429,8 +429,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -446,8 +446,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)diagnoseType, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -461,8 +461,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)diagnoseType, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -477,8 +477,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -493,8 +493,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -508,8 +508,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)diagnoseType, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -523,8 +523,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)diagnoseType, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -541,8 +541,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -557,8 +557,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -574,8 +574,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)select, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -589,8 +589,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)select, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<int>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -607,8 +607,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -623,8 +623,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -640,8 +640,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)control, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -655,8 +655,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)control, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -671,8 +671,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -687,8 +687,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -702,8 +702,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)control, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -717,8 +717,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)control, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -734,8 +734,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -749,8 +749,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -765,8 +765,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -779,8 +779,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -794,8 +794,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -809,8 +809,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -823,8 +823,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -837,8 +837,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -854,8 +854,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -870,8 +870,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -887,8 +887,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)index, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -902,8 +902,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)index, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -918,8 +918,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -934,8 +934,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -949,8 +949,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)index, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -964,8 +964,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)index, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -980,8 +980,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -995,8 +995,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -1011,8 +1011,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1025,8 +1025,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1040,8 +1040,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1055,8 +1055,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1069,8 +1069,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1083,8 +1083,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1100,8 +1100,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1116,8 +1116,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -1133,8 +1133,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1148,8 +1148,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1164,8 +1164,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1180,8 +1180,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1195,8 +1195,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1210,8 +1210,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1228,8 +1228,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1244,8 +1244,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -1261,8 +1261,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)id, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1276,8 +1276,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)id, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1292,8 +1292,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1308,8 +1308,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1323,8 +1323,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)id, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1338,8 +1338,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)id, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1355,8 +1355,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1370,8 +1370,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			var result = awaiter.GetResult();
 		}
@@ -1386,8 +1386,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1400,8 +1400,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Empty;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			Steuerungseinheit_MCU unit = this._mcu;
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -1419,8 +1419,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1436,8 +1436,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			var result = awaiter.GetResult();
 		}
@@ -1454,8 +1454,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty));
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1470,8 +1470,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty));
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			Steuerungseinheit_MCU unit = this._mcu;
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -1488,8 +1488,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1504,8 +1504,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			return awaiter.GetResult();
 		}
@@ -1521,8 +1521,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)routeInfo, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1536,8 +1536,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)routeInfo, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<byte[]>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1552,8 +1552,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1568,8 +1568,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, timeout, cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1583,8 +1583,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)routeInfo, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1598,8 +1598,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)routeInfo, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Result;
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<string>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result;
 		}
 
 		/// <summary>
@@ -1617,8 +1617,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1634,8 +1634,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			var result = awaiter.GetResult();
 		}
@@ -1652,8 +1652,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, FSharpList<object>.Empty));
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1668,8 +1668,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, FSharpList<object>.Empty));
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			Steuerungseinheit_MCU unit = this._mcu;
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -1685,8 +1685,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1701,8 +1701,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			var result = awaiter.GetResult();
 		}
@@ -1718,8 +1718,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)deviceDetails, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1733,8 +1733,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)deviceDetails, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			Steuerungseinheit_MCU unit = this._mcu;
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -1753,8 +1753,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1770,8 +1770,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			var result = awaiter.GetResult();
 		}
@@ -1788,8 +1788,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, FSharpList<object>.Empty));
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1804,8 +1804,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, FSharpList<object>.Empty));
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			Steuerungseinheit_MCU unit = this._mcu;
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -1823,8 +1823,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1840,8 +1840,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			var result = awaiter.GetResult();
 		}
@@ -1858,8 +1858,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, FSharpList<object>.Empty));
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1874,8 +1874,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, FSharpList<object>.Empty));
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			Steuerungseinheit_MCU unit = this._mcu;
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -1891,8 +1891,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1907,8 +1907,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var task = pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, timeout, cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			var task = unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 			var awaiter = task.GetAwaiter();
 			var result = awaiter.GetResult();
 		}
@@ -1924,8 +1924,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmAdjustData, FSharpList<object>.Empty);
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -1939,8 +1939,8 @@ namespace TelmeRixTypesCSharp.Devices
 			var parameters = FSharpList<object>.Cons((object)cfmAdjustData, FSharpList<object>.Empty);
 			var cancelToken = (Microsoft.FSharp.Core.FSharpOption<CancellationToken>)null;
 
-			Steuerungseinheit_MCU pu = this.pu;
-			pu.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, pw, pv, Some(timeout), cancelToken).Wait();
+			Steuerungseinheit_MCU unit = this._mcu;
+			unit.cnn.ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(deviceId, parameters, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Wait();
 		}
 
 		/// <summary>
@@ -1954,11 +1954,11 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// The uint tag number is cast to int without an overflow check, so values above
 			// int.MaxValue wrap to negative. For example, 4294967295 arrives as -1 and 2147483648
 			// arrives as int.MinValue.
-			return pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, timeout, cancelToken);
+			return unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -1972,11 +1972,11 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// Unlike the other blocking calls, this one takes a CancellationToken and always wraps
 			// it in Some. .Result reports a failure or cancellation as an AggregateException, not
 			// as the inner exception.
-			var result = pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, timeout, cancelToken).Result.Value;
+			var result = unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result.Value;
 		}
 
 		/// <summary>
@@ -1991,8 +1991,8 @@ namespace TelmeRixTypesCSharp.Devices
 			// Whichever ends first decides the outcome.
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -2005,8 +2005,8 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			var result = pu.cnn.SetClientTagTaskAsync((int)tagNumber, value, pw, pv, Some(timeout), cancelToken).Result.Value;
+			Steuerungseinheit_MCU unit = this._mcu;
+			var result = unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result.Value;
 		}
 
 		/// <summary>
@@ -2019,10 +2019,10 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// getTag passes no parameter list and no function number. The tag number alone selects
 			// the value on the device.
-			return pu.cnn.GetClientTagTaskAsync((int)tagNumber, pw, pv, timeout, cancelToken);
+			return unit.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, timeout, cancelToken);
 		}
 
 		/// <summary>
@@ -2035,10 +2035,10 @@ namespace TelmeRixTypesCSharp.Devices
 			var timeout = (Microsoft.FSharp.Core.FSharpOption<int>)null;
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// The blocking getTag overloads unwrap .Value from the ZenroTra.Result themselves.
 			// The awaitable getTagAsync overloads hand the whole Result to the caller to inspect.
-			return pu.cnn.GetClientTagTaskAsync((int)tagNumber, pw, pv, timeout, cancelToken).Result.Value;
+			return unit.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result.Value;
 		}
 
 		/// <summary>
@@ -2052,8 +2052,8 @@ namespace TelmeRixTypesCSharp.Devices
 			// value.
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
-			return pu.cnn.GetClientTagTaskAsync((int)tagNumber, pw, pv, Some(timeout), cancelToken);
+			Steuerungseinheit_MCU unit = this._mcu;
+			return unit.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken);
 		}
 
 		/// <summary>
@@ -2065,10 +2065,10 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
-			Steuerungseinheit_MCU pu = this.pu;
+			Steuerungseinheit_MCU unit = this._mcu;
 			// This combines a timeout with a cancellation token. .Result throws an
 			// AggregateException if the task faults or is cancelled.
-			return pu.cnn.GetClientTagTaskAsync((int)tagNumber, pw, pv, Some(timeout), cancelToken).Result.Value;
+			return unit.cnn.GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result.Value;
 		}
 
 
