@@ -12,19 +12,19 @@ namespace TelmeRixTypesCSharp.Devices
     public class RnD_PC_Client : IDisposable
     {
         /// <summary>
-        /// ox and oy are read only through clientIdTarget and clientIdSource, and every call passes
+        /// _clientIdTarget and _clientIdSource are read only through clientIdTarget and clientIdSource, and every call passes
         /// them as source then target, so swapping the two fields reverses the direction of every
         /// call.
         /// </summary>
-        internal Steuerungseinheit_MCU ow;
-        internal int ox;
-        internal int oy;
+        internal Steuerungseinheit_MCU _mcu;
+        internal int _clientIdTarget;
+        internal int _clientIdSource;
 
         public RnD_PC_Client(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            ow = mcu;
-            ox = clientIdTarget;
-            oy = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// It contains detail of the source device which is making calls against this device
         /// It contains the other end of the tunnel established by the device and the MCU, through which this device must send communications to be received by the other device
         /// </summary>
-        public Steuerungseinheit_MCU mcu { get { return ow; } }
+        public Steuerungseinheit_MCU mcu { get { return _mcu; } }
         /// <summary>
         /// This is the network connection with the server
         /// It is used in cases where you need to send function calls against other devices and cannot use the pre-created abstrations of those devices
@@ -47,11 +47,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <summary>
         /// The unique number within the server which identifies this device - the source of the function calls against other devices
         /// </summary>
-        public int clientIdSource { get{ return this.oy; } }
+        public int clientIdSource { get{ return this._clientIdSource; } }
         /// <summary>
         /// The unique number within the server which identifies the target device - often this is the device that the abstraction represents
         /// </summary>
-        public int clientIdTarget { get{ return this.ox; } }
+        public int clientIdTarget { get{ return this._clientIdTarget; } }
         /// <summary>
         /// Call the device's "echo" function - returns exactly what was sent to it
         /// </summary>
