@@ -13,37 +13,37 @@ namespace TelmeRixTypesCSharp.Devices
     public class CONV485 : IDisposable
     {
         /// <summary>
-        /// ts holds the control unit through which every call is sent. Each call reads mcu.cnn
-        /// afresh, so ts must be assigned before any remote function is used, or the call fails
+        /// _mcu holds the control unit through which every call is sent. Each call reads mcu.cnn
+        /// afresh, so _mcu must be assigned before any remote function is used, or the call fails
         /// with a NullReferenceException.
         /// </summary>
-        internal TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU ts;
+        internal TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU _mcu;
         /// <summary>
-        /// tt is exposed as clientIdTarget and is passed as the target id on every call.
+        /// _clientIdTarget is exposed as clientIdTarget and is passed as the target id on every call.
         /// </summary>
-        internal Int32 tt;
+        internal Int32 _clientIdTarget;
         /// <summary>
-        /// tu is exposed as clientIdSource and is passed as the source id on every call. The two
+        /// _clientIdSource is exposed as clientIdSource and is passed as the source id on every call. The two
         /// ids are passed in the order source, then target, after the arguments, for every remote
         /// function.
         /// </summary>
-        internal Int32 tu;
+        internal Int32 _clientIdSource;
 
         public CONV485(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            ts = mcu;
-            tt = clientIdTarget;
-            tu = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         /// <summary>
         /// The connection is not stored on this object. It is always taken from the current mcu, so
-        /// replacing ts redirects every later call.
+        /// replacing _mcu redirects every later call.
         /// </summary>
         public ZenroTra.ITelmeRixClientCommunicationCS connection { get { return this.mcu.cnn; } }
-        public Int32 clientIdSource { get { return tu; } }
-        public Int32 clientIdTarget { get { return tt; } }
-        public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu { get { return ts; } }
+        public Int32 clientIdSource { get { return _clientIdSource; } }
+        public Int32 clientIdTarget { get { return _clientIdTarget; } }
+        public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu { get { return _mcu; } }
 
 
         //remote function: 'echo'
