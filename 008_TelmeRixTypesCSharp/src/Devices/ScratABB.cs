@@ -9,8 +9,8 @@ using ZenroTra;
 namespace TelmeRixTypesCSharp.Devices
 {
     /// <summary>
-    /// Handle for one remote device. Every call goes through the connection of the owning unit nt
-    /// and is addressed with nv as source id and nu as target id. Each call comes in four forms:
+    /// Handle for one remote device. Every call goes through the connection of the owning unit _mcu
+    /// and is addressed with _clientIdSource as source id and _clientIdTarget as target id. Each call comes in four forms:
     /// async with or without a timeout, and blocking with or without a timeout.
     /// </summary>
     [Serializable] 
@@ -22,41 +22,41 @@ namespace TelmeRixTypesCSharp.Devices
         /// The unit whose connection carries every call. It is read again on each call, so
         /// replacing it sends later calls over the new unit's connection.
         /// </summary>
-        internal TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU nt;
+        internal TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU _mcu;
         /// <summary>
-        /// Target client id, exposed as clientIdTarget. It is always passed after nv in the call
-        /// arguments, so swapping nu and nv would address the caller's own id.
+        /// Target client id, exposed as clientIdTarget. It is always passed after _clientIdSource in the call
+        /// arguments, so swapping _clientIdTarget and _clientIdSource would address the caller's own id.
         /// </summary>
-        internal int nu;
+        internal int _clientIdTarget;
         /// <summary>
-        /// Source client id, exposed as clientIdSource. It is always passed before nu in the call
+        /// Source client id, exposed as clientIdSource. It is always passed before _clientIdTarget in the call
         /// arguments.
         /// </summary>
-        internal int nv;
+        internal int _clientIdSource;
 
         public ScratABB(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            nt = mcu;
-            nu = clientIdTarget;
-            nv = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu
         {
             get
             {
-                return nt;
+                return _mcu;
             }
         }
 
         /// <summary>
-        /// This is not cached. It reflects whatever connection nt holds at the moment of the read.
+        /// This is not cached. It reflects whatever connection _mcu holds at the moment of the read.
         /// </summary>
         public ITelmeRixClientCommunicationCS connection
         {
             get
             {
-                TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
+                TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
                 return s.cnn;
             }
         }
@@ -65,7 +65,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             get
             {
-                return nv;
+                return _clientIdSource;
             }
         }
 
@@ -73,7 +73,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             get
             {
-                return nu;
+                return _clientIdTarget;
             }
         }
 
@@ -83,8 +83,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> echoAsync(byte[] echoString, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -94,14 +94,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] echo(byte[] echoString)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, null, null).GetAwaiter().GetResult();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> echoAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -110,8 +110,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] echo(byte[] echoString, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -120,8 +120,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> echo_AsTextAsync(byte[] echoString, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -130,20 +130,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string echo_AsText(byte[] echoString)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, null, null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).Result;
         }
 
         public Task<string> echo_AsTextAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string echo_AsText(byte[] echoString, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -152,8 +152,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> getDiagnoseDataAsync(uint diagnoseType, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -162,26 +162,26 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] getDiagnoseData(uint diagnoseType)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, null, null).GetAwaiter().GetResult();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getDiagnoseDataAsync(uint diagnoseType, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getDiagnoseData(uint diagnoseType, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         public Task<string> getDiagnoseData_AsTextAsync(uint diagnoseType, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -190,20 +190,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string getDiagnoseData_AsText(uint diagnoseType)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, null, null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).Result;
         }
 
         public Task<string> getDiagnoseData_AsTextAsync(uint diagnoseType, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getDiagnoseData_AsText(uint diagnoseType, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons(diagnoseType, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -212,8 +212,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> identifierAsync(byte[] id, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -221,26 +221,26 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] identifier(byte[] id)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, null, null).GetAwaiter().GetResult();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> identifierAsync(byte[] id, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] identifier(byte[] id, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         public Task<string> identifier_AsTextAsync(byte[] id, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -249,20 +249,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string identifier_AsText(byte[] id)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, null, null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).Result;
         }
 
         public Task<string> identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string identifier_AsText(byte[] id, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -271,8 +271,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> keepAliveAsync(CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -280,14 +280,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive()
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, nv, nu, null, null).GetAwaiter().GetResult();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> keepAliveAsync(int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -296,8 +296,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive(int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, nv, nu, FSharpOption<int>.Some(timeout), null).Wait();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, FSharpList<object>.Empty, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -307,8 +307,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -316,14 +316,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), nv, nu, null, null).GetAwaiter().GetResult();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -331,8 +331,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), nv, nu, FSharpOption<int>.Some(timeout), null).Wait();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -341,8 +341,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> routeAsync(byte[] routeInfo, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -350,26 +350,26 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] route(byte[] routeInfo)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, null, null).GetAwaiter().GetResult();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] route(byte[] routeInfo, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         public Task<string> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -377,20 +377,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string route_AsText(byte[] routeInfo)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, null, null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).Result;
         }
 
         public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string route_AsText(byte[] routeInfo, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Result;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -398,8 +398,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -407,14 +407,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setDeviceDetails(byte[] deviceDetails)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), nv, nu, null, null).GetAwaiter().GetResult();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -422,8 +422,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), nv, nu, FSharpOption<int>.Some(timeout), null).Wait();
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -432,8 +432,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -443,14 +443,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -459,8 +459,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>
@@ -469,8 +469,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, nv, nu, null, FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -479,14 +479,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float getTag(uint tagNumber, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, nv, nu, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<float>> getTagAsync(uint tagNumber, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -495,8 +495,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float getTag(uint tagNumber, int timeout, CancellationToken cancel)
         {
-            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = nt;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, nv, nu, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = _mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>
