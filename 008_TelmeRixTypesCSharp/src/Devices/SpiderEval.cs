@@ -21,23 +21,23 @@ namespace TelmeRixTypesCSharp.Devices
         /// Shared control-unit module; every call reaches the device through its cnn connection, so
         /// all calls on this object share that one connection.
         /// </summary>
-        internal Steuerungseinheit_MCU pl;
+        internal Steuerungseinheit_MCU _mcu;
         /// <summary>
         /// Target (server) address of the control unit, passed as the destination argument on every
         /// call.
         /// </summary>
-        internal int pm;
+        internal int _clientIdTarget;
         /// <summary>
         /// Source (client) address, passed as the source argument on every call, always ahead of
         /// the destination.
         /// </summary>
-        internal int pn;
+        internal int _clientIdSource;
 
         public SpiderEval(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            pl = mcu;
-            pm = clientIdTarget;
-            pn = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         ///<summary>
@@ -46,7 +46,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         ///Returns: Steuerungseinheit_MCU
         public Steuerungseinheit_MCU mcu
-         => this.pl;
+         => this._mcu;
 
         ///<summary>
         /// Direct access to the TelmeRix Client used for communication.
@@ -56,7 +56,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         ///Returns: ITelmeRixClientCommunicationCS
         public ZenroTra.ITelmeRixClientCommunicationCS connection
-         => this.pl.cnn;
+         => this._mcu.cnn;
 
 
         ///<summary>
@@ -67,7 +67,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         ///Returns: Int32
         public      Int32 clientIdSource
-         => this.pn;
+         => this._clientIdSource;
 
         ///<summary>
         /// Target/ Server address of the CONTROL UNIT.
@@ -77,7 +77,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         ///Returns: Int32
         public      Int32 clientIdTarget
-         => this.pm;
+         => this._clientIdTarget;
 
         ///<summary>
         /// Echos the passed data using the standard 'Echo'-command.
@@ -93,15 +93,15 @@ namespace TelmeRixTypesCSharp.Devices
         {
           // Command 14 is the Echo command; every echo overload sends the same single-element
           // argument list and differs only in result type, timeout and cancellation.
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           // The payload goes as the only element of the argument list; the list is positional, so
           // its order is the wire order of the arguments.
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // No timeout is given (None), so the connection's own default timeout applies; only the
           // token can end the wait early.
-          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -118,11 +118,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="echoString">Bytes containing the string that will be returned by the function call from the server</param><returns>byte[]</returns>
         public  Byte[] echo(Byte[] echoString)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // GetAwaiter().GetResult() blocks the calling thread and rethrows the original exception
           // rather than wrapping it in an AggregateException.
-          TaskAwaiter<byte[]> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+          TaskAwaiter<byte[]> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
 
           return taskAwaiter.GetResult ();
         }
@@ -139,12 +139,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="echoString">Bytes containing the string that will be returned by the function call from the server</param><returns>byte[]</returns>
         public Task<Byte[]> echoAsync(Byte[] echoString, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Some(timeout) overrides the connection's default timeout for this call only.
-          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -161,11 +161,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="echoString">Bytes containing the string that will be returned by the function call from the server</param><returns>byte[]</returns>
         public  Byte[] echo(Byte[] echoString, Int32 timeout)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Result blocks the calling thread, and any failure surfaces wrapped in an
           // AggregateException, unlike the GetResult form in the overload without a timeout.
-          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.None).Result;
+          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.None).Result;
         }
 
         ///<summary>
@@ -180,13 +180,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="echoString">Bytes containing the string that will be returned by the function call from the server</param><returns>String</returns>
         public Task<String> echo_AsTextAsync(Byte[] echoString, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Same command 14 as the byte variant; only the generic result type is string, so any
           // conversion of the reply to text happens inside the connection.
-          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -203,14 +203,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="echoString">Bytes containing the string that will be returned by the function call from the server</param><returns>String</returns>
         public  String echo_AsText(Byte[] echoString)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
 
           // Blocks without a cancellation token, so only a timeout or failure inside the
           // connection ends the wait.
-          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).Result;
+          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 14, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).Result;
         }
 
         ///<summary>
@@ -225,11 +225,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="echoString">Bytes containing the string that will be returned by the function call from the server</param><returns>String</returns>
         public  Task<String> echo_AsTextAsync(Byte[] echoString, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           // Each option is built in its own local, but the call is the same as in the shorter
@@ -249,11 +249,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="echoString">Bytes containing the string that will be returned by the function call from the server</param><returns>String</returns>
         public  String echo_AsText(Byte[] echoString, Int32 timeout)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) echoString, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.None;
           // No token is passed (None), so this wait can only end on reply, timeout or error.
@@ -270,13 +270,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>byte[]</returns>
         public Task<Byte[]> identifierAsync(Byte[] id, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) id, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Command 4 requests the identifier; per the parameter notes, an empty array asks for
           // the master's own ID and a 0-terminated ASCII name asks for that device.
-          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -287,11 +287,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>byte[]</returns>
         public  Byte[] identifier(Byte[] id)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Blocks until the identifier reply arrives; exceptions come back unwrapped through
           // GetResult.
-          TaskAwaiter<byte[]> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) id, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+          TaskAwaiter<byte[]> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
 
           return taskAwaiter.GetResult ();
         }
@@ -306,11 +306,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>byte[]</returns>
         public Task<Byte[]> identifierAsync(Byte[] id, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) id, ListModule.Empty<object>());
-          int num = this.pn;
-          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+          int num = this._clientIdSource;
+          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -321,11 +321,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>byte[]</returns>
         public  Byte[] identifier(Byte[] id, Int32 timeout)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Result wraps failures in an AggregateException, so callers catching specific
           // exceptions need to unwrap them.
-          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) id, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.None).Result;
+          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.None).Result;
         }
 
         ///<summary>
@@ -338,12 +338,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>String</returns>
         public Task<String> identifier_AsTextAsync(Byte[] id, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) id, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Same command 4; only the requested result type differs from the byte overload.
-          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -354,11 +354,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>String</returns>
         public  String identifier_AsText(Byte[] id)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Blocks with neither a timeout nor a token, so the connection's default timeout is the
           // only bound on the wait.
-          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<string>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) id, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).Result;
+          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<string>((ushort) 4, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).Result;
         }
 
         ///<summary>
@@ -371,11 +371,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>String</returns>
         public  Task<String> identifier_AsTextAsync(Byte[] id, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) id, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           // Timeout and token are both passed, so either can end the call first.
@@ -390,11 +390,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="id">Either an empty string if the master asks for the ID or a 0-terminated ASCII-string containing the name of the device requested</param><returns>String</returns>
         public  String identifier_AsText(Byte[] id, Int32 timeout)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) id, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.None;
           // Blocks on Result with a timeout and no token.
@@ -412,15 +412,15 @@ namespace TelmeRixTypesCSharp.Devices
         /// <returns>Unit</returns>
         public Task<Unit> keepAliveAsync(CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           // Keep-alive carries no arguments, so an empty list is sent, not a list holding an empty
           // payload.
           FSharpList<object> fSharpList = FSharpList<object>.Empty;
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Command 5; the result type is Unit, since only completion matters. Per the summary,
           // this is meant for gaps of more than 10 seconds without other traffic.
-          return cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 5, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 5, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -436,10 +436,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// <returns>Unit</returns>
         public  void keepAlive()
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Blocks until command 5 completes; the Unit result is discarded by the void signature.
-          TaskAwaiter<Unit> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 5, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Empty, this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+          TaskAwaiter<Unit> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 5, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Empty, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
           taskAwaiter.GetResult();
         }
 
@@ -454,11 +454,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <returns>Unit</returns>
         public Task<Unit> keepAliveAsync(Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Empty;
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           // Timeout and token are both honoured for this keep-alive.
@@ -480,10 +480,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
           // Blocking keep-alive with a timeout; the cast to Task below lets Wait be used, so any
           // error surfaces as an AggregateException.
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           FSharpList<object> fSharpList = FSharpList<object>.Empty;
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.None;
           ((System.Threading.Tasks.Task) steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 5, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption)).Wait();
@@ -502,15 +502,15 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="arg2">event data</param><returns>Unit</returns>
         public Task<Unit> notifyFunctionAsync(UInt32 notifyNumber, Byte[] arg2, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           // Two positional arguments: notifyNumber first, then the event data. Swapping them
           // changes what the server receives.
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) notifyNumber, FSharpList<object>.Cons((object) arg2, ListModule.Empty<object>()));
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Command 15 is the notification; per the summary the server sends no answer, so the
           // Unit task stands only for the connection's completion of the call.
-          return cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 15, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 15, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -524,11 +524,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="arg2">event data</param><returns>Unit</returns>
         public  void notifyFunction(UInt32 notifyNumber, Byte[] arg2)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Blocks until command 15 completes on the connection; exceptions are rethrown
           // unwrapped.
-          TaskAwaiter<Unit> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 15, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) notifyNumber, FSharpList<object>.Cons((object) arg2, ListModule.Empty<object>())), this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+          TaskAwaiter<Unit> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 15, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) notifyNumber, FSharpList<object>.Cons((object) arg2, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
           taskAwaiter.GetResult();
         }
 
@@ -545,11 +545,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="arg2">event data</param><returns>Unit</returns>
         public Task<Unit> notifyFunctionAsync(UInt32 notifyNumber, Byte[] arg2, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) notifyNumber, FSharpList<object>.Cons((object) arg2, ListModule.Empty<object>()));
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           // Same two-element list as the shorter overload, with both timeout and token set.
@@ -568,10 +568,10 @@ namespace TelmeRixTypesCSharp.Devices
         public  void notifyFunction(UInt32 notifyNumber, Byte[] arg2, Int32 timeout)
         {
           // Blocking notification with a timeout; Wait wraps any failure in an AggregateException.
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) notifyNumber, FSharpList<object>.Cons((object) arg2, ListModule.Empty<object>()));
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.None;
           ((System.Threading.Tasks.Task) steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 15, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption)).Wait();
@@ -589,13 +589,13 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="routeInfo">Source part that identifies the concrete object  that issued the request</param><returns>byte[]</returns>
         public Task<Byte[]> routeAsync(Byte[] routeInfo, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           // Command 99 is the routing command; per the summary, a server that lacks this standard
           // function makes the call fail with an exception.
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>());
-          int num = this.pn;
-          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          int num = this._clientIdSource;
+          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -608,10 +608,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="routeInfo">Source part that identifies the concrete object  that issued the request</param><returns>byte[]</returns>
         public  Byte[] route(Byte[] routeInfo)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Blocks for the route reply; exceptions come back unwrapped.
-          TaskAwaiter<byte[]> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+          TaskAwaiter<byte[]> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
           return taskAwaiter.GetResult();
         }
 
@@ -627,12 +627,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="routeInfo">Source part that identifies the concrete object  that issued the request</param><returns>byte[]</returns>
         public Task<Byte[]> routeAsync(Byte[] routeInfo, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Timeout and token are both honoured for the route call.
-          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -646,10 +646,10 @@ namespace TelmeRixTypesCSharp.Devices
         public  Byte[] route(Byte[] routeInfo, Int32 timeout)
         {
           // Blocking route with a timeout; Result wraps errors in an AggregateException.
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.None;
           return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Byte[]>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption).Result;
@@ -667,12 +667,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="routeInfo">Source part that identifies the concrete object  that issued the request</param><returns>String</returns>
         public Task<String> route_AsTextAsync(Byte[] routeInfo, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Same command 99, with the reply requested as a string.
-          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -685,11 +685,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="routeInfo">Source part that identifies the concrete object  that issued the request</param><returns>String</returns>
         public  String route_AsText(Byte[] routeInfo)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Blocks with no timeout and no token; only the connection's default timeout bounds the
           // wait.
-          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<string>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).Result;
+          return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<string>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).Result;
         }
 
         ///<summary>
@@ -704,12 +704,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="routeInfo">Source part that identifies the concrete object  that issued the request</param><returns>String</returns>
         public Task<String> route_AsTextAsync(Byte[] routeInfo, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // Text route reply, with both timeout and token set.
-          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<string>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -723,10 +723,10 @@ namespace TelmeRixTypesCSharp.Devices
         public  String route_AsText(Byte[] routeInfo, Int32 timeout)
         {
           // Blocking text route with a timeout and no token.
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) routeInfo, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.None;
           return steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<string>((ushort) 99, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption).Result;
@@ -745,14 +745,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="deviceDetails">Bytes containing a string, representing a well formed XML document containing the device details</param><returns>Unit</returns>
         public Task<Unit> setDeviceDetailsAsync(Byte[] deviceDetails, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           // Command 7 carries the XML device details as one byte array; per the summary they are
           // forwarded and not processed, so well-formedness is the caller's responsibility.
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) deviceDetails, ListModule.Empty<object>());
-          int num = this.pn;
+          int num = this._clientIdSource;
           // The result is Unit, since the call returns nothing beyond completion.
-          return cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 7, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          return cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 7, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         ///<summary>
@@ -767,10 +767,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="deviceDetails">Bytes containing a string, representing a well formed XML document containing the device details</param><returns>Unit</returns>
         public  void setDeviceDetails(Byte[] deviceDetails)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
 
           // Blocks until command 7 completes; exceptions are rethrown unwrapped.
-          TaskAwaiter<Unit> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 7, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) deviceDetails, ListModule.Empty<object>()), this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+          TaskAwaiter<Unit> taskAwaiter = steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 7, (System.Collections.Generic.IEnumerable<object>) FSharpList<object>.Cons((object) deviceDetails, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
           taskAwaiter.GetResult();
         }
 
@@ -787,11 +787,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// <param name="deviceDetails">Bytes containing a string, representing a well formed XML document containing the device details</param><returns>Unit</returns>
         public Task<Unit> setDeviceDetailsAsync(Byte[] deviceDetails, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) deviceDetails, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           // Timeout and token are both honoured when sending device details.
@@ -812,10 +812,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
           // Blocking device-details call with a timeout; Wait wraps failures in an
           // AggregateException.
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           FSharpList<object> fSharpList = FSharpList<object>.Cons((object) deviceDetails, ListModule.Empty<object>());
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.None;
           ((System.Threading.Tasks.Task) steuerungseinheit_mcu.cnn.ClientFunctionCallTaskAsync<Unit>((ushort) 7, (System.Collections.Generic.IEnumerable<object>) fSharpList, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption)).Wait();
@@ -827,15 +827,15 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> setTagAsync(UInt32 tagNumber, Single value, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           // The unsigned tag number is cast unchecked to int: 4294967295 becomes -1 and 2147483648
           // becomes -2147483648, so numbers above int.MaxValue reach the connection as negative
           // values.
           int tagNumber1 = (int) tagNumber;
           float dataValue = value;
-          int num = this.pn;
-          return cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          int num = this._clientIdSource;
+          return cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -844,12 +844,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           int tagNumber1 = (int) tagNumber;
           float dataValue = value;
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout = FSharpOption<int>.None;
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           _ = cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, destination, (FSharpOption<int>) timeout, (FSharpOption<CancellationToken>) fSharpOption).Result.Value;
@@ -860,12 +860,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> setTagAsync(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           int tagNumber1 = (int) tagNumber;
           float dataValue = value;
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           return cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption);
@@ -877,12 +877,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           int tagNumber1 = (int) tagNumber;
           float dataValue = value;
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           _ = cnn.SetClientTagTaskAsync(tagNumber1, dataValue, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption).Result.Value;
@@ -894,30 +894,30 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<float>> getTagAsync(UInt32 tagNumber, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           // Same unchecked uint-to-int cast as the tag writes.
           int tagNumber1 = (int) tagNumber;
-          int num = this.pn;
-          return cnn.GetClientTagTaskAsync(tagNumber1, num, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+          int num = this._clientIdSource;
+          return cnn.GetClientTagTaskAsync(tagNumber1, num, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
         /// Blocks on Result and then reads .Value from the connection's Result, so the float
         /// returned is whatever that Value member yields.
         /// </summary>
-        public Single getTag(UInt32 tagNumber, CancellationToken cancel) => this.pl.cnn.GetClientTagTaskAsync((int) tagNumber, this.pn, this.pm, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+        public Single getTag(UInt32 tagNumber, CancellationToken cancel) => this._mcu.cnn.GetClientTagTaskAsync((int) tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 
         /// <summary>
         /// Tag read with both a timeout and a token.
         /// </summary>
         public Task<ZenroTra.Result<float>> getTagAsync(UInt32 tagNumber, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           int tagNumber1 = (int) tagNumber;
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           return cnn.GetClientTagTaskAsync(tagNumber1, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption);
@@ -929,11 +929,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Single getTag(UInt32 tagNumber, Int32 timeout, CancellationToken cancel)
         {
-          Steuerungseinheit_MCU steuerungseinheit_mcu = this.pl;
+          Steuerungseinheit_MCU steuerungseinheit_mcu = this._mcu;
           ZenroTra.ITelmeRixClientCommunicationCS cnn = steuerungseinheit_mcu.cnn;
           int tagNumber1 = (int) tagNumber;
-          int num = this.pn;
-          int destination = this.pm;
+          int num = this._clientIdSource;
+          int destination = this._clientIdTarget;
           FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
           FSharpOption<CancellationToken> fSharpOption = FSharpOption<CancellationToken>.Some(cancel);
           return cnn.GetClientTagTaskAsync(tagNumber1, num, destination, (FSharpOption<int>) timeout1, (FSharpOption<CancellationToken>) fSharpOption).Result.Value;
