@@ -20,7 +20,7 @@ namespace TelmeRixTypesCSharp.Devices
 
 
     /// <summary>
-    /// Every call goes over rb.cnn with rd as the source address and rc as the target address. rb
+    /// Every call goes over _mcu.cnn with _clientIdSource as the source address and _clientIdTarget as the target address. _mcu
     /// must be set before any member is used, or the first call throws NullReferenceException.
     /// </summary>
     [Serializable]
@@ -28,24 +28,24 @@ namespace TelmeRixTypesCSharp.Devices
     public class Unicore1 : IDisposable
     {
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) address target</summary>
-        internal int rc;
+        internal int _clientIdTarget;
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) address source</summary>
-        internal int rd;
+        internal int _clientIdSource;
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) device</summary>
-        internal Steuerungseinheit_MCU rb;
+        internal Steuerungseinheit_MCU _mcu;
 
         public Unicore1(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            rb = mcu;
-            rc = clientIdTarget;
-            rd = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) device.</summary>
         public Steuerungseinheit_MCU mcu
         {
            get{
-                return this.rb;
+                return this._mcu;
             }
         }
         /// <summary>Открытое сетевое соединение для этого устройства</summary>
@@ -53,23 +53,23 @@ namespace TelmeRixTypesCSharp.Devices
         public ITelmeRixClientCommunicationCS connection
         {
            get{
-                // The connection is read from rb on every access, so replacing rb.cnn redirects
+                // The connection is read from _mcu on every access, so replacing _mcu.cnn redirects
                 // all later calls from this wrapper.
-                return this.rb.cnn;
+                return this._mcu.cnn;
             }
         }
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) address source</summary>
         public int clientIdSource
         {
            get{
-                return this.rd;
+                return this._clientIdSource;
             }
         }
         /// <summary>The Main unit for Unitcore s1 (Version 1.0) address target</summary>
         public int clientIdTarget
         {
            get{
-                return this.rc;
+                return this._clientIdTarget;
             }
         }
     
@@ -85,10 +85,10 @@ namespace TelmeRixTypesCSharp.Devices
             // Function number 14 selects the echo call on the device, and all eight echo overloads
             // must pass the same number. A null timeout is F# None, so the connection's default
             // timeout applies.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -101,10 +101,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // GetAwaiter().GetResult() rethrows the original exception from a failed call. It also
             // blocks the calling thread until the device answers or the call fails.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).GetAwaiter().GetResult(); 
         
@@ -116,10 +116,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> echoAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -133,10 +133,10 @@ namespace TelmeRixTypesCSharp.Devices
             // .Result wraps any failure in an AggregateException, so callers of this overload
             // catch differently from echo(byte[]). A null cancellation option means the call
             // cannot be cancelled from here.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Result; 
         
@@ -150,10 +150,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // This is the same wire call as echoAsync. Only the type argument asks the connection
             // to return the reply as a string instead of raw bytes.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -166,10 +166,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Both options are None here, so the call runs with the default timeout and no
             // cancellation. It blocks until it completes.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).Result; 
         
@@ -181,10 +181,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> echo_AsTextAsync(byte[] echoString, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -195,10 +195,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string echo_AsText(byte[] echoString, int timeout)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(14, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(14, 
                 FSharpList<object>.Cons(echoString, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Result; 
         
@@ -212,10 +212,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Function number 4 selects the identification call. The id array is sent as the only
             // argument in a one-element list.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -228,10 +228,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // This blocks until the reply arrives. Failures surface unwrapped, unlike the .Result
             // overloads below.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).GetAwaiter().GetResult(); 
         
@@ -243,10 +243,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> identifierAsync(byte[] id, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -258,10 +258,10 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] identifier(byte[] id, int timeout)
         {
             // With .Result, a timeout or device error arrives as an AggregateException.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Result; 
         
@@ -275,10 +275,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // The string form uses the same function number 4. Only the result type passed to the
             // connection differs.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -289,10 +289,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string identifier_AsText(byte[] id)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).Result; 
         
@@ -304,10 +304,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -318,10 +318,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string identifier_AsText(byte[] id, int timeout)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(4, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(4, 
                 FSharpList<object>.Cons(id, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Result; 
         
@@ -335,10 +335,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Function number 5 takes no arguments, so the empty list is sent. The Unit result
             // carries no data; completion alone means the device answered.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
                 FSharpList<object>.Empty, 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -349,10 +349,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive()
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
+            ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
                 FSharpList<object>.Empty, 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).GetAwaiter().GetResult(); 
         
@@ -366,10 +366,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // The timeout is wrapped with Some, so it overrides the connection default for this
             // call only.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
                 FSharpList<object>.Empty, 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -380,10 +380,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive(int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
+            ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(5, 
                 FSharpList<object>.Empty, 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Wait(); 
         
@@ -398,10 +398,10 @@ namespace TelmeRixTypesCSharp.Devices
             // The argument order is notifyNumber first and then arg2. The list is built by nesting
             // Cons, so swapping them changes what the device receives. notifyNumber is boxed as a
             // uint.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
                 FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -412,10 +412,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
+            ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
                 FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).GetAwaiter().GetResult(); 
         
@@ -429,10 +429,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // This is the same two-argument list as the other notify overloads, with an explicit
             // timeout added.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
                 FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -443,10 +443,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
+            ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(15, 
                 FSharpList<object>.Cons(notifyNumber, FSharpList<object>.Cons(arg2, FSharpList<object>.Empty)), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Wait(); 
         
@@ -460,10 +460,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Function number 99 is the route call. routeInfo goes as the single argument, and the
             // reply comes back as raw bytes.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -474,10 +474,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] route(byte[] routeInfo)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).GetAwaiter().GetResult(); 
         
@@ -489,10 +489,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -505,10 +505,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // .Result wraps failures in an AggregateException, while route(byte[]) rethrows them
             // directly.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<byte[]>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Result; 
         
@@ -521,10 +521,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel)
         {
             // This is the same route call with the reply read as a string.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -535,10 +535,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string route_AsText(byte[] routeInfo)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).Result; 
         
@@ -550,10 +550,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -564,10 +564,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string route_AsText(byte[] routeInfo, int timeout)
         {
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<string>(99, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<string>(99, 
                 FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Result; 
         
@@ -581,10 +581,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Function number 7 writes the device details. The reply is Unit, so success is shown
             // only by the task completing without error.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
                 FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -595,10 +595,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setDeviceDetails(byte[] deviceDetails)
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
+            ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
                 FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 null, 
                 null).GetAwaiter().GetResult(); 
         
@@ -612,10 +612,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // The timeout applies to this write alone. Cancellation stops the wait here; the shown
             // code cannot tell whether the device still applied the details.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
                 FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 FSharpOption<CancellationToken>.Some(cancel)); 
         
@@ -626,10 +626,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
+            ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).ClientFunctionCallTaskAsync<Unit>(7, 
                 FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), 
-                this.rd, 
-                this.rc, 
+                this._clientIdSource, 
+                this._clientIdTarget, 
                 FSharpOption<int>.Some(timeout), 
                 null).Wait(); 
         
@@ -647,7 +647,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // The uint tag number is cast to int in an unchecked context. Numbers above
             // int.MaxValue wrap to negative values, for example 2147483648 becomes -2147483648.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, null, FSharpOption<CancellationToken>.Some(cancel)); 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)); 
         
         }
         /// <summary>
@@ -655,7 +655,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
+            _ = ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
         
         }
     
@@ -664,9 +664,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            // This tag write uses the same rd/rc addressing as the function calls, with an
+            // This tag write uses the same _clientIdSource/_clientIdTarget addressing as the function calls, with an
             // explicit timeout.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
         
         }
         /// <summary>
@@ -674,7 +674,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this.rd, this.rc, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
+            _ = ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
         
         }
 
@@ -685,7 +685,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // The returned Result is passed back as it is. Callers inspect it themselves rather
             // than getting an exception.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).GetClientTagTaskAsync((int)tagNumber, this.rd, this.rc, null, FSharpOption<CancellationToken>.Some(cancel)); 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)); 
         
         }
         /// <summary>
@@ -696,7 +696,7 @@ namespace TelmeRixTypesCSharp.Devices
             // The blocking form unwraps the Result to its Value and waits with .Result, so a
             // failed task throws an AggregateException. The tag-number cast wraps as in
             // setTagAsync.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).GetClientTagTaskAsync((int)tagNumber, this.rd, this.rc, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
         
         }
     
@@ -707,7 +707,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // This tag read has an explicit timeout. The tag number is converted with the same
             // unchecked cast.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).GetClientTagTaskAsync((int)tagNumber, this.rd, this.rc, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
         
         }
         /// <summary>
@@ -717,7 +717,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // This blocks until the read completes or the timeout elapses, then returns only the
             // float.
-            return ((ITelmeRixClientCommunicationCS)(this.rb.cnn)).GetClientTagTaskAsync((int)tagNumber, this.rd, this.rc, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
+            return ((ITelmeRixClientCommunicationCS)(this._mcu.cnn)).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value; 
         
         }
 
@@ -727,7 +727,7 @@ namespace TelmeRixTypesCSharp.Devices
 
 
         /// <summary>
-        /// Disposing this wrapper releases nothing. The connection is reached through rb, and it
+        /// Disposing this wrapper releases nothing. The connection is reached through _mcu, and it
         /// stays open after this call.
         /// </summary>
         void IDisposable.Dispose()
