@@ -9,7 +9,7 @@ namespace TelmeRixTypesCSharp.Devices{
    
     /// <summary>
     /// Wraps one board reached through the connection of an Steuerungseinheit_MCU. Every member
-    /// builds a numbered function call with its arguments and sends it from pe to pd. A byte[]
+    /// builds a numbered function call with its arguments and sends it from _clientIdSource to _clientIdTarget. A byte[]
     /// method and its _AsText twin use the same function number and differ only in the result type
     /// requested. Because of that, changing a number in one overload without the others makes the
     /// overloads address different device functions.
@@ -18,40 +18,40 @@ namespace TelmeRixTypesCSharp.Devices{
     public class RDIO2 : IDisposable
     {
         /// <summary>
-        /// All calls read pc.cnn at the moment they run. Replacing the connection on pc therefore
+        /// All calls read _mcu.cnn at the moment they run. Replacing the connection on _mcu therefore
         /// redirects every later call from this object.
         /// </summary>
-        internal Steuerungseinheit_MCU pc;
+        internal Steuerungseinheit_MCU _mcu;
         /// <summary>
-        /// pd is passed to every call as the target id, the second id argument after pe.
+        /// _clientIdTarget is passed to every call as the target id, the second id argument after _clientIdSource.
         /// </summary>
-        internal int pd;
+        internal int _clientIdTarget;
         /// <summary>
-        /// pe is passed to every call as the source id, the first id argument. Swapping pe and pd
+        /// _clientIdSource is passed to every call as the source id, the first id argument. Swapping _clientIdSource and _clientIdTarget
         /// in any call would send it the other way round.
         /// </summary>
-        internal int pe;
+        internal int _clientIdSource;
 
         public RDIO2(Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
         {
-            pc = mcu;
-            pd = clientIdTarget;
-            pe = clientIdSource;
+            _mcu = mcu;
+            _clientIdTarget = clientIdTarget;
+            _clientIdSource = clientIdSource;
         }
 
         public Steuerungseinheit_MCU mcu
         {
-            get{return this.pc;}
+            get{return this._mcu;}
         }
     
         /// <summary>
-        /// This property reads pc.cnn afresh on each access, so it reflects whatever connection pc
+        /// This property reads _mcu.cnn afresh on each access, so it reflects whatever connection _mcu
         /// holds at that time.
         /// </summary>
         public ITelmeRixClientCommunicationCS connection
         {
             get {
-                var s = this.pc;
+                var s = this._mcu;
                 return s.cnn;
             }
         }
@@ -59,14 +59,14 @@ namespace TelmeRixTypesCSharp.Devices{
         public int clientIdSource
         {
             get {
-                return this.pe;
+                return this._clientIdSource;
             }
         }
 
         public int clientIdTarget
         {
             get{
-                return this.pd;
+                return this._clientIdTarget;
             }
         }
 
@@ -77,8 +77,8 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> clearEEPROMAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -88,14 +88,14 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public void clearEEPROM()
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> clearEEPROMAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Wait() and .Result, used in the blocking timeout forms, wrap a failure in an
@@ -103,8 +103,8 @@ namespace TelmeRixTypesCSharp.Devices{
         /// therefore catch both shapes.
         /// </summary>
         public void clearEEPROM(int timeout){
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1108, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
         }
 
         /// <summary>
@@ -113,20 +113,20 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<byte[]> echoAsync(byte[] echoString, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] echo(byte[] echoString)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> echoAsync(byte[] echoString, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, (IEnumerable<object>)FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, (IEnumerable<object>)FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -134,14 +134,14 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public byte[] echo(byte[] echoString, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> echo_AsTextAsync(byte[] echoString, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -150,20 +150,20 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public string echo_AsText(byte[] echoString)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> echo_AsTextAsync(byte[] echoString, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, (IEnumerable<object>)FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, (IEnumerable<object>)FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string echo_AsText(byte[] echoString, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(14, FSharpList<object>.Cons((object)echoString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -172,98 +172,98 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<byte[]> getDeviceIDDataAsync(uint cfmNr, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getDeviceIDData(uint cfmNr)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getDeviceIDDataAsync(uint cfmNr, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getDeviceIDData(uint cfmNr, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getDeviceIDData_AsTextAsync(uint cfmNr, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getDeviceIDData_AsText(uint cfmNr)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getDeviceIDData_AsTextAsync(uint cfmNr, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getDeviceIDData_AsText(uint cfmNr, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(117, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<byte[]> getDiagnoseDataAsync(uint diagnoseType, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getDiagnoseData(uint diagnoseType)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getDiagnoseDataAsync(uint diagnoseType, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, (IEnumerable<object>)FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, (IEnumerable<object>)FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getDiagnoseData(uint diagnoseType, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getDiagnoseData_AsTextAsync(uint diagnoseType, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getDiagnoseData_AsText(uint diagnoseType)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getDiagnoseData_AsTextAsync(uint diagnoseType, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, (IEnumerable<object>)FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, (IEnumerable<object>)FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getDiagnoseData_AsText(uint diagnoseType, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, (IEnumerable<object>)FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(121, (IEnumerable<object>)FSharpList<object>.Cons((object)diagnoseType, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -271,74 +271,74 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<int> getEdgeToIndexEvaluationAsync(int select, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public int getEdgeToIndexEvaluation(int select)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<int> getEdgeToIndexEvaluationAsync(int select, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, (IEnumerable<object>)FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, (IEnumerable<object>)FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public int getEdgeToIndexEvaluation(int select, int timeout)
         {
-            var s = this.pc;
-            return ((Task<int>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<int>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<int>(1150, FSharpList<object>.Cons((object)select, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<byte[]> getErrorNumberFtsAsync(uint control, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getErrorNumberFts(uint control)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getErrorNumberFtsAsync(uint control, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, (IEnumerable<object>)FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, (IEnumerable<object>)FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getErrorNumberFts(uint control, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getErrorNumberFts_AsTextAsync(uint control, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getErrorNumberFts_AsText(uint control)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getErrorNumberFts_AsTextAsync(uint control, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, (IEnumerable<object>)FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, (IEnumerable<object>)FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getErrorNumberFts_AsText(uint control, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, (IEnumerable<object>)FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(30, (IEnumerable<object>)FSharpList<object>.Cons((object)control, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -347,50 +347,50 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<byte[]> getKeyboardXMLAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getKeyboardXML()
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getKeyboardXMLAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getKeyboardXML(int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1180, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getKeyboardXML_AsTextAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getKeyboardXML_AsText()
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getKeyboardXML_AsTextAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getKeyboardXML_AsText(int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1180, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -398,97 +398,97 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<byte[]> getMacAddressAsync(uint index, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getMacAddress(uint index)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getMacAddressAsync(uint index, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, (IEnumerable<object>)FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, (IEnumerable<object>)FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getMacAddress(uint index, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getMacAddress_AsTextAsync(uint index, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getMacAddress_AsText(uint index)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
         public Task<string> getMacAddress_AsTextAsync(uint index, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, (IEnumerable<object>)FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, (IEnumerable<object>)FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getMacAddress_AsText(uint index, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, (IEnumerable<object>)FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1104, (IEnumerable<object>)FSharpList<object>.Cons((object)index, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<byte[]> getOneWireBusClientsAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getOneWireBusClients()
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getOneWireBusClientsAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getOneWireBusClients(int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1127, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getOneWireBusClients_AsTextAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getOneWireBusClients_AsText()
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getOneWireBusClients_AsTextAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getOneWireBusClients_AsText(int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1127, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -496,98 +496,98 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<byte[]> getProcSysVarAsync(byte[] datacontrol, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getProcSysVar(byte[] datacontrol)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getProcSysVarAsync(byte[] datacontrol, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, (IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, (IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getProcSysVar(byte[] datacontrol, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getProcSysVar_AsTextAsync(byte[] datacontrol, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getProcSysVar_AsText(byte[] datacontrol)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getProcSysVar_AsTextAsync(byte[] datacontrol, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getProcSysVar_AsText(byte[] datacontrol, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<byte[]> getTorchPositionDataAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getTorchPositionData()
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> getTorchPositionDataAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] getTorchPositionData(int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1170, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getTorchPositionData_AsTextAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getTorchPositionData_AsText()
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> getTorchPositionData_AsTextAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string getTorchPositionData_AsText(int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1170, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -595,50 +595,50 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<byte[]> identifierAsync(byte[] id, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] identifier(byte[] id)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> identifierAsync(byte[] id, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, (IEnumerable<object>)FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, (IEnumerable<object>)FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] identifier(byte[] id, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> identifier_AsTextAsync(byte[] id, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string identifier_AsText(byte[] id)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> identifier_AsTextAsync(byte[] id, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, (IEnumerable<object>)FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, (IEnumerable<object>)FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string identifier_AsText(byte[] id, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, (IEnumerable<object>)FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(4, (IEnumerable<object>)FSharpList<object>.Cons((object)id, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -646,26 +646,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> keepAliveAsync(System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void keepAlive()
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> keepAliveAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, (IEnumerable<object>)ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, (IEnumerable<object>)ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void keepAlive(int timeout)
         {
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(5, ListModule.Empty<object>(), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
 
         }
 
@@ -676,26 +676,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2 ,System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15,FSharpList<object>.Cons((object)notifyNumber,FSharpList<object>.Cons((object)arg2,FSharpList<object>.Empty)),this.pe,this.pd,null,FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15,FSharpList<object>.Cons((object)notifyNumber,FSharpList<object>.Cons((object)arg2,FSharpList<object>.Empty)),this._clientIdSource,this._clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty)), this.pe, this.pd, (FSharpOption<int>)null,(FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty)), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null,(FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15,(IEnumerable<object>)FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty)),this.pe,this.pd,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15,(IEnumerable<object>)FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty)),this._clientIdSource,this._clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout)
         {
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, (IEnumerable<object>)FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty)), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait(); 
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(15, (IEnumerable<object>)FSharpList<object>.Cons((object)notifyNumber, FSharpList<object>.Cons((object)arg2, FSharpList<object>.Empty)), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait(); 
         }
 
         /// <summary>
@@ -704,50 +704,50 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<byte[]> routeAsync(byte[] routeInfo, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99,FSharpList<object>.Cons((object)routeInfo,ListModule.Empty<object>()),this.pe,this.pd,(FSharpOption<int>)null,FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99,FSharpList<object>.Cons((object)routeInfo,ListModule.Empty<object>()),this._clientIdSource,this._clientIdTarget,(FSharpOption<int>)null,FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] route(byte[] routeInfo)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, (IEnumerable<object>)FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, (IEnumerable<object>)FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] route(byte[] routeInfo, int timeout)
         {
-            var s = this.pc;
-            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<byte[]>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> route_AsTextAsync(byte[] routeInfo, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string route_AsText(byte[] routeInfo)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null)).Result;
         }
 
         public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, (IEnumerable<object>)FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, (IEnumerable<object>)FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string route_AsText(byte[] routeInfo, int timeout)
         {
-            var s = this.pc;
-            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, (IEnumerable<object>)FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<string>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(99, (IEnumerable<object>)FSharpList<object>.Cons((object)routeInfo, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -756,26 +756,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> sensorSimulationAsync(uint sensorSelect, float value, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void sensorSimulation(uint sensorSelect, float value)
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> sensorSimulationAsync(uint sensorSelect, float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, (IEnumerable<object>)FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, (IEnumerable<object>)FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void sensorSimulation(uint sensorSelect, float value, int timeout)
         {
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, (IEnumerable<object>)FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1116, (IEnumerable<object>)FSharpList<object>.Cons((object)sensorSelect, FSharpList<object>.Cons((object)value, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
         }
 
         /// <summary>
@@ -783,26 +783,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceDetails(byte[] deviceDetails)
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, (IEnumerable<object>)FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, (IEnumerable<object>)FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, (IEnumerable<object>)FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this.pe, this.pd,FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(7, (IEnumerable<object>)FSharpList<object>.Cons((object)deviceDetails, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget,FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
         }
 
         /// <summary>
@@ -811,26 +811,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> setDeviceIDDataAsync(uint cfmNr, byte[] deviceData, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceIDData(uint cfmNr, byte[] deviceData)
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setDeviceIDDataAsync(uint cfmNr, byte[] deviceData, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceIDData(uint cfmNr, byte[] deviceData, int timeout)
         {
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(118, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
         }
 
         /// <summary>
@@ -839,26 +839,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> setDeviceIDData_withWriteProtectionAsync(uint cfmNr, byte[] deviceData, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceIDData_withWriteProtection(uint cfmNr, byte[] deviceData)
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setDeviceIDData_withWriteProtectionAsync(uint cfmNr, byte[] deviceData, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceIDData_withWriteProtection(uint cfmNr, byte[] deviceData, int timeout)
         {
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(122, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmNr, FSharpList<object>.Cons((object)deviceData, ListModule.Empty<object>())), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
         }
 
         /// <summary>
@@ -866,26 +866,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<uint> testDotMatrixAsync(byte[] testString, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public uint testDotMatrix(byte[] testString)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<uint> testDotMatrixAsync(byte[] testString, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, (IEnumerable<object>)FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, (IEnumerable<object>)FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public uint testDotMatrix(byte[] testString, int timeout)
         {
-            var s = this.pc;
-            return ((Task<uint>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
+            var s = this._mcu;
+            return ((Task<uint>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<uint>(1160, FSharpList<object>.Cons((object)testString, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Result;
         }
 
         /// <summary>
@@ -893,26 +893,26 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Unit> writeMotorCFM_AdjustSectorAsync(byte[] cfmAdjustData, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void writeMotorCFM_AdjustSector(byte[] cfmAdjustData)
         {
-            var s = this.pc;
-            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this.pe, this.pd, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
+            var s = this._mcu;
+            ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> writeMotorCFM_AdjustSectorAsync(byte[] cfmAdjustData, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void writeMotorCFM_AdjustSector(byte[] cfmAdjustData, int timeout)
         {
-            var s = this.pc;
-            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this.pe, this.pd, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
+            var s = this._mcu;
+            ((Task<Unit>)((ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<Unit>(1103, (IEnumerable<object>)FSharpList<object>.Cons((object)cfmAdjustData, ListModule.Empty<object>()), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<CancellationToken>)null)).Wait();
         }
 
         /// <summary>
@@ -922,8 +922,8 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -933,20 +933,20 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            var s = this._mcu;
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            var s = this._mcu;
+            _ = ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>
@@ -954,8 +954,8 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public Task<Result<float>> getTagAsync(uint tagNumber, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -964,14 +964,14 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public float getTag(uint tagNumber, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this.pe, this.pd, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, (FSharpOption<int>)null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<Result<float>> getTagAsync(uint tagNumber, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -980,8 +980,8 @@ namespace TelmeRixTypesCSharp.Devices{
         /// </summary>
         public float getTag(uint tagNumber, int timeout, System.Threading.CancellationToken cancel)
         {
-            var s = this.pc;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this.pe, this.pd, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            var s = this._mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync((int)tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
 
        void IDisposable.Dispose()
