@@ -426,7 +426,7 @@ namespace TelmeRixTypesCSharp.Devices {
 
     ///<summary>Set value for a specific tag</summary>
     public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel) {
-      Microsoft.FSharp.Core.Unit V1 = ((ZenroTra.ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>)(null), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+      _ = ((ZenroTra.ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>)(null), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
 
     ///<summary>Set value for a specific tag</summary>
@@ -437,7 +437,7 @@ namespace TelmeRixTypesCSharp.Devices {
 
     ///<summary>Set value for a specific tag</summary>
     public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
-      Microsoft.FSharp.Core.Unit V1 = ((ZenroTra.ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>)Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+      _ = ((ZenroTra.ITelmeRixClientCommunicationCS)this.mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, sourceId, targetId, (Microsoft.FSharp.Core.FSharpOption<int>)Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
 
     ///<summary>Get value for a specific tag</summary>

@@ -1976,7 +1976,7 @@ namespace TelmeRixTypesCSharp.Devices
 			// Unlike the other blocking calls, this one takes a CancellationToken and always wraps
 			// it in Some. .Result reports a failure or cancellation as an AggregateException, not
 			// as the inner exception.
-			var result = unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result.Value;
+			_ = unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, timeout, cancelToken).Result.Value;
 		}
 
 		/// <summary>
@@ -2006,7 +2006,7 @@ namespace TelmeRixTypesCSharp.Devices
 			var cancelToken = FSharpOption<CancellationToken>.Some(cancel);
 
 			Steuerungseinheit_MCU unit = this._mcu;
-			var result = unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result.Value;
+			_ = unit.cnn.SetClientTagTaskAsync((int)tagNumber, value, _clientIdSource, _clientIdTarget, Some(timeout), cancelToken).Result.Value;
 		}
 
 		/// <summary>

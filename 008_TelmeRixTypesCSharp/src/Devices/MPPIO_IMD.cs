@@ -423,7 +423,7 @@ namespace TelmeRixTypesCSharp.Devices
             Steuerungseinheit_MCU cs = this._mcu;
             ITelmeRixClientCommunicationCS cnn = cs.cnn;
             int tagNumber2 = (int)tagNumber;
-            Unit written = cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, null, new FSharpOption<CancellationToken>(cancel)).Result.Value;
+            _ = cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, null, new FSharpOption<CancellationToken>(cancel)).Result.Value;
         }
 
         public Task<Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, CancellationToken cancel)
@@ -439,7 +439,7 @@ namespace TelmeRixTypesCSharp.Devices
             Steuerungseinheit_MCU cs = this._mcu;
             ITelmeRixClientCommunicationCS cnn = cs.cnn;
             int tagNumber2 = (int)tagNumber;
-            Unit written = cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).Result.Value;
+            _ = cnn.SetClientTagTaskAsync(tagNumber2, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).Result.Value;
         }
 
         /// <summary>

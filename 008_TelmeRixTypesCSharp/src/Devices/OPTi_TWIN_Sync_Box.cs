@@ -619,7 +619,7 @@ public class OPTi_TWIN_Sync_Box: IDisposable
   {
     var s = (_mcu);
     var t = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync((int)(tagNumber), value, _clientIdSource, _clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
-    var r = ((t).Result).Value;
+    _ = ((t).Result).Value;
   }
   public Task<Result<Unit>> setTagAsync(System.UInt32 tagNumber, Single value, System.Int32 timeout, System.Threading.CancellationToken cancel)
   {
@@ -634,7 +634,7 @@ public class OPTi_TWIN_Sync_Box: IDisposable
   {
     var s = (_mcu);
     var t = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync((int)(tagNumber), value, _clientIdSource, _clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
-    var r = ((t).Result).Value;
+    _ = ((t).Result).Value;
   }
   /// <summary>
   /// Returns the Result wrapper so the caller can inspect the outcome. The tag number wraps as

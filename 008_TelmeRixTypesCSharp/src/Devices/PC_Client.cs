@@ -686,7 +686,7 @@ namespace TelmeRixTypesCSharp.Devices
 			int clientIdTarget = this._clientIdTarget;
 			FSharpOption<int> timeout = FSharpOption<int>.None;
 			FSharpOption<CancellationToken> cancel1 = FSharpOption<CancellationToken>.Some(cancel);
-			Microsoft.FSharp.Core.Unit unitResult = ((ZenroTra.ITelmeRixClientCommunicationCS)iTelmeRixClientTypeCs).SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout, cancel1).Result.Value;
+			_ = iTelmeRixClientTypeCs.SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout, cancel1).Result.Value;
 		}
 		/// <summary>
 		/// Tag write with an explicit timeout and a cancellation token.
@@ -717,7 +717,7 @@ namespace TelmeRixTypesCSharp.Devices
 			int clientIdTarget = this._clientIdTarget;
 			FSharpOption<int> timeout1 = FSharpOption<int>.Some(timeout);
 			FSharpOption<CancellationToken> cancel1 = FSharpOption<CancellationToken>.Some(cancel);
-			Microsoft.FSharp.Core.Unit unitResult = ((ZenroTra.ITelmeRixClientCommunicationCS)iTelmeRixClientTypeCs).SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout1, cancel1).Result.Value;
+			_ = iTelmeRixClientTypeCs.SetClientTagTaskAsync(tagNumber1, num, clientIdSource, clientIdTarget, timeout1, cancel1).Result.Value;
 		}
 		/// <summary>
 		/// Reads a float tag. The value arrives wrapped in ZenroTra.Result for the caller to

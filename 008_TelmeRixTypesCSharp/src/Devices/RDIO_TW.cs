@@ -871,7 +871,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
@@ -886,7 +886,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

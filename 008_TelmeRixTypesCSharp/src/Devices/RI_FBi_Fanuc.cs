@@ -271,8 +271,7 @@ namespace TelmeRixTypesCSharp.Devices {
       /// itself should use setTagAsync.
       /// </summary>
       public void setTag(UInt32 tagNumber, Single value, System.Threading.CancellationToken cancel) {
-         System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> task = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
-         _ = task.Result.Value;
+         _ = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
       }
       public System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(UInt32 tagNumber, Single value, Int32 timeout, System.Threading.CancellationToken cancel) {
          return this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
@@ -280,8 +279,7 @@ namespace TelmeRixTypesCSharp.Devices {
       public void setTag(UInt32 tagNumber, Single value, Int32 timeout, System.Threading.CancellationToken cancel) {
          // The timeout and the token are both passed on here. The wait still goes through Result, so
          // errors arrive wrapped.
-         System.Threading.Tasks.Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> task = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
-         _ = task.Result.Value;
+         _ = this.mcu.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
       }
       public System.Threading.Tasks.Task<ZenroTra.Result<Single>> getTagAsync(UInt32 tagNumber, System.Threading.CancellationToken cancel) {
          // The same unchecked UInt32 to int cast applies here, so tag numbers above Int32.MaxValue

@@ -546,7 +546,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
         {
             TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = this.controlUnit;
-            Microsoft.FSharp.Core.Unit written = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, ((Microsoft.FSharp.Core.FSharpOption<int>)(null)), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, ((Microsoft.FSharp.Core.FSharpOption<int>)(null)), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         public Task<ZenroTra.Result<Microsoft.FSharp.Core.Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
@@ -558,7 +558,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
         {
             TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU s = this.controlUnit;
-            Microsoft.FSharp.Core.Unit written = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)(s.cnn)).SetClientTagTaskAsync(((int)(tagNumber)), value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

@@ -626,7 +626,7 @@ namespace TelmeRixTypesCSharp.Devices {
             Steuerungseinheit_MCU control = this.controlUnit;
             // .Result blocks and wraps a failed task in AggregateException, and .Value then opens
             // the Result<Unit> inside it, as the named setters below do.
-            Unit _ = control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> setTagAsync(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
@@ -640,7 +640,7 @@ namespace TelmeRixTypesCSharp.Devices {
         /// </summary>
         public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel) {
             Steuerungseinheit_MCU control = this.controlUnit;
-            Unit _ = control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = control.Connection.SetClientTagTaskAsync((int)(tagNumber), value, this.sourceClientId, this.targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
         
         /// <summary>

@@ -502,7 +502,7 @@ namespace TelmeRixTypesCSharp.Devices
             global::TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu = this.mcu;
             // .Value reads the returned Result the same way getTag does, so an error Result is not
             // silently dropped here.
-            object unitValue = ((global::ZenroTra.ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._id_Source, this._id_Target, null, global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = ((global::ZenroTra.ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._id_Source, this._id_Target, null, global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void setTag(uint tagNumber, float value, int timeout, global::System.Threading.CancellationToken cancel)
         {
             global::TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu = this.mcu;
-            object unitValue = ((global::ZenroTra.ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._id_Source, this._id_Target, global::Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+            _ = ((global::ZenroTra.ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync((int)tagNumber, value, this._id_Source, this._id_Target, global::Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), global::Microsoft.FSharp.Core.FSharpOption<global::System.Threading.CancellationToken>.Some(cancel)).Result.Value;
         }
 
         /// <summary>

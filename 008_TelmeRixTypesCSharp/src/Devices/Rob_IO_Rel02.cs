@@ -178,7 +178,7 @@ public Task<Result<Microsoft.FSharp.Core.Unit>> setTagAsync(UInt32 tagNumber, fl
 /// This waits for completion and reads Value from the returned Result, so a Result that reports
 /// failure goes through that type's Value member.
 /// </summary>
-public void setTag(UInt32 tagNumber, float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).Result.Value;}
+public void setTag(UInt32 tagNumber, float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).Result.Value;}
 /// <summary>
 /// This uses the same unchecked UInt32 to Int32 cast as the overload without a timeout.
 /// </summary>
@@ -186,7 +186,7 @@ public Task<Result<Microsoft.FSharp.Core.Unit>> setTagAsync(UInt32 tagNumber, fl
 /// <summary>
 /// This reads Value from the Result after waiting, as the overload without a timeout does.
 /// </summary>
-public void setTag(UInt32 tagNumber, float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).Result.Value;}
+public void setTag(UInt32 tagNumber, float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync((Int32)tagNumber,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).Result.Value;}
 /// <summary>
 /// The tag number is cast unchecked to Int32, so values above Int32.MaxValue wrap to negative
 /// numbers. The float comes back wrapped in a Result.
@@ -212,9 +212,9 @@ public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin1Async(float value, Can
 /// This blocks with GetResult and reads Value from the Result, so a failed Result goes through that
 /// type's Value member.
 /// </summary>
-public void set_extin1(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5000,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin1(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5000,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin1Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5000,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin1(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5000,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin1(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5000,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 /// <summary>
 /// Tag 5000 is the same tag that set_extin1 writes.
 /// </summary>
@@ -230,9 +230,9 @@ public float get_extin1(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extin2 uses tag 5001, following the 4999 + N rule.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin2Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5001,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin2(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5001,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin2(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5001,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin2Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5001,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin2(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5001,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin2(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5001,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extin2Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5001,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extin2(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5001,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extin2Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5001,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -241,9 +241,9 @@ public float get_extin2(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extin3 uses tag 5002.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin3Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5002,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin3(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5002,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin3(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5002,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin3Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5002,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin3(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5002,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin3(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5002,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extin3Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5002,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extin3(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5002,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extin3Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5002,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -252,9 +252,9 @@ public float get_extin3(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extin4 uses tag 5003.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin4Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5003,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin4(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5003,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin4(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5003,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin4Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5003,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin4(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5003,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin4(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5003,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extin4Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5003,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extin4(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5003,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extin4Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5003,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -263,9 +263,9 @@ public float get_extin4(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extin5 uses tag 5004.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin5Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5004,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin5(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5004,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin5(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5004,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin5Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5004,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin5(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5004,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin5(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5004,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extin5Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5004,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extin5(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5004,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extin5Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5004,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -274,9 +274,9 @@ public float get_extin5(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extin6 uses tag 5005.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin6Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5005,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin6(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5005,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin6(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5005,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin6Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5005,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin6(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5005,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin6(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5005,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extin6Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5005,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extin6(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5005,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extin6Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5005,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -285,9 +285,9 @@ public float get_extin6(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extin7 uses tag 5006.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin7Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5006,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin7(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5006,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin7(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5006,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin7Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5006,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin7(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5006,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin7(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5006,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extin7Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5006,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extin7(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5006,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extin7Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5006,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -296,9 +296,9 @@ public float get_extin7(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extin8 uses tag 5007, the last input tag. The next tag, 5008, belongs to extout1.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin8Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5007,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin8(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5007,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin8(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5007,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extin8Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5007,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extin8(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5007,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extin8(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5007,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extin8Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5007,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extin8(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5007,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extin8Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5007,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -307,9 +307,9 @@ public float get_extin8(Int32 timeout, CancellationToken cancel){var unit = mcu;
 /// extout1 uses tag 5008, directly after extin8, following the 5007 + N rule.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout1Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5008,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout1(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5008,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout1(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5008,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout1Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5008,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout1(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5008,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout1(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5008,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout1Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5008,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 /// <summary>
 /// This blocks with no timeout and no cancellation, like the other getters without parameters.
@@ -321,9 +321,9 @@ public float get_extout1(Int32 timeout, CancellationToken cancel){var unit = mcu
 /// extout2 uses tag 5009.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout2Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5009,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout2(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5009,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout2(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5009,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout2Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5009,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout2(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5009,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout2(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5009,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout2Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5009,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extout2(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5009,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extout2Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5009,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -332,9 +332,9 @@ public float get_extout2(Int32 timeout, CancellationToken cancel){var unit = mcu
 /// extout3 uses tag 5010.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout3Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5010,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout3(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5010,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout3(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5010,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout3Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5010,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout3(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5010,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout3(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5010,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout3Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5010,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extout3(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5010,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extout3Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5010,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -343,9 +343,9 @@ public float get_extout3(Int32 timeout, CancellationToken cancel){var unit = mcu
 /// extout4 uses tag 5011.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout4Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5011,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout4(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5011,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout4(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5011,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout4Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5011,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout4(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5011,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout4(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5011,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout4Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5011,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extout4(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5011,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extout4Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5011,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -354,9 +354,9 @@ public float get_extout4(Int32 timeout, CancellationToken cancel){var unit = mcu
 /// extout5 uses tag 5012.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout5Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5012,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout5(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5012,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout5(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5012,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout5Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5012,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout5(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5012,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout5(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5012,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout5Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5012,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extout5(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5012,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extout5Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5012,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -365,9 +365,9 @@ public float get_extout5(Int32 timeout, CancellationToken cancel){var unit = mcu
 /// extout6 uses tag 5013.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout6Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5013,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout6(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5013,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout6(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5013,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout6Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5013,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout6(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5013,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout6(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5013,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout6Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5013,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extout6(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5013,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extout6Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5013,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -376,9 +376,9 @@ public float get_extout6(Int32 timeout, CancellationToken cancel){var unit = mcu
 /// extout7 uses tag 5014.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout7Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5014,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout7(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5014,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout7(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5014,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout7Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5014,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout7(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5014,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout7(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5014,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout7Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5014,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extout7(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5014,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extout7Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5014,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
@@ -387,9 +387,9 @@ public float get_extout7(Int32 timeout, CancellationToken cancel){var unit = mcu
 /// extout8 uses tag 5015, the end of the block that starts at 5000.
 /// </summary>
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout8Async(float value, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5015,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout8(float value, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5015,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout8(float value, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5015,value,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public Task<Result<Microsoft.FSharp.Core.Unit>> set_extout8Async(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.SetClientTagTaskAsync(5015,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}
-public void set_extout8(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; var result = unit.cnn.SetClientTagTaskAsync(5015,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
+public void set_extout8(float value, Int32 timeout, CancellationToken cancel){var unit = mcu; _ = unit.cnn.SetClientTagTaskAsync(5015,value,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;}
 public  Task<Result<float>> get_extout8Async(CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5015,_clientIdSource,_clientIdTarget,null,FSharpOption<CancellationToken>.Some(cancel));}
 public float get_extout8(){var unit = mcu; var result = unit.cnn.GetClientTagTaskAsync(5015,_clientIdSource,_clientIdTarget,null,null).GetAwaiter().GetResult(); return result.Value;}
 public  Task<Result<float>> get_extout8Async(Int32 timeout, CancellationToken cancel){var unit = mcu; return unit.cnn.GetClientTagTaskAsync(5015,_clientIdSource,_clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel));}

@@ -384,13 +384,13 @@ namespace TelmeRixTypesCSharp.Devices {
         public void setTag(UInt32 tagNumber, Single value, CancellationToken cancel) {
             // .Result blocks until the write finishes, and reading .Value surfaces a write the
             // controller reports back inside that Result. A faulted Task surfaces as AggregateException.
-            Unit ignored = this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            _ = this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         public Task<Result<Unit>> setTagAsync(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel) {
             return this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void setTag(UInt32 tagNumber, Single value, Int32 timeout, CancellationToken cancel) {
-            Unit ignored = this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+            _ = this.controlUnit.cnn.SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
         }
         /// <summary>
         /// Tag reads use their own connection entry point rather than a numbered function call. The

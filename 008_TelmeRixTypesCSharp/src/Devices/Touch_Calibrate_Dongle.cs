@@ -299,7 +299,7 @@ namespace TelmeRixTypesCSharp.Devices
     public void setTag(uint tagNumber, float value, System.Threading.CancellationToken cancel)
     {
 
-      Microsoft.FSharp.Core.Unit unused = ((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+      _ = ((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     /// <summary>
     /// Same as the other setTagAsync, but with a timeout forwarded as Some(timeout).
@@ -312,7 +312,7 @@ namespace TelmeRixTypesCSharp.Devices
     public void setTag(uint tagNumber, float value, int timeout, System.Threading.CancellationToken cancel)
     {
 
-      Microsoft.FSharp.Core.Unit unused = ((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
+      _ = ((ZenroTra.ITelmeRixClientCommunicationCS)mcuUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, this.sourceClientId, this.targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).Result.Value;
     }
     /// <summary>
     /// The tag number is converted from uint to int before sending, with the same wrap-around as
