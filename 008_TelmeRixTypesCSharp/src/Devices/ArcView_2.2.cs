@@ -18,7 +18,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void irisMove(int direction, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1401, new object[] { direction }, qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1401, new object[] { direction }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // Passing null for the timeout option means no timeout is sent with this call. Only
             // the cancellation token can end the wait early.
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -40,12 +40,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive()
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], qx, qw, null, null).GetAwaiter().GetResult();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> keepAliveAsync(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive(int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(5, new object[0], _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, CancellationToken cancel)
@@ -63,43 +63,43 @@ namespace TelmeRixTypesCSharp.Devices
             // The argument array order, notifyNumber then arg2, is the positional order the remote
             // function receives. Reordering it changes what the server reads. arg2 is put into the
             // array as given, including null.
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void notifyFunction(uint notifyNumber, byte[] arg2)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, qx, qw, null, null).GetAwaiter().GetResult();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(15, new object[] { notifyNumber, arg2 }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         public Task<Unit> resetCamFlashValuesAsync(CancellationToken cancel)
         {
             // Function 1422 takes no arguments, so an empty array is sent rather than null.
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void resetCamFlashValues()
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], qx, qw, null, null).GetAwaiter().GetResult();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> resetCamFlashValuesAsync(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void resetCamFlashValues(int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1422, new object[0], _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -108,17 +108,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> routeAsync(byte[] routeInfo, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] route(byte[] routeInfo)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, qx, qw, null, null).GetAwaiter().GetResult();
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public byte[] route(byte[] routeInfo, int timeout)
@@ -127,7 +127,7 @@ namespace TelmeRixTypesCSharp.Devices
             // AggregateException wrapping the remote error. The untimed overload above uses
             // GetAwaiter().GetResult() and rethrows the inner exception unwrapped. Callers that
             // catch specific exception types must handle both shapes.
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, qx, qw, FSharpOption<int>.Some(timeout), null).Result;
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<byte[]>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -137,24 +137,24 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string route_AsText(byte[] routeInfo)
         {
             // This waits through .Result, so errors arrive wrapped in an AggregateException,
             // unlike route(byte[]), which rethrows them unwrapped.
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, qx, qw, null, null).Result;
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, null, null).Result;
         }
 
         public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string route_AsText(byte[] routeInfo, int timeout)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, qx, qw, FSharpOption<int>.Some(timeout), null).Result;
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<string>(99, new object[] { routeInfo }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -163,22 +163,22 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> setCameraTriggerProcessSignalAsync(int signal_mask, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setCameraTriggerProcessSignal(int signal_mask)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, qx, qw, null, null).GetAwaiter().GetResult();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setCameraTriggerProcessSignalAsync(int signal_mask, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setCameraTriggerProcessSignal(int signal_mask, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1406, new object[] { signal_mask }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -186,22 +186,22 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> setCameraTriggerSourceAsync(int isExternTriggerSource, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setCameraTriggerSource(int isExternTriggerSource)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, qx, qw, null, null).GetAwaiter().GetResult();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setCameraTriggerSourceAsync(int isExternTriggerSource, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setCameraTriggerSource(int isExternTriggerSource, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(1404, new object[] { isExternTriggerSource }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -210,22 +210,22 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceDetails(byte[] deviceDetails)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, qx, qw, null, null).GetAwaiter().GetResult();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(7, new object[] { deviceDetails }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -234,22 +234,22 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> setDeviceIDDataAsync(uint cfmNr, byte[] deviceData, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceIDData(uint cfmNr, byte[] deviceData)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, qx, qw, null, null).GetAwaiter().GetResult();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, _sourceClientId, _targetClientId, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> setDeviceIDDataAsync(uint cfmNr, byte[] deviceData, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void setDeviceIDData(uint cfmNr, byte[] deviceData, int timeout)
         {
-            ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, qx, qw, FSharpOption<int>.Some(timeout), null).Wait();
+            ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(118, new object[] { cfmNr, deviceData }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -258,12 +258,12 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> setDeviceIDData_withWriteProtectionAsync(uint cfmNr, byte[] deviceData, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(122, new object[] { cfmNr, deviceData }, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(122, new object[] { cfmNr, deviceData }, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public Task<Unit> setDeviceIDData_withWriteProtectionAsync(uint cfmNr, byte[] deviceData, int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)qv.cnn).ClientFunctionCallTaskAsync<Unit>(122, new object[] { cfmNr, deviceData }, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)_mcu.cnn).ClientFunctionCallTaskAsync<Unit>(122, new object[] { cfmNr, deviceData }, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
     }
 }

@@ -10,17 +10,17 @@ namespace TelmeRixTypesCSharp.Devices
     {
         /// <summary>
         /// Every accessor in this class follows one pattern: the tag number picks the signal,
-        /// this.qx and this.qw go through unchanged, and timeout and cancel are wrapped in
+        /// this._sourceClientId and this._targetClientId go through unchanged, and timeout and cancel are wrapped in
         /// FSharpOption. Tag 6006 is read only here; this class offers no setter for it.
         /// </summary>
         public Task<ZenroTra.Result<float>> get_arcview2_airgasflushingAsync(int timeout, CancellationToken cancel)
         {
-            // The connection is reached through qv on every call rather than held in a field, so
-            // whatever qv and its cnn are at call time is what gets used.
-            Steuerungseinheit_MCU s = this.qv;
+            // The connection is reached through _mcu on every call rather than held in a field, so
+            // whatever _mcu and its cnn are at call time is what gets used.
+            Steuerungseinheit_MCU s = this._mcu;
             // The task variant returns the Result without unwrapping it, so the caller decides how
             // a failed Result is handled; nothing is thrown here for it.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6006, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6006, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -30,10 +30,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_airgasflushing(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
+            Steuerungseinheit_MCU u = this._mcu;
             // Reading .Value assumes the Result carries a value; what it does when the Result
             // holds a failure is defined by ZenroTra.Result, not here.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6006, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6006, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_watercoolingAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6007, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6007, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_watercooling(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6007, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6007, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -62,14 +62,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_watercoolingAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6007, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6007, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_watercooling(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6007, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6007, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<float>> get_arcview2_watercoolingAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6007, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6007, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -88,22 +88,22 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_watercooling()
         {
-            Steuerungseinheit_MCU u = this.qv;
+            Steuerungseinheit_MCU u = this._mcu;
             // With both options None this waits for as long as the connection lets it, and it
             // blocks the thread for that whole time.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6007, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6007, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_watercoolingAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6007, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6007, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_watercooling(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6007, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6007, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_systemreadyAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6008, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6008, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -122,20 +122,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_systemready(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6008, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6008, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<Unit>> set_arcview2_systemreadyAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6008, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6008, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_systemready(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6008, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6008, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -143,8 +143,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<float>> get_arcview2_systemreadyAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6008, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6008, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -153,20 +153,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_systemready()
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6008, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6008, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_systemreadyAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6008, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6008, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_systemready(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6008, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6008, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -175,32 +175,32 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_cameraovertemperatureAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6009, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6009, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_cameraovertemperature(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6009, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6009, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<Unit>> set_arcview2_cameraovertemperatureAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6009, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6009, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_cameraovertemperature(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6009, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6009, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_cameraovertemperatureAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6009, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6009, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -209,20 +209,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_cameraovertemperature()
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6009, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6009, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_cameraovertemperatureAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6009, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6009, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_cameraovertemperature(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6009, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6009, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -231,50 +231,50 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_focusAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6010, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6010, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_focus(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6010, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6010, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<Unit>> set_arcview2_focusAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6010, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6010, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_focus(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6010, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6010, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_focusAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6010, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6010, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_focus()
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6010, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6010, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_focusAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6010, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6010, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_focus(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6010, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6010, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -282,50 +282,50 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_irisAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6011, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6011, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_iris(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6011, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6011, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<Unit>> set_arcview2_irisAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6011, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6011, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_iris(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6011, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6011, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_irisAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6011, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6011, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_iris()
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6011, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6011, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_irisAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6011, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6011, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_iris(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6011, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6011, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -333,50 +333,50 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_filterAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6012, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6012, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_filter(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6012, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6012, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<Unit>> set_arcview2_filterAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6012, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6012, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_filter(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6012, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6012, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_filterAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6012, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6012, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_filter()
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6012, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6012, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value;
         }
 
         public Task<ZenroTra.Result<float>> get_arcview2_filterAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6012, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(6012, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public float get_arcview2_filter(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6012, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).GetClientTagTaskAsync(6012, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -385,14 +385,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_cameralightAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6013, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6013, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public void set_arcview2_cameralight(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU u = this.qv;
-            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6013, value, this.qx, this.qw, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            Steuerungseinheit_MCU u = this._mcu;
+            _ = ((ZenroTra.ITelmeRixClientCommunicationCS)u.cnn).SetClientTagTaskAsync(6013, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -400,8 +400,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<ZenroTra.Result<Unit>> set_arcview2_cameralightAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU s = this.qv;
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6013, value, this.qx, this.qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this._mcu;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(6013, value, this._sourceClientId, this._targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
     }
 }

@@ -13,14 +13,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_framerateminimum(int timeout, CancellationToken cancel)
         {
-            // The connection is read through qv on every call instead of being cached, so each
-            // call uses whatever qv holds at that moment.
-            var loc = qv;
+            // The connection is read through _mcu on every call instead of being cached, so each
+            // call uses whatever _mcu holds at that moment.
+            var loc = _mcu;
             // Tag 6019 identifies the frame-rate minimum on the unit. Each value in this class has
             // its own tag number: 6020 limiting, 6021 maximum, 6022 flash boost, 6023 flash
             // current, 6024 error. Getters and setters for the same value must use the same
             // number.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6019, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6019, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             // GetAwaiter().GetResult() blocks the calling thread until the unit answers, the given
             // timeout runs out, or the token is cancelled. A fault in the task is rethrown here
             // directly rather than wrapped in an AggregateException.
@@ -35,10 +35,10 @@ namespace TelmeRixTypesCSharp.Devices
             // Every accessor casts loc.cnn to ITelmeRixClientCommunicationCS. If cnn does not
             // implement that interface, the cast throws InvalidCastException before anything is
             // sent.
-            var loc = qv;
+            var loc = _mcu;
             // Passing null for the timeout option is how an F# None is represented, so no timeout
             // is sent and only the token can end the wait.
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -46,10 +46,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_frameratelimiting(float value, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // This blocking setter waits for the write to be acknowledged before returning, so a
             // following read on the same tag is sent only after the write completes.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             // Reading Value makes the call observe the outcome of the write, not just wait for it.
             // The returned unit carries no data.
             var res = task.GetResult().Value;
@@ -60,10 +60,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_frameratelimitingAsync(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // Some(timeout) hands the timeout to the communication layer unchanged. Its unit and
             // the meaning of zero or negative values are decided there.
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_frameratelimiting(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6020, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -81,10 +81,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_frameratelimitingAsync(CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // The async overloads return the Result without unwrapping it. The caller decides how
             // to handle a failed outcome.
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -92,10 +92,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_frameratelimiting()
         {
-            var loc = qv;
+            var loc = _mcu;
             // Both options are null here, so this overload has neither a timeout nor a token. It
             // waits for as long as the unit takes to answer.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, qx, qw, null, null).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, _sourceClientId, _targetClientId, null, null).GetAwaiter();
             // The float comes straight from the Result, and no range or unit conversion is applied
             // on this side.
             return task.GetResult().Value;
@@ -106,8 +106,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_frameratelimitingAsync(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_frameratelimiting(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6020, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -125,10 +125,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_frameratemaximumAsync(float value, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // Tag 6021 is the frame-rate maximum. The shown code does not check that this value
             // stays at or above the minimum (6019) or the limiting value (6020).
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -136,10 +136,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_frameratemaximum(float value, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // The write with tag 6021 blocks until the result is available, like the other
             // blocking setters.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -148,8 +148,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_frameratemaximumAsync(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -157,8 +157,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_frameratemaximum(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6021, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -167,10 +167,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_frameratemaximumAsync(CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // The token is forwarded as given. If it is already cancelled, the outcome depends on
             // how the communication layer handles it.
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -178,8 +178,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_frameratemaximum()
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, qx, qw, null, null).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, _sourceClientId, _targetClientId, null, null).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -188,8 +188,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_frameratemaximumAsync(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -197,8 +197,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_frameratemaximum(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6021, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -207,10 +207,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_flashboostAsync(float value, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // Tag 6022 is the flash boost. The value is passed as a float exactly as received,
             // with no clamping.
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -218,8 +218,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_flashboost(float value, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -228,8 +228,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_flashboostAsync(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -237,8 +237,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_flashboost(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6022, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -247,8 +247,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_flashboostAsync(CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -256,10 +256,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_flashboost()
         {
-            var loc = qv;
+            var loc = _mcu;
             // No timeout and no token are given, so this read of tag 6022 can block indefinitely
             // if the unit does not answer.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, qx, qw, null, null).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, _sourceClientId, _targetClientId, null, null).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -268,8 +268,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_flashboostAsync(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -277,8 +277,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_flashboost(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6022, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -287,10 +287,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_flashcurrentAsync(float value, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // Tag 6023 is the flash current. The value is written as given, and no limit is
             // enforced on this side.
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -298,8 +298,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_flashcurrent(float value, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -308,8 +308,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_flashcurrentAsync(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -317,8 +317,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_flashcurrent(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6023, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -327,8 +327,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_flashcurrentAsync(CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -336,10 +336,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_flashcurrent()
         {
-            var loc = qv;
+            var loc = _mcu;
             // This unbounded blocking read of tag 6023 has the same behavior as the other
             // overloads that take no arguments.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, qx, qw, null, null).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, _sourceClientId, _targetClientId, null, null).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -348,8 +348,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_flashcurrentAsync(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -357,8 +357,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_flashcurrent(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6023, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -367,9 +367,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_errorAsync(float value, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // Tag 6024 is the error value. It can be written as well as read through the same tag.
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -377,8 +377,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_error(float value, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -387,8 +387,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Unit>> set_arcview2_errorAsync(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -396,8 +396,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_arcview2_error(float value, int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var loc = _mcu;
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).SetClientTagTaskAsync(6024, value, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             var res = task.GetResult().Value;
         }
 
@@ -406,8 +406,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_errorAsync(CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, qx, qw, null, FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, _sourceClientId, _targetClientId, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -415,9 +415,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_error()
         {
-            var loc = qv;
+            var loc = _mcu;
             // This blocking read of tag 6024 with no timeout waits until the unit replies.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, qx, qw, null, null).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, _sourceClientId, _targetClientId, null, null).GetAwaiter();
             return task.GetResult().Value;
         }
 
@@ -426,8 +426,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_arcview2_errorAsync(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
-            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            var loc = _mcu;
+            return ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -435,10 +435,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_arcview2_error(int timeout, CancellationToken cancel)
         {
-            var loc = qv;
+            var loc = _mcu;
             // A timeout or a cancellation ends the wait for tag 6024. How that outcome is reported
             // depends on the communication layer.
-            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, qx, qw, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            var task = ((ITelmeRixClientCommunicationCS)loc.cnn).GetClientTagTaskAsync(6024, _sourceClientId, _targetClientId, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return task.GetResult().Value;
         }
 

@@ -19,7 +19,7 @@ namespace TelmeRixTypesCSharp.Devices
 			// setters of the same setting must use the same number: 6013 here, and 6014 to 6019 in
 			// the regions below. Changing a number in one overload but not its siblings would make
 			// reads and writes hit different settings.
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6013, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6013, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			// The write returns Unit, so there is nothing to hand back. The result's Value is read
 			// only so that its outcome is taken here, and then discarded.
@@ -33,7 +33,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			// Passing null for the timeout option is how C# passes F# None. The client gets no
 			// timeout of its own from this overload, and only the token can end the wait early.
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6013, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6013, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			// ConfigureAwait(false) only affects continuations of this awaiter. The calling thread
 			// is still blocked for the whole round trip.
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6013, qx, qw, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6013, _sourceClientId, _targetClientId, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			// The float comes from the Result's Value. The blocking read exposes no Result wrapper
 			// to its caller.
@@ -57,7 +57,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_cameralightAsync(int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6013, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6013, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read with timeout and token. It follows the same pattern as the overload
@@ -65,7 +65,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public float get_arcview2_cameralight (int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6013, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6013, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -80,7 +80,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_cameraTriggersourceExternalAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6014, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6014, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6014 without a timeout. Completion depends on the client task or on
@@ -88,7 +88,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public void set_arcview2_cameraTriggersourceExternal (float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6014, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6014, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -99,7 +99,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_cameraTriggersourceExternalAsync(float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6014, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6014, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking counterpart of the timed write. It waits for the task and then reads the
@@ -107,7 +107,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public void set_arcview2_cameraTriggersourceExternal (float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6014, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6014, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -117,14 +117,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_cameraTriggersourceExternalAsync(System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6014, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6014, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read of tag 6014 with no timeout and no token.
 		/// </summary>
 		public float get_arcview2_cameraTriggersourceExternal ()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6014, qx, qw, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6014, _sourceClientId, _targetClientId, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -134,14 +134,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_cameraTriggersourceExternalAsync(int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6014, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6014, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read of tag 6014 with both a timeout and a token.
 		/// </summary>
 		public float get_arcview2_cameraTriggersourceExternal (int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6014, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6014, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -155,14 +155,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_processTriggerShortCircuitAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6015, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6015, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6015. Only the token is passed.
 		/// </summary>
 		public void set_arcview2_processTriggerShortCircuit (float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6015, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6015, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -172,14 +172,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_processTriggerShortCircuitAsync(float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6015, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6015, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6015 with a timeout. It waits, then reads Value.
 		/// </summary>
 		public void set_arcview2_processTriggerShortCircuit (float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6015, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6015, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -189,14 +189,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_processTriggerShortCircuitAsync(System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6015, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6015, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6015 with neither option set.
 		/// </summary>
 		public float get_arcview2_processTriggerShortCircuit ()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6015, qx, qw, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6015, _sourceClientId, _targetClientId, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -206,14 +206,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_processTriggerShortCircuitAsync(int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6015, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6015, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6015 with a timeout and a token.
 		/// </summary>
 		public float get_arcview2_processTriggerShortCircuit (int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6015, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6015, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -227,14 +227,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_processTriggerPulseBaseCurrentAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6016, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6016, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6016 with a token only.
 		/// </summary>
 		public void set_arcview2_processTriggerPulseBaseCurrent (float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6016, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6016, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -244,14 +244,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_processTriggerPulseBaseCurrentAsync(float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6016, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6016, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6016 with a timeout.
 		/// </summary>
 		public void set_arcview2_processTriggerPulseBaseCurrent (float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6016, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6016, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -261,14 +261,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_processTriggerPulseBaseCurrentAsync(System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6016, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6016, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6016 with no options.
 		/// </summary>
 		public float get_arcview2_processTriggerPulseBaseCurrent ()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6016, qx, qw, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6016, _sourceClientId, _targetClientId, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -278,14 +278,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_processTriggerPulseBaseCurrentAsync(int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6016, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6016, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6016 with a timeout and a token.
 		/// </summary>
 		public float get_arcview2_processTriggerPulseBaseCurrent (int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6016, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6016, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -298,14 +298,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_processTriggerZeroCrossingAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6017, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6017, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6017 with a token only.
 		/// </summary>
 		public void set_arcview2_processTriggerZeroCrossing (float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6017, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6017, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -315,14 +315,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_processTriggerZeroCrossingAsync(float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6017, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6017, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6017 with a timeout.
 		/// </summary>
 		public void set_arcview2_processTriggerZeroCrossing (float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6017, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6017, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -332,14 +332,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_processTriggerZeroCrossingAsync(System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6017, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6017, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6017 with no options.
 		/// </summary>
 		public float get_arcview2_processTriggerZeroCrossing ()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6017, qx, qw, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6017, _sourceClientId, _targetClientId, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -349,14 +349,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_processTriggerZeroCrossingAsync(int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6017, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6017, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6017 with a timeout and a token.
 		/// </summary>
 		public float get_arcview2_processTriggerZeroCrossing (int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6017, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6017, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -370,14 +370,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_framerateoverrulingAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6018, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6018, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6018 with a token only.
 		/// </summary>
 		public void set_arcview2_framerateoverruling (float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6018, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6018, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -387,14 +387,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_framerateoverrulingAsync(float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6018, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6018, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6018 with a timeout.
 		/// </summary>
 		public void set_arcview2_framerateoverruling (float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6018, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6018, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -404,14 +404,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_framerateoverrulingAsync(System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6018, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6018, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6018 with no options.
 		/// </summary>
 		public float get_arcview2_framerateoverruling ()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6018, qx, qw, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6018, _sourceClientId, _targetClientId, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -421,14 +421,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_framerateoverrulingAsync(int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6018, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6018, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6018 with a timeout and a token.
 		/// </summary>
 		public float get_arcview2_framerateoverruling (int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6018, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6018, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -441,14 +441,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_framerateminimumAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6019, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6019, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6019 with a token only.
 		/// </summary>
 		public void set_arcview2_framerateminimum (float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6019, value, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6019, value, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -458,14 +458,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_framerateminimumAsync(float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6019, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6019, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking write on 6019 with a timeout.
 		/// </summary>
 		public void set_arcview2_framerateminimum (float value, int timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).SetClientTagTaskAsync (6019, value, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).SetClientTagTaskAsync (6019, value, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel)).ConfigureAwait (false).GetAwaiter().GetResult ();
 
 			_ = result.Value;
 		}
@@ -475,14 +475,14 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_framerateminimumAsync(System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6019, qx, qw, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6019, _sourceClientId, _targetClientId, null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		/// <summary>
 		/// Blocking read on 6019 with no options.
 		/// </summary>
 		public float get_arcview2_framerateminimum ()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6019, qx, qw, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
+			var result = ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6019, _sourceClientId, _targetClientId, null, null).ConfigureAwait(false).GetAwaiter().GetResult ();
 
 			return result.Value;
 		}
@@ -492,7 +492,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_framerateminimumAsync(int timeout, System.Threading.CancellationToken cancel)
 		{
-			return ((ITelmeRixClientCommunicationCS)qv.cnn).GetClientTagTaskAsync (6019, qx, qw, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
+			return ((ITelmeRixClientCommunicationCS)_mcu.cnn).GetClientTagTaskAsync (6019, _sourceClientId, _targetClientId, Microsoft.FSharp.Core.FSharpOption<int>.Some (timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some (cancel));
 		}
 		#endregion
 	}

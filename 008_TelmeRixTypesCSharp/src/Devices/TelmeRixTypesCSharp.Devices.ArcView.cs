@@ -38,11 +38,6 @@ namespace TelmeRixTypesCSharp.Devices
             _sourceClientId = clientIdSource;
         }
 
-        // The same fields under the names the other parts of this class read.
-        internal Steuerungseinheit_MCU qv => _mcu;
-        internal int qw => _targetClientId;
-        internal int qx => _sourceClientId;
-        
         /// <summary>
         /// Gets MCU instance.
         /// </summary>

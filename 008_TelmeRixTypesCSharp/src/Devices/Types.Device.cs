@@ -14,11 +14,11 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public void set_arcview2_cameratemperature(float value, System.Threading.CancellationToken cancel)
 		{
-			// The connection is cast to ITelmeRixClientCommunicationCS on every call; if qv.cnn
+			// The connection is cast to ITelmeRixClientCommunicationCS on every call; if _mcu.cnn
 			// does not implement that interface the cast throws InvalidCastException before
 			// anything is sent. Passing null for the timeout option is the F# None, so no timeout
 			// is applied here.
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6000, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6000, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			// Reading Value is what turns a failed Result into an exception for blocking callers;
 			// without this line a rejected write would return silently. The discard keeps the read
 			// from being dropped as an unused expression.
@@ -26,12 +26,12 @@ namespace TelmeRixTypesCSharp.Devices
 		}
 		/// <summary>
 		/// Async setters hand back the Result unread, so the caller must inspect it; a failure does
-		/// not throw here. Tag 6000, qx and qw together address the value on the device and must
+		/// not throw here. Tag 6000, _sourceClientId and _targetClientId together address the value on the device and must
 		/// match the getters for the same value.
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_cameratemperatureAsync(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6000, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6000, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
@@ -42,7 +42,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public void set_arcview2_cameratemperature(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6000, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6000, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 
@@ -52,7 +52,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_cameratemperatureAsync(System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6000, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6000, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 		/// <summary>
@@ -64,14 +64,14 @@ namespace TelmeRixTypesCSharp.Devices
 		{
 			// GetAwaiter().GetResult() rethrows the original exception rather than wrapping it in
 			// an AggregateException as .Result would.
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6000, this.qx, this.qw, null, null).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6000, this._sourceClientId, this._targetClientId, null, null).GetAwaiter().GetResult();
 			// Value throws when the Result holds an error instead of a reading, so callers get an
 			// exception, never a default float.
 			return result.Value;
 		}
 		public Task<Result<float>> get_arcview2_cameratemperatureAsync(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6000, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6000, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
@@ -81,7 +81,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public float get_arcview2_cameratemperature(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6000, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6000, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			return result.Value;
 		}
 
@@ -92,7 +92,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isweldingAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6001, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6001, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
@@ -102,24 +102,24 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public void set_arcview2_iswelding(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6001, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6001, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isweldingAsync(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6001, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6001, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_iswelding(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6001, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6001, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 
 		public Task<Result<float>> get_arcview2_isweldingAsync(System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6001, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6001, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 		/// <summary>
@@ -128,18 +128,18 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public float get_arcview2_iswelding()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6001, this.qx, this.qw, null, null).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6001, this._sourceClientId, this._targetClientId, null, null).GetAwaiter().GetResult();
 			return result.Value;
 		}
 		public Task<Result<float>> get_arcview2_isweldingAsync(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6001, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6001, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public float get_arcview2_iswelding(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6001, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6001, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			return result.Value;
 		}
 
@@ -149,46 +149,46 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_iswatercoolingAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6002, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6002, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_iswatercooling(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6002, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6002, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_iswatercoolingAsync(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6002, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6002, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_iswatercooling(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6002, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6002, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 
 		public Task<Result<float>> get_arcview2_iswatercoolingAsync(System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6002, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6002, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 		public float get_arcview2_iswatercooling()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6002, this.qx, this.qw, null, null).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6002, this._sourceClientId, this._targetClientId, null, null).GetAwaiter().GetResult();
 			return result.Value;
 		}
 		public Task<Result<float>> get_arcview2_iswatercoolingAsync(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6002, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6002, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public float get_arcview2_iswatercooling(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6002, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6002, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			return result.Value;
 		}
 
@@ -197,46 +197,46 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isrecordingAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6003, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6003, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_isrecording(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6003, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6003, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isrecordingAsync(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6003, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6003, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_isrecording(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6003, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6003, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 
 		public Task<Result<float>> get_arcview2_isrecordingAsync(System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6003, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6003, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 		public float get_arcview2_isrecording()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6003, this.qx, this.qw, null, null).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6003, this._sourceClientId, this._targetClientId, null, null).GetAwaiter().GetResult();
 			return result.Value;
 		}
 		public Task<Result<float>> get_arcview2_isrecordingAsync(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6003, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6003, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public float get_arcview2_isrecording(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6003, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6003, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			return result.Value;
 		}
 
@@ -245,46 +245,46 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isfilterAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6004, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6004, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_isfilter(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6004, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6004, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isfilterAsync(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6004, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6004, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_isfilter(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6004, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6004, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 
 		public Task<Result<float>> get_arcview2_isfilterAsync(System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6004, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6004, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 		public float get_arcview2_isfilter()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6004, this.qx, this.qw, null, null).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6004, this._sourceClientId, this._targetClientId, null, null).GetAwaiter().GetResult();
 			return result.Value;
 		}
 		public Task<Result<float>> get_arcview2_isfilterAsync(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6004, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6004, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public float get_arcview2_isfilter(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6004, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6004, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			return result.Value;
 		}
 
@@ -294,46 +294,46 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isairgasflushingAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6005, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6005, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_isairgasflushing(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6005, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6005, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_isairgasflushingAsync(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6005, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6005, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_isairgasflushing(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6005, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6005, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 
 		public Task<Result<float>> get_arcview2_isairgasflushingAsync(System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6005, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6005, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 		public float get_arcview2_isairgasflushing()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6005, this.qx, this.qw, null, null).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6005, this._sourceClientId, this._targetClientId, null, null).GetAwaiter().GetResult();
 			return result.Value;
 		}
 		public Task<Result<float>> get_arcview2_isairgasflushingAsync(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6005, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6005, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public float get_arcview2_isairgasflushing(Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6005, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6005, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			return result.Value;
 		}
 
@@ -342,24 +342,24 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_airgasflushingAsync(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6006, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6006, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_airgasflushing(float value, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6006, value, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6006, value, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 		public Task<Result<Microsoft.FSharp.Core.Unit>> set_arcview2_airgasflushingAsync(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6006, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6006, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 
 		public void set_arcview2_airgasflushing(float value, Int32 timeout, System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).SetClientTagTaskAsync(6006, value, this.qx, this.qw, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).SetClientTagTaskAsync(6006, value, this._sourceClientId, this._targetClientId, FSharpOption<Int32>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
 			_ = result.Value;
 		}
 
@@ -369,7 +369,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public Task<Result<float>> get_arcview2_airgasflushingAsync(System.Threading.CancellationToken cancel)
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6006, this.qx, this.qw, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6006, this._sourceClientId, this._targetClientId, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 			return result;
 		}
 		/// <summary>
@@ -378,7 +378,7 @@ namespace TelmeRixTypesCSharp.Devices
 		/// </summary>
 		public float get_arcview2_airgasflushing()
 		{
-			var result = ((ITelmeRixClientCommunicationCS)this.qv.cnn).GetClientTagTaskAsync(6006, this.qx, this.qw, null, null).GetAwaiter().GetResult();
+			var result = ((ITelmeRixClientCommunicationCS)this._mcu.cnn).GetClientTagTaskAsync(6006, this._sourceClientId, this._targetClientId, null, null).GetAwaiter().GetResult();
 			return result.Value;
 		}
 	}
