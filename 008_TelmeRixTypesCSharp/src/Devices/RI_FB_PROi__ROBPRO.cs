@@ -44,9 +44,6 @@ namespace TelmeRixTypesCSharp.Devices
         internal Steuerungseinheit_MCU op => _mcu;
         internal int oq => _clientIdTarget;
         internal int os => _clientIdSource;
-        internal Steuerungseinheit_MCU Controller => _mcu;
-        internal int SlotIndex => _clientIdTarget;
-        internal int SubIndex => _clientIdSource;
 
         #endregion
 
