@@ -936,12 +936,12 @@ namespace TelmeRixTypesCSharp.Devices
 
         /// <summary>
         /// Like setTag, this reads .Value of the returned result, here after GetAwaiter().GetResult(),
-        /// so the result is examined rather than discarded. unitVar exists only to take that value.
+        /// so the result is examined rather than discarded.
         /// </summary>
         public void set_twindrivemode(float value, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b4, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b4, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> set_twindrivemodeAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -953,7 +953,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrivemode(float value, int timeout, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b4, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b4, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -1005,7 +1005,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_inchingstart(float value, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b5, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b5, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> set_twindrive_inchingstartAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -1017,7 +1017,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_inchingstart(float value, int timeout, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b5, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b5, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<float>> get_twindrive_inchingstartAsync(System.Threading.CancellationToken cancel)
@@ -1058,7 +1058,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_fdbackstart(float value, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b6, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b6, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> set_twindrive_fdbackstartAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -1070,7 +1070,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_fdbackstart(float value, int timeout, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b6, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b6, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<float>> get_twindrive_fdbackstartAsync(System.Threading.CancellationToken cancel)
@@ -1111,7 +1111,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_gastest(float value, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b7, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b7, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> set_twindrive_gastestAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -1123,7 +1123,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_gastest(float value, int timeout, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b7, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b7, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<float>> get_twindrive_gastestAsync(System.Threading.CancellationToken cancel)
@@ -1165,7 +1165,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_teachmodestart(float value, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b8, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b8, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<Unit>> set_twindrive_teachmodestartAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -1177,7 +1177,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_twindrive_teachmodestart(float value, int timeout, System.Threading.CancellationToken cancel)
         {
             Steuerungseinheit_MCU mcu = this.mcu;
-            Unit unitVar = mcu.cnn.SetClientTagTaskAsync(0x1b8, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = mcu.cnn.SetClientTagTaskAsync(0x1b8, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public System.Threading.Tasks.Task<ZenroTra.Result<float>> get_twindrive_teachmodestartAsync(System.Threading.CancellationToken cancel)

@@ -84,7 +84,7 @@ namespace TelmeRixTypesCSharp.Devices
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100026, value, this.os, this.oq, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Value is read only to surface the outcome of the Result. The Unit itself carries no
             // data and is discarded.
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         /// <summary>
@@ -104,7 +104,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             Steuerungseinheit_MCU @as = this.op;
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100026, value, this.os, this.oq, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         /// <summary>
@@ -156,7 +156,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             Steuerungseinheit_MCU @as = this.op;
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100027, value, this.os, this.oq, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         public System.Threading.Tasks.Task<Result<Unit>> set_robpro_pb_voltageAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -169,7 +169,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             Steuerungseinheit_MCU @as = this.op;
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100027, value, this.os, this.oq, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         public System.Threading.Tasks.Task<Result<float>> get_robpro_pb_voltageAsync(System.Threading.CancellationToken cancel)
@@ -215,7 +215,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             Steuerungseinheit_MCU @as = this.op;
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100028, value, this.os, this.oq, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         public System.Threading.Tasks.Task<Result<Unit>> set_robpro_pb_wire_feed_speedAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -228,7 +228,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             Steuerungseinheit_MCU @as = this.op;
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100028, value, this.os, this.oq, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         public System.Threading.Tasks.Task<Result<float>> get_robpro_pb_wire_feed_speedAsync(System.Threading.CancellationToken cancel)
@@ -273,7 +273,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             Steuerungseinheit_MCU @as = this.op;
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100029, value, this.os, this.oq, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         public System.Threading.Tasks.Task<Result<Unit>> set_robpro_pb_seam_trackingAsync(float value, int timeout, System.Threading.CancellationToken cancel)
@@ -286,7 +286,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             Steuerungseinheit_MCU @as = this.op;
             System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>> s = ((ITelmeRixClientCommunicationCS)@as.cnn).SetClientTagTaskAsync(100029, value, this.os, this.oq, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
-            Unit ignored = s.GetResult().Value;
+            _ = s.GetResult().Value;
         }
         
         public System.Threading.Tasks.Task<Result<float>> get_robpro_pb_seam_trackingAsync(System.Threading.CancellationToken cancel)
