@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using TelmeRixTypes;
 using TorroVik.JobManager.Helper;
 using TorroVik.MigMagWizard.Model;
 using TorroVik.Projektmanager;
@@ -82,8 +83,8 @@ namespace TorroVik.MigMagWizard
                     // As the job editor (012 JobPage) has them: the wire feed rules for the line, in the unit system of the settings.
                     var tags = Torvavel.WeldOS.Tags.Xml.metaInfoToMaps(new TagMetaData(await SqDataHelper.GetTagsAsync(), await SqDataHelper.GetConstantsAsync()), metric ? UnitSystem.Metric : UnitSystem.Imperial).Item1;
                     var rules = Torvavel.Tpsi.Jobs.Editor.Utils.createWireFeedSpeedInterpolationRules(line.Value, tags).SelectMany(r => r.Item2).OfType<InterpolationChangeRule>().ToList();
-                    currentPoints = rules.Single(r => r.ValueId == 13).RefPoints;
-                    voltagePoints = rules.Single(r => r.ValueId == 16).RefPoints;
+                    currentPoints = rules.Single(r => r.ValueId == TagNumbers.Current_recommValue).RefPoints;
+                    voltagePoints = rules.Single(r => r.ValueId == TagNumbers.Voltage_recommValue).RefPoints;
                     wireFeedSpeed.Placeholder = currentPoints[0].X + " - " + currentPoints[currentPoints.Length - 1].X;
                 }
             });

@@ -12,6 +12,7 @@ using Torvavel.WeldOS.Tags;
 using Torvavel.Synergiclines;
 using Torvavel.Tpsi.Jobs;
 using Torvavel.Tpsi.SynergicLines;
+using TelmeRixTypes;
 
 using TorroVik.Projektmanager.Model;
 using TorroVik.Projektmanager.Helper;
@@ -84,7 +85,7 @@ namespace TorroVik.JobManager
             {
                 var job = jobOption.Value;
                 // Value 110 holds the welding mode used to choose among the job's references.
-                var weldMode = job.values.FirstOrDefault(i => i.Number == 110);
+                var weldMode = job.values.FirstOrDefault(i => i.Number == TagNumbers.Welding_mode);
 
                 Synergiclines.Synergicline synLine = null;
                 // Each reference is tried in turn; the loop stops at the first synergic line whose
@@ -262,7 +263,7 @@ namespace TorroVik.JobManager
                                 // CalcValues rewrites them whenever wire feed changes.
                                 switch (value.ValueId)
                                 {
-                                    case 10:
+                                    case (int)TagNumbers.Material_commandvalue:
                                         material = new Label
                                         {
                                             Text = numEnumValue.NumericValue + " " + numEnumValue.Unit,
@@ -275,7 +276,7 @@ namespace TorroVik.JobManager
 
                                         grid.Children.Add(material, 1, rowIndex);
                                         break;
-                                    case 13:
+                                    case (int)TagNumbers.Current_recommValue:
                                         strom = new Label
                                         {
                                             Text = numEnumValue.NumericValue + " " + numEnumValue.Unit,
@@ -288,7 +289,7 @@ namespace TorroVik.JobManager
 
                                         grid.Children.Add(strom, 1, rowIndex);
                                         break;
-                                    case 16:
+                                    case (int)TagNumbers.Voltage_recommValue:
                                         spannung = new Label
                                         {
                                             Text = numEnumValue.NumericValue + " " + numEnumValue.Unit,
@@ -313,7 +314,7 @@ namespace TorroVik.JobManager
                                 // Value 102 drives the interpolation: its entry recalculates the
                                 // read-only labels for values 13, 16 and 10 on every checked
                                 // change.
-                                if (value.ValueId == 102)
+                                if (value.ValueId == TagNumbers.Feeder_commandvalue)
                                 {
                                     FindInterpolationLists(changeRules, value);
                                     // The entry's allowed range is the first and last X of the
@@ -460,13 +461,13 @@ namespace TorroVik.JobManager
                     {
                         switch (rule.ValueId)
                         {
-                            case 10:
+                            case (int)TagNumbers.Material_commandvalue:
                                 materialList = rule.RefPoints;
                                 break;
-                            case 13:
+                            case (int)TagNumbers.Current_recommValue:
                                 stromList = rule.RefPoints;
                                 break;
-                            case 16:
+                            case (int)TagNumbers.Voltage_recommValue:
                                 spannungList = rule.RefPoints;
                                 break;
                             default:

@@ -33,14 +33,14 @@ namespace MachineStandIn
     public sealed class MachineStandIn : IDisposable
     {
         // Tags of the members the app calls.
-        const int ErrorTag = 152;                 // get_error
-        const int HourMeterCurrentFlowTag = 166;  // get_hourmetercurrentflowAsync
-        const int HourMeterPowerOnTag = 167;      // get_hourmeterpoweronAsync
-        const int ProcessActiveTag = 190;         // notify_process_active
-        const int SeamNumberTag = 233;            // get_/set_seamnumberAsync, notify_seamnumber
-        const int JobChangeStampTag = 320;        // notify_jobchangestamp
-        const int GasMeterTag = 377;              // get_shielding_gasmeterAsync
-        const int LogonNotification = 8;          // GetNotification(8)
+        const int ErrorTag = (int)TelmeRixTypes.TagNumbers.error;                                // get_error
+        const int HourMeterCurrentFlowTag = (int)TelmeRixTypes.TagNumbers.hourmetercurrentflow;  // get_hourmetercurrentflowAsync
+        const int HourMeterPowerOnTag = (int)TelmeRixTypes.TagNumbers.hourmeterpoweron;          // get_hourmeterpoweronAsync
+        const int ProcessActiveTag = (int)TelmeRixTypes.TagNumbers.process_active;               // notify_process_active
+        const int SeamNumberTag = (int)TelmeRixTypes.TagNumbers.seamnumber;                      // get_/set_seamnumberAsync, notify_seamnumber
+        const int JobChangeStampTag = (int)TelmeRixTypes.TagNumbers.jobchangestamp;              // notify_jobchangestamp
+        const int GasMeterTag = (int)TelmeRixTypes.TagNumbers.shielding_gasmeter;                // get_shielding_gasmeterAsync
+        const int LogonNotification = 8;                                                         // GetNotification(8)
 
         readonly MachineSettings state;
         readonly object sync = new object();
