@@ -157,7 +157,7 @@ namespace TorroVik.Tests
             Until(() => host.Screen.Contains("Cell 1"));
             // The machine is tapped and the picker left before the machine has answered.
             ListView list = ((StackLayout)((ContentPage)host.App.MainPage.Navigation.NavigationStack[2]).Content).Children.OfType<ListView>().Single();
-            list.NotifyRowTapped(0, (Cell)list.TemplatedItems[0]);
+            list.NotifyRowTapped(0, list.TemplatedItems[0]);
             host.Do("back");
             Until(() => host.App.MainPage.Navigation.NavigationStack.Count == 1);
             for (int i = 0; i < 10; i++)

@@ -20,12 +20,12 @@ namespace TorroVik.JobManager.Helper
 
                 if (list[i].X < d)
                 {
-                    low = (int)i;
+                    low = i;
                 }
 
                 if (list[i].X > d)
                 {
-                    high = (int)i;
+                    high = i;
                     break;
                 }
             }

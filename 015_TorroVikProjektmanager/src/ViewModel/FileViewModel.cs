@@ -285,7 +285,7 @@ namespace TorroVik.Projektmanager.ViewModel
                 TorvavelIAM.Login();
 
                 //set listenr to refresh ones it has succesfull a valide token
-                ((Authenticator)AuthenticationState.Authenticator).Completed += RestartRefreshAfterLoginEvent;
+                AuthenticationState.Authenticator.Completed += RestartRefreshAfterLoginEvent;
 
                 return false;
             }
@@ -295,7 +295,7 @@ namespace TorroVik.Projektmanager.ViewModel
         private void RestartRefreshAfterLoginEvent(object sender, AuthenticatorCompletedEventArgs a)
         {
             //deregister event
-            ((Authenticator)AuthenticationState.Authenticator).Completed -= RestartRefreshAfterLoginEvent;
+            AuthenticationState.Authenticator.Completed -= RestartRefreshAfterLoginEvent;
 
             //If there is no error and login is succesfull, refresh data from azure.
             if (a.IsAuthenticated)
