@@ -20,7 +20,7 @@ namespace Devices
         {
             // .Value unwraps the Result returned by the bus call, so any failure it reports
             // surfaces here as whatever its Value accessor does, not as a returned value.
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(42, this.ns, this.nr, (FSharpOption<int>)(object)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(42, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)(object)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -29,11 +29,11 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_MainCurrentReachedAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            // The tag number, ns and nr together address the parameter on the bus. Every accessor
+            Steuerungseinheit_MCU obj = this.mcu;
+            // The tag number, clientIdSource and clientIdTarget together address the parameter on the bus. Every accessor
             // for the same parameter must use the same tag, or reads and writes hit different
             // parameters.
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -54,8 +54,8 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_MainCurrentReachedAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_MainCurrentReached(float value, int timeout, CancellationToken cancel)
@@ -69,8 +69,8 @@ namespace Devices
         /// </summary>
         public Task<Result<float>> get_MainCurrentReachedAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Devices
         /// </summary>
         public float get_MainCurrentReached()
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(47, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace Devices
         /// </summary>
         public Task<Result<float>> get_MainCurrentReachedAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Devices
         /// </summary>
         public float get_MainCurrentReached(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(47, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -107,8 +107,8 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_yield_strengthAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_yield_strength(float value, CancellationToken cancel)
@@ -118,8 +118,8 @@ namespace Devices
 
         public Task<Result<Unit>> set_yield_strengthAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_yield_strength(float value, int timeout, CancellationToken cancel)
@@ -133,8 +133,8 @@ namespace Devices
         /// </summary>
         public Task<Result<float>> get_yield_strengthAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -142,18 +142,18 @@ namespace Devices
         /// </summary>
         public float get_yield_strength()
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(56, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
         }
 
         public Task<Result<float>> get_yield_strengthAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_yield_strength(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(56, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -161,8 +161,8 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_vDSlopeMaxProcesslineAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_vDSlopeMaxProcessline(float value, CancellationToken cancel)
@@ -172,8 +172,8 @@ namespace Devices
 
         public Task<Result<Unit>> set_vDSlopeMaxProcesslineAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_vDSlopeMaxProcessline(float value, int timeout, CancellationToken cancel)
@@ -183,8 +183,8 @@ namespace Devices
 
         public Task<Result<float>> get_vDSlopeMaxProcesslineAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -192,18 +192,18 @@ namespace Devices
         /// </summary>
         public float get_vDSlopeMaxProcessline()
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(67, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
         }
 
         public Task<Result<float>> get_vDSlopeMaxProcesslineAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_vDSlopeMaxProcessline(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(67, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -212,8 +212,8 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_TIG_I1Async(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_I1(float value, CancellationToken cancel)
@@ -223,8 +223,8 @@ namespace Devices
 
         public Task<Result<Unit>> set_TIG_I1Async(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_I1(float value, int timeout, CancellationToken cancel)
@@ -234,8 +234,8 @@ namespace Devices
 
         public Task<Result<float>> get_TIG_I1Async(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -243,18 +243,18 @@ namespace Devices
         /// </summary>
         public float get_TIG_I1()
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(88, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
         }
 
         public Task<Result<float>> get_TIG_I1Async(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_TIG_I1(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(88, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -263,8 +263,8 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_TIG_UcutoffAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_Ucutoff(float value, CancellationToken cancel)
@@ -274,8 +274,8 @@ namespace Devices
 
         public Task<Result<Unit>> set_TIG_UcutoffAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_Ucutoff(float value, int timeout, CancellationToken cancel)
@@ -285,8 +285,8 @@ namespace Devices
 
         public Task<Result<float>> get_TIG_UcutoffAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -294,18 +294,18 @@ namespace Devices
         /// </summary>
         public float get_TIG_Ucutoff()
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(89, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
         }
 
         public Task<Result<float>> get_TIG_UcutoffAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_TIG_Ucutoff(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(89, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -313,8 +313,8 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_Feeder_commandvalueAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_Feeder_commandvalue(float value, CancellationToken cancel)
@@ -324,8 +324,8 @@ namespace Devices
 
         public Task<Result<Unit>> set_Feeder_commandvalueAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_Feeder_commandvalue(float value, int timeout, CancellationToken cancel)
@@ -335,8 +335,8 @@ namespace Devices
 
         public Task<Result<float>> get_Feeder_commandvalueAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -344,18 +344,18 @@ namespace Devices
         /// </summary>
         public float get_Feeder_commandvalue()
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(102, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)null).GetAwaiter().GetResult().Value;
         }
 
         public Task<Result<float>> get_Feeder_commandvalueAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_Feeder_commandvalue(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(102, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -364,8 +364,8 @@ namespace Devices
         /// </summary>
         public Task<Result<Unit>> set_Welding_modeAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.ns, this.nr, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_Welding_mode(float value, CancellationToken cancel)
@@ -375,8 +375,8 @@ namespace Devices
 
         public Task<Result<Unit>> set_Welding_modeAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU obj = this.nq;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.ns, this.nr, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            Steuerungseinheit_MCU obj = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>

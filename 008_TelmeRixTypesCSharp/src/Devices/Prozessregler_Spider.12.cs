@@ -15,9 +15,9 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC27Async(float value, System.Threading.CancellationToken cancel)
         {
             // The device is read once per call, so every argument of the request comes from the
-            // same instance even if nq is replaced meanwhile.
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(140, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            // same instance even if mcu is replaced meanwhile.
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(140, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking variant of the write. The calling thread waits until the connection reports
@@ -26,11 +26,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_dspC27(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             // The default awaiter is only a placeholder; the real awaiter replaces it on the next
             // line.
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(140, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(140, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Reading Value is what turns the write's Result into this method's outcome. Without
             // it a failed write would pass unnoticed, because the Unit payload itself is thrown
             // away.
@@ -43,8 +43,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC27Async(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(140, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(140, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking write with an explicit timeout. The thread waits until the timeout, the
@@ -52,9 +52,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_dspC27(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(140, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(140, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             var dummy = asyncRes.GetResult().Value;
         }
         /// <summary>
@@ -63,8 +63,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<float>> get_dspC27Async(System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(140, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(140, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Takes no token and passes None for both options, so this read uses the default timeout
@@ -72,10 +72,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_dspC27()
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
             // Both trailing nulls are F# None for the timeout and the cancellation token.
-            asyncRes = device.cnn.GetClientTagTaskAsync(140, ns, nr, null, null).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(140, clientIdSource, clientIdTarget, null, null).GetAwaiter();
             // Value unwraps the read. On a failed Result, what happens depends on the Result type,
             // not on this method.
             return asyncRes.GetResult().Value;
@@ -85,8 +85,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<float>> get_dspC27Async(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(140, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(140, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Blocking read with both a timeout and a token. Either one can end the wait before the
@@ -94,9 +94,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_dspC27(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(140, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(140, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         #endregion
@@ -107,27 +107,27 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC28Async(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(141, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(141, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC28(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(141, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(141, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Value is read only so that a failed write is not silently dropped.
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC28Async(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(141, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(141, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC28(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(141, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(141, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             var dummy = asyncRes.GetResult().Value;
         }
         /// <summary>
@@ -135,8 +135,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<float>> get_dspC28Async(System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(141, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(141, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// No timeout and no token are passed: the default timeout applies and this call cannot be
@@ -144,24 +144,24 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_dspC28()
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(141, ns, nr, null, null).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(141, clientIdSource, clientIdTarget, null, null).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspC28Async(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(141, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(141, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Blocking read of tag 141 with a caller-chosen timeout and token.
         /// </summary>
         public float get_dspC28(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(141, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(141, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         #endregion
@@ -172,58 +172,58 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC29Async(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(142, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(142, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC29(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(142, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(142, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Reading Value makes this write report a failure the same way the other synchronous
             // setters do.
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC29Async(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(142, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(142, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC29(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(142, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(142, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspC29Async(System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(142, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(142, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Parameterless read: the default timeout applies and there is no cancellation.
         /// </summary>
         public float get_dspC29()
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(142, ns, nr, null, null).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(142, clientIdSource, clientIdTarget, null, null).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspC29Async(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(142, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(142, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Blocking read of tag 142 that is bounded by the timeout and the token.
         /// </summary>
         public float get_dspC29(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(142, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(142, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         #endregion
@@ -233,54 +233,54 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC30Async(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(143, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(143, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC30(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(143, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(143, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Value is read so that a failed write is reported.
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC30Async(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(143, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(143, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC30(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(143, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(143, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspC30Async(System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(143, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(143, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Parameterless read with the default timeout and no cancellation.
         /// </summary>
         public float get_dspC30()
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(143, ns, nr, null, null).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(143, clientIdSource, clientIdTarget, null, null).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspC30Async(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(143, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(143, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         public float get_dspC30(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(143, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(143, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         #endregion
@@ -291,54 +291,54 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC31Async(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(144, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(144, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC31(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(144, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(144, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Value is read so that a failed write is reported.
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<Unit>> set_dspC31Async(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(144, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(144, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspC31(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(144, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(144, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspC31Async(System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(144, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(144, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Parameterless read with the default timeout and no cancellation.
         /// </summary>
         public float get_dspC31()
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(144, ns, nr, null, null).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(144, clientIdSource, clientIdTarget, null, null).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspC31Async(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(144, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(144, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         public float get_dspC31(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(144, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(144, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         #endregion
@@ -348,57 +348,57 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<Unit>> set_dspL0Async(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(146, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(146, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspL0(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(146, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(146, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Value is read so that a failed write is reported.
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<Unit>> set_dspL0Async(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(146, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(146, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspL0(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(146, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(146, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspL0Async(System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(146, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(146, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Parameterless read with the default timeout and no cancellation.
         /// </summary>
         public float get_dspL0()
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(146, ns, nr, null, null).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(146, clientIdSource, clientIdTarget, null, null).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspL0Async(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(146, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(146, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Blocking read of tag 146 with a timeout and a token.
         /// </summary>
         public float get_dspL0(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(146, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(146, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         #endregion
@@ -408,45 +408,45 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<Unit>> set_dspstartAsync(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(147, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(147, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         public void set_dspstart(float value, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(147, value, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(147, value, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             // Value is read so that a failed write is reported.
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<Unit>> set_dspstartAsync(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.SetClientTagTaskAsync(147, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            var device = this.mcu;
+            return device.cnn.SetClientTagTaskAsync(147, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking write of tag 147 with an explicit timeout.
         /// </summary>
         public void set_dspstart(float value, int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Unit>>();
-            asyncRes = device.cnn.SetClientTagTaskAsync(147, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+            asyncRes = device.cnn.SetClientTagTaskAsync(147, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
             var dummy = asyncRes.GetResult().Value;
         }
         public System.Threading.Tasks.Task<Result<float>> get_dspstartAsync(System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(147, ns, nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(147, clientIdSource, clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         /// <summary>
         /// Parameterless read: it blocks with the default timeout and cannot be cancelled.
         /// </summary>
         public float get_dspstart()
         {
-            var device = this.nq;
+            var device = this.mcu;
             var asyncRes = new System.Runtime.CompilerServices.TaskAwaiter<Result<Single>>();
-            asyncRes = device.cnn.GetClientTagTaskAsync(147, ns, nr, null, null).GetAwaiter();
+            asyncRes = device.cnn.GetClientTagTaskAsync(147, clientIdSource, clientIdTarget, null, null).GetAwaiter();
             return asyncRes.GetResult().Value;
         }
         /// <summary>
@@ -454,8 +454,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public System.Threading.Tasks.Task<Result<float>> get_dspstartAsync(int timeout, System.Threading.CancellationToken cancel)
         {
-            var device = this.nq;
-            return device.cnn.GetClientTagTaskAsync(147, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
+            var device = this.mcu;
+            return device.cnn.GetClientTagTaskAsync(147, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));            
         }
         #endregion
     }

@@ -9,18 +9,18 @@ namespace TelmeRixTypesCSharp.Devices
 public partial class Prozessregler_Spider : IDisposable
 {
   /// <summary>
-  /// Every accessor in this class goes through the same connection, this.nq.cnn cast to
-  /// ITelmeRixClientCommunicationCS, and passes this.ns and this.nr unchanged. Only the leading tag
+  /// Every accessor in this class goes through the same connection, this.mcu.cnn cast to
+  /// ITelmeRixClientCommunicationCS, and passes this.clientIdSource and this.clientIdTarget unchanged. Only the leading tag
   /// number and the option arguments differ between accessors. Tag 176 is read here; no setter for
   /// 176 appears in this class, so this value is read-only from this type.
   /// </summary>
   public float get_tiggas1output()
   {
-    Steuerungseinheit_MCU unit = this.nq;
+    Steuerungseinheit_MCU unit = this.mcu;
     // Passing None for both timeout and cancellation leaves the wait limit and abort behaviour
     // entirely to the connection's defaults. This overload can therefore block the calling thread
     // for as long as the connection allows.
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(176, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(176, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
     // GetResult blocks the calling thread until the task finishes, and it rethrows a faulted or
     // cancelled task's exception directly rather than wrapped. Reading .Value afterwards unwraps
     // the Result, so a failed read does not come back as a value here.
@@ -33,8 +33,8 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<float>> get_tiggas1outputAsync(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(176, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(176, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   /// <summary>
@@ -43,8 +43,8 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public float get_tiggas1output(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(176, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(176, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
@@ -55,10 +55,10 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_seam_tracking_actual_valueAsync(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
+    Steuerungseinheit_MCU unit = this.mcu;
     // The timeout is None even though a token is supplied. Such a write is bounded only by the
     // connection default and by cancelling the token.
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   /// <summary>
@@ -67,8 +67,8 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public void set_seam_tracking_actual_value(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     // The Unit payload is discarded, so the only purpose of reading .Value is to surface a failed
     // write to the caller.
     _ = awaiter.GetResult().Value;
@@ -76,8 +76,8 @@ public partial class Prozessregler_Spider : IDisposable
 
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_seam_tracking_actual_valueAsync(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   /// <summary>
@@ -86,8 +86,8 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public void set_seam_tracking_actual_value(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(179, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
@@ -97,8 +97,8 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<float>> get_seam_tracking_actual_valueAsync(System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   /// <summary>
@@ -107,21 +107,21 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public float get_seam_tracking_actual_value()
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_seam_tracking_actual_valueAsync(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_seam_tracking_actual_value(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(179, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
@@ -131,53 +131,53 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_touchsensing_signalAsync(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_touchsensing_signal(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_touchsensing_signalAsync(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_touchsensing_signal(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(183, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_touchsensing_signalAsync(System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_touchsensing_signal()
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_touchsensing_signalAsync(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_touchsensing_signal(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(183, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
@@ -187,53 +187,53 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_coolertempAsync(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_coolertemp(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_coolertempAsync(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_coolertemp(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(187, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_coolertempAsync(System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_coolertemp()
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_coolertempAsync(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_coolertemp(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(187, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
@@ -244,53 +244,53 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_coolerflowAsync(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_coolerflow(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_coolerflowAsync(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_coolerflow(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(188, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_coolerflowAsync(System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_coolerflow()
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_coolerflowAsync(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_coolerflow(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(188, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
@@ -301,53 +301,53 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_processlimiter_activeAsync(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_processlimiter_active(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_processlimiter_activeAsync(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_processlimiter_active(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(192, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_processlimiter_activeAsync(System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_processlimiter_active()
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_processlimiter_activeAsync(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_processlimiter_active(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(192, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
@@ -357,53 +357,53 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_InterfaceTest1Async(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_InterfaceTest1(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_InterfaceTest1Async(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_InterfaceTest1(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(218, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_InterfaceTest1Async(System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_InterfaceTest1()
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.None).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
   public Task<Result<float>> get_InterfaceTest1Async(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public float get_InterfaceTest1(int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<float>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).GetClientTagTaskAsync(218, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     return awaiter.GetResult().Value;
   }
 
@@ -413,23 +413,23 @@ public partial class Prozessregler_Spider : IDisposable
   /// </summary>
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_InterfaceTest2Async(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(219, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    Steuerungseinheit_MCU unit = this.mcu;
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(219, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 
   public void set_InterfaceTest2(float value, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
-    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(219, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
+    Steuerungseinheit_MCU unit = this.mcu;
+    TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter = ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(219, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.None, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter();
     _ = awaiter.GetResult().Value;
   }
 
   public Task<Result<Microsoft.FSharp.Core.Unit>> set_InterfaceTest2Async(float value, int timeout, System.Threading.CancellationToken cancel)
   {
-    Steuerungseinheit_MCU unit = this.nq;
+    Steuerungseinheit_MCU unit = this.mcu;
     // This final overload follows the same argument order as every other setter: tag, value,
-    // this.ns, this.nr, timeout option, then cancellation option.
-    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(219, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+    // this.clientIdSource, this.clientIdTarget, timeout option, then cancellation option.
+    return ((ITelmeRixClientCommunicationCS)unit.cnn).SetClientTagTaskAsync(219, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
   }
 }
 }

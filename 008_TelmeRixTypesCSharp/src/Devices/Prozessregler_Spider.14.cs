@@ -18,7 +18,7 @@ namespace TelmeRixTypesCSharp.Devices
             // GetAwaiter().GetResult() blocks the calling thread until the task finishes and
             // rethrows its exception directly, not wrapped in an AggregateException. Taking .Value
             // is the only thing done with the result before it is discarded.
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(219, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(219, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -31,11 +31,11 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<float>> get_InterfaceTest2Async(System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
             // A null FSharpOption is how F# represents None, so no timeout is given here and only
             // the token is passed as Some.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(219, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(219, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -51,7 +51,7 @@ namespace TelmeRixTypesCSharp.Devices
 
             // Unlike the asynchronous forms, this unwraps the Result with .Value before returning
             // the float.
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(219, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(219, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -71,10 +71,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            // The local copy of this.nq is only a shorthand for the cast. Every overload reaches
+            Steuerungseinheit_MCU s = this.mcu;
+            // The local copy of this.mcu is only a shorthand for the cast. Every overload reaches
             // the same connection object either way.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(219, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(219, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -89,7 +89,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(219, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(219, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -103,11 +103,11 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> set_ProcessBusVersionAsync(float value, System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
             // The write returns Result<Unit> because it carries no value, only completion or
             // failure.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(221, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(221, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -121,7 +121,7 @@ namespace TelmeRixTypesCSharp.Devices
 
             // Blocks until the write task finishes, so the caller's thread is held for the whole
             // exchange.
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(221, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(221, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -139,8 +139,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(221, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(221, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -151,7 +151,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(221, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(221, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -163,9 +163,9 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<float>> get_ProcessBusVersionAsync(System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(221, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(221, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -178,7 +178,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(221, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(221, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -196,8 +196,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(221, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(221, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -210,7 +210,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(221, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(221, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -223,10 +223,10 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> set_DSPSynergicFreshnessAsync(float value, System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
             // No timeout is given, so only the token can end the write early.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(222, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(222, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -238,7 +238,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(222, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(222, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -256,8 +256,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(222, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(222, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -268,7 +268,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(222, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(222, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -280,9 +280,9 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<float>> get_DSPSynergicFreshnessAsync(System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(222, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(222, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -294,7 +294,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(222, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(222, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -312,8 +312,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(222, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(222, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -325,7 +325,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(222, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(222, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -339,10 +339,10 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> set_arcbreaktimeAsync(float value, System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
             // Only the token is passed as Some. The timeout stays None.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(238, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(238, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -353,7 +353,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(238, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(238, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -371,8 +371,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(238, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(238, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -383,7 +383,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(238, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(238, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -395,9 +395,9 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<float>> get_arcbreaktimeAsync(System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(238, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(238, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -409,7 +409,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(238, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(238, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -427,8 +427,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(238, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(238, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -440,7 +440,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(238, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(238, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -453,10 +453,10 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> set_arcbreakreactionAsync(float value, System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
             // Only the token is passed here. The timeout stays None.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(239, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(239, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -467,7 +467,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(239, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(239, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -485,8 +485,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(239, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(239, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -497,7 +497,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(239, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(239, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -509,9 +509,9 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<float>> get_arcbreakreactionAsync(System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(239, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(239, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -523,7 +523,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(239, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(239, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -541,8 +541,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(239, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(239, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -554,7 +554,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(239, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(239, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -568,10 +568,10 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> set_SC_timeout_factorAsync(float value, System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
             // Only the token is passed here. The timeout stays None.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(241, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(241, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -582,7 +582,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(241, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(241, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -600,8 +600,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(241, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(241, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -612,7 +612,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(241, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(241, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -624,9 +624,9 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<float>> get_SC_timeout_factorAsync(System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(241, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(241, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -638,7 +638,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(241, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(241, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -656,8 +656,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(241, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(241, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -669,7 +669,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(241, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(241, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -682,10 +682,10 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<Microsoft.FSharp.Core.Unit>> set_SC_timeout_tauAsync(float value, System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
             // Only the token is passed here. The timeout stays None.
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(242, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(242, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -696,7 +696,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(242, value, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(242, value, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -714,8 +714,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(242, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).SetClientTagTaskAsync(242, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -726,7 +726,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(242, value, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(242, value, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
 
         }
 
@@ -738,9 +738,9 @@ namespace TelmeRixTypesCSharp.Devices
         public System.Threading.Tasks.Task<Result<float>> get_SC_timeout_tauAsync(System.Threading.CancellationToken cancel)
         {
 
-            Steuerungseinheit_MCU s = this.nq;
+            Steuerungseinheit_MCU s = this.mcu;
 
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(242, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(242, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -752,7 +752,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(242, this.ns, this.nr, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(242, this.clientIdSource, this.clientIdTarget, (Microsoft.FSharp.Core.FSharpOption<int>)null, (Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult().Value;
             return x;
 
         }
@@ -770,8 +770,8 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            Steuerungseinheit_MCU s = this.nq;
-            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(242, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU s = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)s.cnn).GetClientTagTaskAsync(242, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel));
 
         }
 
@@ -783,7 +783,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 
 
-            var x = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(242, this.ns, this.nr, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            var x = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(242, this.clientIdSource, this.clientIdTarget, Microsoft.FSharp.Core.FSharpOption<int>.Some(timeout), Microsoft.FSharp.Core.FSharpOption<System.Threading.CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
             return x;
 
         }

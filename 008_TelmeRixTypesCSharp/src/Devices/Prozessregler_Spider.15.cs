@@ -20,7 +20,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_SC_timeoutAsync(float value,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(243,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(243,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_SC_timeout(float value,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(243,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(243,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_SC_timeoutAsync(float value,int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(243,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(243,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void set_SC_timeout(float value,int timeout,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(243,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(243,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<float>> get_SC_timeoutAsync(CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(243,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(243,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_SC_timeout()
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(243,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(243,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<float>> get_SC_timeoutAsync(int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(243,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(243,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_SC_timeout(int timeout,CancellationToken cancel)
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(243,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(243,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
         }
 
         /// <summary>
@@ -92,27 +92,27 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_SC_timeout_reactionAsync(float value,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(244,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(244,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_SC_timeout_reaction(float value,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(244,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(244,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_SC_timeout_reactionAsync(float value,int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(244,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(244,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_SC_timeout_reaction(float value,int timeout,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(244,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(244,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<float>> get_SC_timeout_reactionAsync(CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(244,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(244,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -120,17 +120,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_SC_timeout_reaction()
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(244,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(244,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
         }
 
         public async Task<Result<float>> get_SC_timeout_reactionAsync(int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(244,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(244,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public float get_SC_timeout_reaction(int timeout,CancellationToken cancel)
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(244,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(244,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
         }
 
         #endregion SC_timeout
@@ -144,27 +144,27 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_electrode_diameterAsync(float value,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(252,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(252,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_electrode_diameter(float value,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(252,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(252,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_electrode_diameterAsync(float value,int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(252,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(252,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_electrode_diameter(float value,int timeout,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(252,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(252,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<float>> get_TIG_electrode_diameterAsync(CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(252,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(252,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -172,17 +172,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_TIG_electrode_diameter()
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(252,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(252,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
         }
 
         public async Task<Result<float>> get_TIG_electrode_diameterAsync(int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(252,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(252,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public float get_TIG_electrode_diameter(int timeout,CancellationToken cancel)
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(252,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(252,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
         }
 
         #endregion TIG_electrode_diameter
@@ -195,27 +195,27 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_balanceAsync(float value,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(253,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(253,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_balance(float value,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(253,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(253,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_balanceAsync(float value,int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(253,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(253,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_balance(float value,int timeout,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(253,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(253,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<float>> get_TIG_balanceAsync(CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(253,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(253,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -223,17 +223,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_TIG_balance()
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(253,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(253,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
         }
 
         public async Task<Result<float>> get_TIG_balanceAsync(int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(253,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(253,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public float get_TIG_balance(int timeout,CancellationToken cancel)
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(253,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(253,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
         }
 
         #endregion TIG_balance
@@ -246,27 +246,27 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_MMA_polarityAsync(float value,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(254,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(254,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_MMA_polarity(float value,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(254,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(254,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_MMA_polarityAsync(float value,int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(254,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(254,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_MMA_polarity(float value,int timeout,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(254,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(254,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<float>> get_MMA_polarityAsync(CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(254,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(254,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -274,17 +274,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_MMA_polarity()
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(254,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(254,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
         }
 
         public async Task<Result<float>> get_MMA_polarityAsync(int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(254,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(254,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public float get_MMA_polarity(int timeout,CancellationToken cancel)
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(254,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(254,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
         }
 
         #endregion MMA_polarity
@@ -298,27 +298,27 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_TACAsync(float value,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(255,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(255,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_TAC(float value,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(255,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(255,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_TACAsync(float value,int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(255,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(255,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_TAC(float value,int timeout,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(255,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(255,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<float>> get_TIG_TACAsync(CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(255,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(255,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         /// <summary>
@@ -326,17 +326,17 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public float get_TIG_TAC()
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(255,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(255,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.None).GetAwaiter().GetResult().Value);
         }
 
         public async Task<Result<float>> get_TIG_TACAsync(int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(255,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(255,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public float get_TIG_TAC(int timeout,CancellationToken cancel)
         {
-            return(((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(255,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
+            return(((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(255,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value);
         }
 
         #endregion TIG_TAC
@@ -350,22 +350,22 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_pulse_frequencyAsync(float value,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(258,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(258,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_pulse_frequency(float value,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(258,value,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(258,value,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         public async Task<Result<Microsoft.FSharp.Core.Unit>> set_TIG_pulse_frequencyAsync(float value,int timeout,CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(258,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(258,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         public void set_TIG_pulse_frequency(float value,int timeout,CancellationToken cancel)
         {
-            _ = ((ITelmeRixClientCommunicationCS)nq.cnn).SetClientTagTaskAsync(258,value,ns,nr,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+            _ = ((ITelmeRixClientCommunicationCS)mcu.cnn).SetClientTagTaskAsync(258,value,clientIdSource,clientIdTarget,FSharpOption<int>.Some(timeout),FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public async Task<Result<float>> get_TIG_pulse_frequencyAsync(CancellationToken cancel)
         {
-            return(await ((ITelmeRixClientCommunicationCS)nq.cnn).GetClientTagTaskAsync(258,ns,nr,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
+            return(await ((ITelmeRixClientCommunicationCS)mcu.cnn).GetClientTagTaskAsync(258,clientIdSource,clientIdTarget,FSharpOption<int>.None,FSharpOption<CancellationToken>.Some(cancel)));
         }
 
         #endregion TIG_pulse_frequency

@@ -13,17 +13,17 @@ namespace TelmeRixTypesCSharp.Devices
   {
     public Task<Result<float>> get_sc_dropout_reactionAsync(int timeout, CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(292, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(292, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_sc_dropout_reaction(int timeout, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 292;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout2, cancel2);
@@ -32,18 +32,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<Unit>> set_twinmodeAsync(float value, CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(323, value, ns, nr, null, FSharpOption<CancellationToken>.Some(cancel));
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(323, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_twinmode(float value, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 323;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, null, cancel2);
       TaskAwaiter<Result<Unit>> awaiter = t.GetAwaiter();
@@ -51,18 +51,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<Unit>> set_twinmodeAsync(float value, int timeout, CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(323, value, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(323, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_twinmode(float value, int timeout, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 323;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, timeout2, cancel2);
@@ -71,17 +71,17 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_twinmodeAsync(CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(323, ns, nr, null, FSharpOption<CancellationToken>.Some(cancel));
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(323, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_twinmode()
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 323;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout = null;
       FSharpOption<CancellationToken> cancel = null;
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout, cancel);
@@ -90,17 +90,17 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_twinmodeAsync(int timeout, CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(323, ns, nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(323, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_twinmode(int timeout, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 323;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout2, cancel2);
@@ -111,19 +111,19 @@ namespace TelmeRixTypesCSharp.Devices
       float value,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(335, value, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(335, value, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_heat_control_trigger(float value, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 335;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, null,
         cancel2);
@@ -134,8 +134,8 @@ namespace TelmeRixTypesCSharp.Devices
       float value, int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(335, value, ns, nr,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(335, value, clientIdSource, clientIdTarget,
         FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_heat_control_trigger(
@@ -144,12 +144,12 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 335;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, timeout2,
@@ -159,18 +159,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_heat_control_triggerAsync(CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(335, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(335, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_heat_control_trigger()
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 335;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout = null;
       FSharpOption<CancellationToken> cancel = null;
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout, cancel);
@@ -181,8 +181,8 @@ namespace TelmeRixTypesCSharp.Devices
       int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(335, ns, nr, FSharpOption<int>.Some(timeout),
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(335, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout),
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_heat_control_trigger(
@@ -190,11 +190,11 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 335;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout2, cancel2);
@@ -205,19 +205,19 @@ namespace TelmeRixTypesCSharp.Devices
       float value,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(336, value, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(336, value, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_stop_request_counter(float value, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 336;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, null,
         cancel2);
@@ -228,8 +228,8 @@ namespace TelmeRixTypesCSharp.Devices
       float value, int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(336, value, ns, nr,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(336, value, clientIdSource, clientIdTarget,
         FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_stop_request_counter(
@@ -238,12 +238,12 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 336;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, timeout2,
@@ -253,18 +253,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_stop_request_counterAsync(CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(336, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(336, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_stop_request_counter()
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 336;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout = null;
       FSharpOption<CancellationToken> cancel = null;
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout, cancel);
@@ -275,8 +275,8 @@ namespace TelmeRixTypesCSharp.Devices
       int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(336, ns, nr, FSharpOption<int>.Some(timeout),
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(336, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout),
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_stop_request_counter(
@@ -284,11 +284,11 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 336;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout2, cancel2);
@@ -299,19 +299,19 @@ namespace TelmeRixTypesCSharp.Devices
       float value,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(337, value, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(337, value, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_twin_sync_active(float value, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 337;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, null,
         cancel2);
@@ -322,8 +322,8 @@ namespace TelmeRixTypesCSharp.Devices
       float value, int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(337, value, ns, nr,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(337, value, clientIdSource, clientIdTarget,
         FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_twin_sync_active(
@@ -332,12 +332,12 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 337;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, timeout2,
@@ -347,18 +347,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_twin_sync_activeAsync(CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(337, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(337, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_twin_sync_active()
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 337;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout = null;
       FSharpOption<CancellationToken> cancel = null;
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout, cancel);
@@ -369,8 +369,8 @@ namespace TelmeRixTypesCSharp.Devices
       int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(337, ns, nr, FSharpOption<int>.Some(timeout),
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(337, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout),
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_twin_sync_active(
@@ -378,11 +378,11 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 337;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout2, cancel2);
@@ -391,19 +391,19 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<Unit>> set_pm_imaxAsync(float value, CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(338, value, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(338, value, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_pm_imax(float value, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 338;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, null,
         cancel2);
@@ -413,19 +413,19 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_pm_imaxAsync(float value, int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(338, value, ns, nr,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(338, value, clientIdSource, clientIdTarget,
         FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_pm_imax(float value, int timeout, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 338;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, timeout2,
@@ -435,18 +435,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_pm_imaxAsync(CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(338, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(338, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_pm_imax()
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 338;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout = null;
       FSharpOption<CancellationToken> cancel = null;
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout, cancel);
@@ -455,18 +455,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_pm_imaxAsync(int timeout, CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(338, ns, nr, FSharpOption<int>.Some(timeout),
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(338, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout),
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_pm_imax(int timeout, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 338;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout2, cancel2);
@@ -477,19 +477,19 @@ namespace TelmeRixTypesCSharp.Devices
       float value,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(339, value, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(339, value, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_pm_stickimax(float value, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 339;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, null,
         cancel2);
@@ -500,8 +500,8 @@ namespace TelmeRixTypesCSharp.Devices
       float value, int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(339, value, ns, nr,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(339, value, clientIdSource, clientIdTarget,
         FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_pm_stickimax(
@@ -510,12 +510,12 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 339;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, timeout2,
@@ -525,18 +525,18 @@ namespace TelmeRixTypesCSharp.Devices
     }
     public Task<Result<float>> get_pm_stickimaxAsync(CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(339, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(339, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_pm_stickimax()
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 339;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout = null;
       FSharpOption<CancellationToken> cancel = null;
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout, cancel);
@@ -547,8 +547,8 @@ namespace TelmeRixTypesCSharp.Devices
       int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.GetClientTagTaskAsync(339, ns, nr, FSharpOption<int>.Some(timeout),
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.GetClientTagTaskAsync(339, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout),
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_pm_stickimax(
@@ -556,11 +556,11 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 339;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<float>> t = i.GetClientTagTaskAsync(intn, num, num2, timeout2, cancel2);
@@ -571,19 +571,19 @@ namespace TelmeRixTypesCSharp.Devices
       float value,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(340, value, ns, nr, null,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(340, value, clientIdSource, clientIdTarget, null,
         FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_pushpull_system(float value, CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 340;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, null,
         cancel2);
@@ -594,8 +594,8 @@ namespace TelmeRixTypesCSharp.Devices
       float value, int timeout,
       CancellationToken cancel)
     {
-      Steuerungseinheit_MCU s = nq;
-      return s.cnn.SetClientTagTaskAsync(340, value, ns, nr,
+      Steuerungseinheit_MCU s = mcu;
+      return s.cnn.SetClientTagTaskAsync(340, value, clientIdSource, clientIdTarget,
         FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_pushpull_system(
@@ -604,12 +604,12 @@ namespace TelmeRixTypesCSharp.Devices
       CancellationToken cancel)
     {
       Steuerungseinheit_MCU x;
-      x = nq;
+      x = mcu;
       ITelmeRixClientCommunicationCS i = x.cnn;
       int intn = 340;
       float value2 = value;
-      int num = ns;
-      int num2 = nr;
+      int num = clientIdSource;
+      int num2 = clientIdTarget;
       FSharpOption<int> timeout2 = FSharpOption<int>.Some(timeout);
       FSharpOption<CancellationToken> cancel2 = FSharpOption<CancellationToken>.Some(cancel);
       Task<Result<Unit>> t = i.SetClientTagTaskAsync(intn, value2, num, num2, timeout2,

@@ -17,15 +17,15 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] identifier(byte[] id, int timeout) 
         {
 																			// The field is read once into a local so the
-																			// connection and the ns/nr values used for this call
+																			// connection and the clientIdSource/clientIdTarget values used for this call
 																			// come from the same instance.
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             // .Result blocks the calling thread until the reply
                                                                             // arrives, and any failure surfaces wrapped in an
                                                                             // AggregateException rather than as the original
                                                                             // exception.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(4,   						
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -34,11 +34,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> identifier_AsTextAsync(byte[] id, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             // No timeout is given (None), so only the token can
                                                                             // end the wait.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 							
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -47,9 +47,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string identifier_AsText(byte[] id) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 			
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.ns), ((int)this.nr), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
         }
 
         /// <summary>
@@ -57,9 +57,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 	
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -68,9 +68,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string identifier_AsText(byte[] id, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 			
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -79,11 +79,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> keepAliveAsync(CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             // An empty F# list is sent because this operation
                                                                             // takes no arguments.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(5, 					
-                                                                            FSharpList<object>.Empty, ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -92,11 +92,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive() 
         {
-																			var source = this.nq;																								
+																			var source = this.mcu;																								
                                                                             // The Unit result is discarded; only completion or
                                                                             // failure matters.
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(5, 				
-                   FSharpList<object>.Empty, ((int)this.ns), ((int)this.nr), null, null).GetAwaiter().GetResult();
+                   FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
         }
 
         /// <summary>
@@ -104,9 +104,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> keepAliveAsync(int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(5, 					
-                                                                            FSharpList<object>.Empty, ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -115,9 +115,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void keepAlive(int timeout) 
         {
-																			var source = this.nq;				                                                      
+																			var source = this.mcu;				                                                      
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(5,
-                                                                            FSharpList<object>.Empty, ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Wait();
+                                                                            FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -125,9 +125,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> loadFileAsync(byte[] fileName, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49, 				
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -136,16 +136,16 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] loadFile(byte[] fileName) 
         {
-																			var source = this.nq;																								
+																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49,
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> loadFileAsync(byte[] fileName, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49, 
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -154,9 +154,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] loadFile(byte[] fileName, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49, 				
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -165,9 +165,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> loadFile_AsTextAsync(byte[] fileName, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 							
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -176,23 +176,23 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string loadFile_AsText(byte[] fileName) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 			
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
         }
 
         public Task<string> loadFile_AsTextAsync(byte[] fileName, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 	
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string loadFile_AsText(byte[] fileName, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 			
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -201,11 +201,11 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> ModifyTestErrStatusAsync(byte[] errorNr, byte[] arg, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             // Both byte arrays are boxed into the object array
                                                                             // as references and are not copied here.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155, 				
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -213,16 +213,16 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] ModifyTestErrStatus(byte[] errorNr, byte[] arg) 
         {
-																			var source = this.nq;																								
+																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155,
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> ModifyTestErrStatusAsync(byte[] errorNr, byte[] arg, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155, 
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -230,9 +230,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] ModifyTestErrStatus(byte[] errorNr, byte[] arg, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155, 				
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -240,9 +240,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<string> ModifyTestErrStatus_AsTextAsync(byte[] errorNr, byte[] arg, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 							
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -250,23 +250,23 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string ModifyTestErrStatus_AsText(byte[] errorNr, byte[] arg) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 			
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
         }
 
         public Task<string> ModifyTestErrStatus_AsTextAsync(byte[] errorNr, byte[] arg, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 	
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string ModifyTestErrStatus_AsText(byte[] errorNr, byte[] arg, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 			
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -275,9 +275,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(15, 					
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -286,16 +286,16 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2) 
         {
-																			var source = this.nq;																								
+																			var source = this.mcu;																								
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(15,
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.ns), ((int)this.nr), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(15, 					
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -303,9 +303,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public void notifyFunction(uint notifyNumber, byte[] arg2, int timeout) 
         {
-																			var source = this.nq;				                                                      
+																			var source = this.mcu;				                                                      
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(15,
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Wait();
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -313,9 +313,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> processFunctionTestAsync(byte[] parameter, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186, 				
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -323,16 +323,16 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] processFunctionTest(byte[] parameter) 
         {
-																			var source = this.nq;																								
+																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186,
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> processFunctionTestAsync(byte[] parameter, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186, 
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -340,16 +340,16 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] processFunctionTest(byte[] parameter, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186, 				
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         public Task<string> processFunctionTest_AsTextAsync(byte[] parameter, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 							
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -357,23 +357,23 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string processFunctionTest_AsText(byte[] parameter) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 			
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
         }
 
         public Task<string> processFunctionTest_AsTextAsync(byte[] parameter, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 	
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string processFunctionTest_AsText(byte[] parameter, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 			
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -382,9 +382,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<byte[]> requestProcessFrameSpaceAsync(byte[] numberOfWords, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58, 				
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -392,16 +392,16 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] requestProcessFrameSpace(byte[] numberOfWords) 
         {
-																			var source = this.nq;																								
+																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58,
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.ns), ((int)this.nr), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> requestProcessFrameSpaceAsync(byte[] numberOfWords, int timeout, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58, 
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -409,16 +409,16 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public byte[] requestProcessFrameSpace(byte[] numberOfWords, int timeout) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58, 				
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.ns), ((int)this.nr), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
         }
 
         public Task<string> requestProcessFrameSpace_AsTextAsync(byte[] numberOfWords, CancellationToken cancel) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(58, 							
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.ns), ((int)this.nr), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -427,9 +427,9 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public string requestProcessFrameSpace_AsText(byte[] numberOfWords) 
         {
-																			var source = this.nq;													
+																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(58, 			
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.ns), ((int)this.nr), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
         }
 
 	}

@@ -22,11 +22,11 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> requestProcessFrameSpace_AsTextAsync(byte[] numberOfWords, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 58 is sent with one argument, the raw numberOfWords bytes, which are passed
             // unchanged. The timeout and the token are wrapped in Some, so the call layer gets
             // both as set values.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)58, (IEnumerable<object>)(FSharpList<object>.Cons((object)(numberOfWords), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)58, (IEnumerable<object>)(FSharpList<object>.Cons((object)(numberOfWords), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -37,12 +37,12 @@ namespace TelmeRixTypesCSharp.Devices
         public string requestProcessFrameSpace_AsText(byte[] numberOfWords, int timeout)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // This blocks through Result, so a failed call surfaces as an AggregateException that
             // wraps the real error. The overloads that use GetAwaiter().GetResult() throw the
             // inner exception directly instead. No token is sent; passing null stands for an F#
             // None option.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)58, (IEnumerable<object>)(FSharpList<object>.Cons((object)(numberOfWords), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout),null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)58, (IEnumerable<object>)(FSharpList<object>.Cons((object)(numberOfWords), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
         }
 
       
@@ -52,11 +52,11 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> routeAsync(byte[] routeInfo, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 99 is shared by all eight route overloads. Only the requested result type
             // (byte[] or string) and the options differ, so any change to the request layout must
             // be made in every overload together.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -66,11 +66,11 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] route(byte[] routeInfo)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Both the timeout and the token are passed as null, which is how F# None is
             // represented. Any time limit then comes only from the call layer below.
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
 
             // GetResult rethrows the original exception rather than an AggregateException. Callers
             // of this overload catch different exception types than callers of the timeout
@@ -85,10 +85,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The timeout is always wrapped in Some, even when it is zero or negative. How such
             // values are read is left to the call layer.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -98,10 +98,10 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] route(byte[] routeInfo, int timeout)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Result blocks the calling thread until the reply arrives or the timeout runs out.
             // Errors arrive wrapped in an AggregateException.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr,FSharpOption<int>.Some(timeout), null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,FSharpOption<int>.Some(timeout), null).Result;
         }
 
       
@@ -111,10 +111,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // This is the same request as routeAsync, but the reply is asked for as a string. The
             // conversion from the device reply to text is done by the call layer.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -124,10 +124,10 @@ namespace TelmeRixTypesCSharp.Devices
         public string route_AsText(byte[] routeInfo)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // There is no timeout and no token here, and Result wraps any failure in an
             // AggregateException.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr,null,null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).Result;
         }
 
       
@@ -137,9 +137,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The timeout and the cancellation token are both forwarded as Some values.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -149,9 +149,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string route_AsText(byte[] routeInfo, int timeout)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // This blocks through Result with a timeout and no token.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout),null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
         }
 
       
@@ -161,11 +161,11 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> saveFileAsync(byte[] fileName, byte[] data, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 48 takes two arguments in a fixed order: the file name first, then the
             // data. The F# list is built from the inside out, so the outer Cons holds the first
             // argument. Swapping the two Cons calls would swap the arguments on the wire.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -175,9 +175,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] saveFile(byte[] fileName, byte[] data)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
 
             // GetResult rethrows the original exception. The saveFile overload with a timeout uses
             // Result and so throws an AggregateException instead.
@@ -191,10 +191,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> saveFileAsync(byte[] fileName, byte[] data, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The argument order is the same as in the other saveFile overloads: the name first,
             // then the data.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -204,9 +204,9 @@ namespace TelmeRixTypesCSharp.Devices
         public byte[] saveFile(byte[] fileName, byte[] data, int timeout)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // This blocks with a timeout and no token, and failures come wrapped by Result.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr,FSharpOption<int>.Some(timeout), null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,FSharpOption<int>.Some(timeout), null).Result;
         }
 
       
@@ -216,9 +216,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> saveFile_AsTextAsync(byte[] fileName, byte[] data, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // This is the same function 48 request, with the reply read as a string.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -228,9 +228,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string saveFile_AsText(byte[] fileName, byte[] data)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // There are no options here; it blocks through Result.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr,null,null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).Result;
         }
 
       
@@ -240,10 +240,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<string> saveFile_AsTextAsync(byte[] fileName, byte[] data, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The timeout and token are both set, and the arguments stay in the order name, then
             // data.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -253,9 +253,9 @@ namespace TelmeRixTypesCSharp.Devices
         public string saveFile_AsText(byte[] fileName, byte[] data, int timeout)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // This blocks with a timeout only, and Result wraps any error.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout),null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
         }
 
       
@@ -265,11 +265,11 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 7 returns F# Unit, so the task carries no payload, only completion or
             // failure. The device details bytes are forwarded unchanged. Any checksum must already
             // be inside them, because none is added here.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -279,9 +279,9 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceDetails(byte[] deviceDetails)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.ns, m.nr,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // The Unit result is discarded. GetResult is called only to rethrow a failure with its
             // original exception type.
             awaiter.GetResult();
@@ -294,9 +294,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The timeout and token are both forwarded as Some.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -306,8 +306,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceDetails(byte[] deviceDetails, int timeout)
         {
             var m = this;
-            var dev = m.nq;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout),null)).Wait();
+            var dev = m.mcu;
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -317,10 +317,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setDeviceIDDataAsync(uint cfmNr, byte[] deviceData, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 118 takes the cfmNr value first and the deviceData bytes second. cfmNr is
             // boxed as a uint, so the call layer receives that type, not an int.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -330,9 +330,9 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceIDData(uint cfmNr, byte[] deviceData)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // The result is discarded, and a failure is rethrown unwrapped.
             awaiter.GetResult();
         }
@@ -344,9 +344,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setDeviceIDDataAsync(uint cfmNr, byte[] deviceData, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The argument order is cfmNr, then deviceData, with both options set.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -356,8 +356,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceIDData(uint cfmNr, byte[] deviceData, int timeout)
         {
             var m = this;
-            var dev = m.nq;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout),null)).Wait();
+            var dev = m.mcu;
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -367,11 +367,11 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setDeviceIDData_withWriteProtectionAsync(uint cfmNr, byte[] deviceData, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 122 uses the same two-argument layout as function 118. Only the function
             // number sets the write-protected variant apart, so mixing up 118 and 122 would change
             // whether the write is protected.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -381,9 +381,9 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceIDData_withWriteProtection(uint cfmNr, byte[] deviceData)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // GetResult rethrows the original exception. The timeout overload waits through Wait
             // and throws an AggregateException.
             awaiter.GetResult();
@@ -396,9 +396,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setDeviceIDData_withWriteProtectionAsync(uint cfmNr, byte[] deviceData, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The layout is cfmNr, then deviceData, with the timeout and token both forwarded.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -408,8 +408,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void setDeviceIDData_withWriteProtection(uint cfmNr, byte[] deviceData, int timeout)
         {
             var m = this;
-            var dev = m.nq;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout),null)).Wait();
+            var dev = m.mcu;
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -419,10 +419,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setFanAsync(byte[] fansettings, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 6 takes the fan settings as a single byte array, forwarded unchanged. Its
             // contents are not checked here.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -432,9 +432,9 @@ namespace TelmeRixTypesCSharp.Devices
         public void setFan(byte[] fansettings)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.ns, m.nr,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // The Unit result is ignored, and only a failure is rethrown.
             awaiter.GetResult();
         }
@@ -446,9 +446,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setFanAsync(byte[] fansettings, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The timeout and token are forwarded as Some values.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -458,8 +458,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void setFan(byte[] fansettings, int timeout)
         {
             var m = this;
-            var dev = m.nq;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.ns, m.nr, FSharpOption<int>.Some(timeout),null)).Wait();
+            var dev = m.mcu;
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -469,10 +469,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setPowerBlockValuesAsync(uint valNr, byte[] arg, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 34 takes valNr first, boxed as a uint, and the arg bytes second. Changing
             // the order of the Cons calls would swap them on the wire.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -482,9 +482,9 @@ namespace TelmeRixTypesCSharp.Devices
         public void setPowerBlockValues(uint valNr, byte[] arg)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.ns, m.nr,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // GetResult rethrows a failure without wrapping it.
             awaiter.GetResult();
         }
@@ -496,9 +496,9 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<Microsoft.FSharp.Core.Unit> setPowerBlockValuesAsync(uint valNr, byte[] arg, int timeout, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // The order is valNr, then arg, with both options set.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -508,8 +508,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void setPowerBlockValues(uint valNr, byte[] arg, int timeout)
         {
             var m = this;
-            var dev = m.nq;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.ns, m.nr, FSharpOption<int>.Some(timeout),null)).Wait();
+            var dev = m.mcu;
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -519,10 +519,10 @@ namespace TelmeRixTypesCSharp.Devices
         public Task<byte[]> setProcessFrameStreamAsync(byte[] streamDescription, CancellationToken cancel)
         {
             var m = this;
-            var dev = m.nq;
+            var dev = m.mcu;
             // Function 59 takes the stream description as a single byte array and returns the raw
             // reply bytes. This overload sends the token but no timeout, passing null for None.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)59, (IEnumerable<object>)(FSharpList<object>.Cons((object)(streamDescription), FSharpList<object>.Empty)), m.ns, m.nr,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)59, (IEnumerable<object>)(FSharpList<object>.Cons((object)(streamDescription), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
     }
 }

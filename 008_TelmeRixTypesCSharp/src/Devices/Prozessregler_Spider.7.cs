@@ -12,14 +12,14 @@ namespace TelmeRixTypesCSharp.Devices
   {
     #region MainSwitch
     /// <summary>
-    /// Every MainSwitch overload addresses tag 23 together with this.ns and this.nr, so a change to
+    /// Every MainSwitch overload addresses tag 23 together with this.clientIdSource and this.clientIdTarget, so a change to
     /// the tag number must be made in all eight methods of the region at once.
     /// </summary>
     public void set_MainSwitch(float value,CancellationToken cancel)
     {
       // No timeout is passed here (None), so the exchange ends only when the link answers or the
       // token is cancelled.
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(23, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(23, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       // GetAwaiter().GetResult() blocks the calling thread until the write completes, and rethrows
       // a task exception directly rather than wrapped in an AggregateException.
       var result = task.GetResult();
@@ -34,12 +34,12 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_MainSwitchAsync(float value,  int timeout, CancellationToken cancel)
     {
       // Some(timeout) hands the timeout to the link layer; this wrapper does not check its range.
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(23, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(23, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     public void set_MainSwitch(float value, int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(23, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(23, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
@@ -51,7 +51,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<float>> get_MainSwitchAsync(CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(23, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(23, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -62,7 +62,7 @@ namespace TelmeRixTypesCSharp.Devices
     public float get_MainSwitch()
     {
       // Passing None for both options leaves the exchange open until the link itself finishes it.
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(23, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(23, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
       // Blocks until the read completes; task exceptions surface here unwrapped.
       var result = task.GetResult();
       // The float is taken from result.Value; the Result is not returned, so the caller sees only
@@ -72,7 +72,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     public Task<Result<float>> get_MainSwitchAsync( int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(23, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(23, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     /// <summary>
@@ -81,7 +81,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_MainSwitch(int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(23, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(23, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
@@ -94,7 +94,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> set_WeldProcessRunAsync(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(24, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(24, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -103,14 +103,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_WeldProcessRun(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(24, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(24, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
 
     public Task<Result<Unit>> set_WeldProcessRunAsync(float value,  int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(24, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(24, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     /// <summary>
@@ -118,7 +118,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_WeldProcessRun(float value, int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(24, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(24, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
@@ -126,7 +126,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     public Task<Result<float>> get_WeldProcessRunAsync(CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(24, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(24, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -136,14 +136,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_WeldProcessRun()
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(24, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(24, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
 
     public Task<Result<float>> get_WeldProcessRunAsync( int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(24, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(24, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     /// <summary>
@@ -151,7 +151,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_WeldProcessRun(int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(24, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(24, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
@@ -159,12 +159,12 @@ namespace TelmeRixTypesCSharp.Devices
 
     #region StatemachineActive
     /// <summary>
-    /// The StatemachineActive region uses tag 25 for every read and write, with the same ns/nr
+    /// The StatemachineActive region uses tag 25 for every read and write, with the same clientIdSource/clientIdTarget
     /// addressing as the other regions.
     /// </summary>
     public Task<Result<Unit>> set_StatemachineActiveAsync(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(25, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(25, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -173,19 +173,19 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_StatemachineActive(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(25, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(25, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
 
     public Task<Result<Unit>> set_StatemachineActiveAsync(float value,  int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(25, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(25, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     public void set_StatemachineActive(float value, int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(25, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(25, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
@@ -193,7 +193,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     public Task<Result<float>> get_StatemachineActiveAsync(CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(25, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(25, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -203,14 +203,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_StatemachineActive()
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(25, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(25, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
 
     public Task<Result<float>> get_StatemachineActiveAsync( int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(25, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(25, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     /// <summary>
@@ -218,7 +218,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_StatemachineActive(int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(25, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(25, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
@@ -231,7 +231,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> set_vDMaxProcesslineAsync(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(36, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(36, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -240,19 +240,19 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_vDMaxProcessline(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(36, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(36, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
 
     public Task<Result<Unit>> set_vDMaxProcesslineAsync(float value,  int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(36, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(36, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     public void set_vDMaxProcessline(float value, int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(36, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(36, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
@@ -260,7 +260,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     public Task<Result<float>> get_vDMaxProcesslineAsync(CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(36, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(36, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -269,14 +269,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_vDMaxProcessline()
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(36, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(36, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
 
     public Task<Result<float>> get_vDMaxProcesslineAsync( int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(36, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(36, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     /// <summary>
@@ -284,7 +284,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_vDMaxProcessline(int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(36, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(36, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
@@ -296,7 +296,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> set_torchcollisionAsync(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(38, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(38, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -305,19 +305,19 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_torchcollision(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(38, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(38, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
 
     public Task<Result<Unit>> set_torchcollisionAsync(float value,  int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(38, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(38, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     public void set_torchcollision(float value, int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(38, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(38, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
@@ -325,7 +325,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     public Task<Result<float>> get_torchcollisionAsync(CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(38, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(38, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -334,14 +334,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_torchcollision()
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(38, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(38, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
 
     public Task<Result<float>> get_torchcollisionAsync( int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(38, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(38, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     /// <summary>
@@ -349,7 +349,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_torchcollision(int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(38, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(38, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
@@ -362,7 +362,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> set_dsp_rv_wireAsync(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(41, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(41, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -371,19 +371,19 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_dsp_rv_wire(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(41, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(41, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
 
     public Task<Result<Unit>> set_dsp_rv_wireAsync(float value,  int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(41, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(41, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     public void set_dsp_rv_wire(float value, int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(41, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(41, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
@@ -391,7 +391,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     public Task<Result<float>> get_dsp_rv_wireAsync(CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(41, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(41, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -400,14 +400,14 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_dsp_rv_wire()
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(41, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(41, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
 
     public Task<Result<float>> get_dsp_rv_wireAsync( int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(41, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(41, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     /// <summary>
@@ -415,7 +415,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_dsp_rv_wire(int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(41, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(41, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
@@ -423,11 +423,11 @@ namespace TelmeRixTypesCSharp.Devices
 
     #region dsp_rv_power
     /// <summary>
-    /// The dsp_rv_power region uses tag 42 with the same ns/nr addressing.
+    /// The dsp_rv_power region uses tag 42 with the same clientIdSource/clientIdTarget addressing.
     /// </summary>
     public Task<Result<Unit>> set_dsp_rv_powerAsync(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(42, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(42, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -436,19 +436,19 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_dsp_rv_power(float value, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(42, value, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(42, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
 
     public Task<Result<Unit>> set_dsp_rv_powerAsync(float value,  int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(42, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(42, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     public void set_dsp_rv_power(float value, int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).SetClientTagTaskAsync(42, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).SetClientTagTaskAsync(42, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
       var result = task.GetResult();
       _ = result.Value;
     }
@@ -456,7 +456,7 @@ namespace TelmeRixTypesCSharp.Devices
 
     public Task<Result<float>> get_dsp_rv_powerAsync(CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(42, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(42, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
 
@@ -465,7 +465,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_dsp_rv_power()
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(42, this.ns, this.nr, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(42, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.None, FSharpOption<CancellationToken>.None).GetAwaiter();
       var result = task.GetResult();
       return result.Value;
     }
@@ -476,7 +476,7 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<float>> get_dsp_rv_powerAsync( int timeout, CancellationToken cancel)
     {
-      var task = ((ITelmeRixClientCommunicationCS)this.nq.cnn).GetClientTagTaskAsync(42, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+      var task = ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(42, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       return task;
     }
     #endregion

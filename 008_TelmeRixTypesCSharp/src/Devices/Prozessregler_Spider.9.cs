@@ -21,7 +21,7 @@ public partial class Prozessregler_Spider : IDisposable
         // GetAwaiter().GetResult() blocks until the write finishes. Any exception is rethrown as
         // is, not wrapped in an AggregateException, so callers see the same exception types as
         // with await.
-        var res = this.nq.cnn.SetClientTagTaskAsync(118, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(118, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         // Reading Value is the only place the sync setter inspects the outcome. Removing this line
         // would let a failed write return silently, while the getters still surface failure
         // through Value.
@@ -34,7 +34,7 @@ public partial class Prozessregler_Spider : IDisposable
     /// own default applies.
     /// </summary>
     public Task<ZenroTra.Result<float>> get_dspC6Async(CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(118, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(118, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     /// <summary>
@@ -42,7 +42,7 @@ public partial class Prozessregler_Spider : IDisposable
     /// block for as long as the connection waits.
     /// </summary>
     public float get_dspC6()
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(118, this.ns, this.nr,null,null).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(118, this.clientIdSource, this.clientIdTarget,null,null).GetAwaiter().GetResult();
               // Value is read from the Result directly, so a failed read is reported the same way
               // as in the setters, not as a default float.
               return res.Value; 
@@ -53,14 +53,14 @@ public partial class Prozessregler_Spider : IDisposable
     /// connection as given. No range check happens here.
     /// </summary>
     public Task<ZenroTra.Result<float>> get_dspC6Async(int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(118, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(118, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     /// <summary>
     /// Same tag and same options as the async overload above; only the blocking wait differs.
     /// </summary>
     public float get_dspC6(int timeout, CancellationToken cancel)
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(118, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(118, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
               return res.Value; 
     }
 
@@ -69,7 +69,7 @@ public partial class Prozessregler_Spider : IDisposable
     /// without a timeout. Setters always take a token, while one getter form takes none.
     /// </summary>
     public Task<ZenroTra.Result<Unit>> set_dspC7Async(float value, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(119, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(119, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     /// <summary>
@@ -78,12 +78,12 @@ public partial class Prozessregler_Spider : IDisposable
     /// </summary>
     public void set_dspC7(float value, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(119, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(119, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<Unit>> set_dspC7Async(float value, int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(119, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(119, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     /// <summary>
@@ -92,25 +92,25 @@ public partial class Prozessregler_Spider : IDisposable
     /// </summary>
     public void set_dspC7(float value, int timeout, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(119, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(119, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<float>> get_dspC7Async(CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(119, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(119, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC7()
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(119, this.ns, this.nr,null,null).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(119, this.clientIdSource, this.clientIdTarget,null,null).GetAwaiter().GetResult();
               return res.Value; 
     }
 
     public Task<ZenroTra.Result<float>> get_dspC7Async(int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(119, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(119, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC7(int timeout, CancellationToken cancel)
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(119, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(119, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
               return res.Value; 
     }
 
@@ -118,43 +118,43 @@ public partial class Prozessregler_Spider : IDisposable
     /// Tag 120 (112 + 8). This block mirrors the dspC7 block, with only the tag number changed.
     /// </summary>
     public Task<ZenroTra.Result<Unit>> set_dspC8Async(float value, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(120, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(120, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC8(float value, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(120, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(120, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<Unit>> set_dspC8Async(float value, int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(120, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(120, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC8(float value, int timeout, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(120, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(120, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<float>> get_dspC8Async(CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(120, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(120, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     /// <summary>
     /// The getter without arguments passes null for both options, as get_dspC6 does.
     /// </summary>
     public float get_dspC8()
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(120, this.ns, this.nr,null,null).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(120, this.clientIdSource, this.clientIdTarget,null,null).GetAwaiter().GetResult();
               return res.Value; 
     }
 
     public Task<ZenroTra.Result<float>> get_dspC8Async(int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(120, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(120, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC8(int timeout, CancellationToken cancel)
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(120, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(120, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
               return res.Value; 
     }
 
@@ -162,40 +162,40 @@ public partial class Prozessregler_Spider : IDisposable
     /// Tag 121 (112 + 9).
     /// </summary>
     public Task<ZenroTra.Result<Unit>> set_dspC9Async(float value, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(121, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(121, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC9(float value, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(121, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(121, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<Unit>> set_dspC9Async(float value, int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(121, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(121, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC9(float value, int timeout, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(121, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(121, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<float>> get_dspC9Async(CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(121, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(121, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC9()
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(121, this.ns, this.nr,null,null).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(121, this.clientIdSource, this.clientIdTarget,null,null).GetAwaiter().GetResult();
               return res.Value; 
     }
 
     public Task<ZenroTra.Result<float>> get_dspC9Async(int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(121, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(121, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC9(int timeout, CancellationToken cancel)
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(121, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(121, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
               return res.Value; 
     }
 
@@ -204,40 +204,40 @@ public partial class Prozessregler_Spider : IDisposable
     /// adding the suffix to 112, not by counting blocks.
     /// </summary>
     public Task<ZenroTra.Result<Unit>> set_dspC10Async(float value, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(122, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(122, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC10(float value, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(122, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(122, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<Unit>> set_dspC10Async(float value, int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(122, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(122, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC10(float value, int timeout, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(122, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(122, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<float>> get_dspC10Async(CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(122, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(122, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC10()
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(122, this.ns, this.nr,null,null).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(122, this.clientIdSource, this.clientIdTarget,null,null).GetAwaiter().GetResult();
               return res.Value; 
     }
 
     public Task<ZenroTra.Result<float>> get_dspC10Async(int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(122, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(122, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC10(int timeout, CancellationToken cancel)
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(122, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(122, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
               return res.Value; 
     }
 
@@ -245,40 +245,40 @@ public partial class Prozessregler_Spider : IDisposable
     /// Tag 123 (112 + 11).
     /// </summary>
     public Task<ZenroTra.Result<Unit>> set_dspC11Async(float value, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(123, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(123, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC11(float value, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(123, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(123, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<Unit>> set_dspC11Async(float value, int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(123, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(123, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC11(float value, int timeout, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(123, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(123, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<float>> get_dspC11Async(CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(123, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(123, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC11()
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(123, this.ns, this.nr,null,null).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(123, this.clientIdSource, this.clientIdTarget,null,null).GetAwaiter().GetResult();
               return res.Value; 
     }
 
     public Task<ZenroTra.Result<float>> get_dspC11Async(int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(123, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(123, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC11(int timeout, CancellationToken cancel)
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(123, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(123, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
               return res.Value; 
     }
 
@@ -286,40 +286,40 @@ public partial class Prozessregler_Spider : IDisposable
     /// Tag 124 (112 + 12).
     /// </summary>
     public Task<ZenroTra.Result<Unit>> set_dspC12Async(float value, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(124, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(124, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC12(float value, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(124, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(124, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<Unit>> set_dspC12Async(float value, int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(124, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(124, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC12(float value, int timeout, CancellationToken cancel)
     {
-        var res = this.nq.cnn.SetClientTagTaskAsync(124, value, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(124, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 
     public Task<ZenroTra.Result<float>> get_dspC12Async(CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(124, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(124, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC12()
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(124, this.ns, this.nr,null,null).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(124, this.clientIdSource, this.clientIdTarget,null,null).GetAwaiter().GetResult();
               return res.Value; 
     }
 
     public Task<ZenroTra.Result<float>> get_dspC12Async(int timeout, CancellationToken cancel)
-    {              return this.nq.cnn.GetClientTagTaskAsync(124, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.GetClientTagTaskAsync(124, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public float get_dspC12(int timeout, CancellationToken cancel)
-    {              var res = this.nq.cnn.GetClientTagTaskAsync(124, this.ns, this.nr, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+    {              var res = this.mcu.cnn.GetClientTagTaskAsync(124, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
               return res.Value; 
     }
 
@@ -327,14 +327,14 @@ public partial class Prozessregler_Spider : IDisposable
     /// Tag 125 (112 + 13).
     /// </summary>
     public Task<ZenroTra.Result<Unit>> set_dspC13Async(float value, CancellationToken cancel)
-    {              return this.nq.cnn.SetClientTagTaskAsync(125, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)); 
+    {              return this.mcu.cnn.SetClientTagTaskAsync(125, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)); 
     }
 
     public void set_dspC13(float value, CancellationToken cancel)
     {
         // Blocking write of tag 125. Value is read below so that a failed write is not silently
         // ignored.
-        var res = this.nq.cnn.SetClientTagTaskAsync(125, value, this.ns, this.nr,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
+        var res = this.mcu.cnn.SetClientTagTaskAsync(125, value, this.clientIdSource, this.clientIdTarget,null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
         var _ = res.Value;
     }
 }

@@ -24,14 +24,6 @@ namespace TelmeRixTypesCSharp.Devices
             __clientIdSource = clientIdSource;
         }
 
-        // The same fields under the names the other parts of this class read.
-        internal Steuerungseinheit_MCU nq => __mcu;
-        internal int nr => __clientIdTarget;
-        internal int ns => __clientIdSource;
-        internal Steuerungseinheit_MCU Device => __mcu;
-        internal int DeviceNr => __clientIdTarget;
-        internal int SlotNr => __clientIdSource;
-
         public Steuerungseinheit_MCU mcu
         {
             get
