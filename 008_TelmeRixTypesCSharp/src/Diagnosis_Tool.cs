@@ -12,46 +12,46 @@ namespace TelmeRixTypesCSharp {
     ///  Diagnosis Tool (MCU):
     [Serializable]
     public class Diagnosis_Tool : System.IDisposable {
-      internal TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU sr;
+      internal TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU _mcu;
       /// <summary>
-      /// The source id is kept in st and the target id in ss, so the field names are crossed. Every
-      /// call passes st before ss, matching clientIdSource then clientIdTarget.
+      /// The source id is kept in _clientIdSource and the target id in _clientIdTarget. Every call
+      /// passes _clientIdSource before _clientIdTarget, matching clientIdSource then clientIdTarget.
       /// </summary>
-      internal int ss;
-      internal int st;
+      internal int _clientIdTarget;
+      internal int _clientIdSource;
 
       public Diagnosis_Tool(TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu, int clientIdTarget, int clientIdSource)
       {
-        sr = mcu;
-        ss = clientIdTarget;
-        st = clientIdSource;
+        _mcu = mcu;
+        _clientIdTarget = clientIdTarget;
+        _clientIdSource = clientIdSource;
       }
 
       public TelmeRixTypesCSharp.Devices.Steuerungseinheit_MCU mcu {
         get {
-          return this.sr;
+          return this._mcu;
         }
       }
       public ZenroTra.ITelmeRixClientCommunicationCS connection {
         get {
           // Goes through the MCU each time, so a connection replaced on the MCU is picked up by
           // later calls.
-          var s = this.sr;
+          var s = this._mcu;
           return s.cnn;
         }
       }
       /// <summary>
-      /// Returns st, not ss. The call sites rely on this pairing, so swapping the fields would
-      /// silently swap sender and receiver on every request.
+      /// Returns _clientIdSource, not _clientIdTarget. The call sites rely on this pairing, so swapping
+      /// the fields would silently swap sender and receiver on every request.
       /// </summary>
       public int clientIdSource {
         get {
-          return this.st;
+          return this._clientIdSource;
         }
       }
       public int clientIdTarget {
         get {
-          return this.ss;
+          return this._clientIdTarget;
         }
       }
 
@@ -61,8 +61,8 @@ namespace TelmeRixTypesCSharp {
       /// as a string.
       /// </summary>
       public Task<byte[]> echoAsync(byte[] echoString, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks until the reply arrives. There is no timeout here because the option is passed as
@@ -70,12 +70,12 @@ namespace TelmeRixTypesCSharp {
       /// task's own exception directly instead of an AggregateException.
       /// </summary>
       public byte[] echo(byte[] echoString) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<byte[]> echoAsync(byte[] echoString, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Uses .Result, which surfaces a failure or timeout as an AggregateException. The overloads
@@ -83,64 +83,64 @@ namespace TelmeRixTypesCSharp {
       /// specific exception types must handle both shapes.
       /// </summary>
       public byte[] echo(byte[] echoString, int timeout) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       public Task<string> echo_AsTextAsync(byte[] echoString, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// The text form blocks with .Result, so errors arrive wrapped in AggregateException, unlike
       /// echo(byte[]).
       /// </summary>
       public string echo_AsText(byte[] echoString) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
       }
       public Task<string> echo_AsTextAsync(byte[] echoString, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string echo_AsText(byte[] echoString, int timeout) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       
       public Task<byte[]> identifierAsync(byte[] id, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] identifier(byte[] id) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<byte[]> identifierAsync(byte[] id, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] identifier(byte[] id, int timeout) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       public Task<string> identifier_AsTextAsync(byte[] id, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string identifier_AsText(byte[] id) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
       }
       public Task<string> identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string identifier_AsText(byte[] id, int timeout) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       
@@ -148,26 +148,26 @@ namespace TelmeRixTypesCSharp {
       /// Keep-alive carries no arguments; an empty list is sent and Unit comes back.
       /// </summary>
       public Task<Unit> keepAliveAsync(CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks with GetAwaiter().GetResult(), so a failure is thrown unwrapped.
       /// </summary>
       public void keepAlive() {
-              var s = sr;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              var s = _mcu;
+              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<Unit> keepAliveAsync(int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks with .Wait(), so a failure is thrown as AggregateException.
       /// </summary>
       public void keepAlive(int timeout) {
-              var s = sr;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
+              var s = _mcu;
+              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
       }
 
       
@@ -176,20 +176,20 @@ namespace TelmeRixTypesCSharp {
       /// the order must not change.
       /// </summary>
       public Task<Unit> notifyFunctionAsync(UInt32 notifyNumber, byte[] arg2, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void notifyFunction(UInt32 notifyNumber, byte[] arg2) {
-              var s = sr;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              var s = _mcu;
+              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<Unit> notifyFunctionAsync(UInt32 notifyNumber, byte[] arg2, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void notifyFunction(UInt32 notifyNumber, byte[] arg2, int timeout) {
-              var s = sr;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
+              var s = _mcu;
+              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
       }
 
       
@@ -198,37 +198,37 @@ namespace TelmeRixTypesCSharp {
       /// type chosen by the generic argument.
       /// </summary>
       public Task<byte[]> routeAsync(byte[] routeInfo, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] route(byte[] routeInfo) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] route(byte[] routeInfo, int timeout) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       public Task<string> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string route_AsText(byte[] routeInfo) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
       }
       public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string route_AsText(byte[] routeInfo, int timeout) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       
@@ -236,20 +236,20 @@ namespace TelmeRixTypesCSharp {
       /// Device details are sent as one byte-array argument and nothing is returned beyond Unit.
       /// </summary>
       public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void setDeviceDetails(byte[] deviceDetails) {
-              var s = sr;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this.st, this.ss, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              var s = _mcu;
+              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void setDeviceDetails(byte[] deviceDetails, int timeout) {
-              var s = sr;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this.st, this.ss, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
+              var s = _mcu;
+              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
       }
 
 
@@ -258,8 +258,8 @@ namespace TelmeRixTypesCSharp {
       /// negative; for example 2147483648 is sent as -2147483648.
       /// </summary>
       public Task<ZenroTra.Result<Unit>> setTagAsync(UInt32 tagNumber, float value, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks with .Result and reads Value from the Result&lt;Unit&gt;, so the caller sees the
@@ -267,19 +267,19 @@ namespace TelmeRixTypesCSharp {
       /// other blocking calls, this one accepts a cancellation token.
       /// </summary>
       public void setTag(UInt32 tagNumber, float value, CancellationToken cancel) {
-              var s = sr;
-              _ = s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+              var s = _mcu;
+              _ = s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
       public Task<ZenroTra.Result<Unit>> setTagAsync(UInt32 tagNumber, float value, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Same as setTag above, but the timeout is passed as Some(timeout).
       /// </summary>
       public void setTag(UInt32 tagNumber, float value, int timeout, CancellationToken cancel) {
-              var s = sr;
-              _ = s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+              var s = _mcu;
+              _ = s.cnn.SetClientTagTaskAsync((int) tagNumber, value, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
 
 
@@ -288,28 +288,28 @@ namespace TelmeRixTypesCSharp {
       /// Returns the Result&lt;float&gt; wrapper unopened, so the caller decides how to read it.
       /// </summary>
       public Task<ZenroTra.Result<float>> getTagAsync(UInt32 tagNumber, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks with .Result and then reads .Value from the returned Result&lt;float&gt;, so only
       /// the bare float reaches the caller. Task failures arrive as AggregateException.
       /// </summary>
       public float getTag(UInt32 tagNumber, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this.st, this.ss, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+              var s = _mcu;
+              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
       public Task<ZenroTra.Result<float>> getTagAsync(UInt32 tagNumber, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              var s = _mcu;
+              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Same as getTag above with an explicit timeout. The cast on tagNumber wraps in the same way
       /// as in setTagAsync.
       /// </summary>
       public float getTag(UInt32 tagNumber, int timeout, CancellationToken cancel) {
-              var s = sr;
-              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this.st, this.ss, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+              var s = _mcu;
+              return s.cnn.GetClientTagTaskAsync((int) tagNumber, this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
       }
 
 
