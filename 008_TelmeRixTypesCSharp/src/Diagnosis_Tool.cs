@@ -62,7 +62,7 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public Task<byte[]> echoAsync(byte[] echoString, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks until the reply arrives. There is no timeout here because the option is passed as
@@ -71,11 +71,11 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public byte[] echo(byte[] echoString) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<byte[]> echoAsync(byte[] echoString, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Uses .Result, which surfaces a failure or timeout as an AggregateException. The overloads
@@ -84,12 +84,12 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public byte[] echo(byte[] echoString, int timeout) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       public Task<string> echo_AsTextAsync(byte[] echoString, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<string>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// The text form blocks with .Result, so errors arrive wrapped in AggregateException, unlike
@@ -97,50 +97,50 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public string echo_AsText(byte[] echoString) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<string>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
       }
       public Task<string> echo_AsTextAsync(byte[] echoString, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<string>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string echo_AsText(byte[] echoString, int timeout) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<string>(14, ListModule.OfArray(new object[]{echoString}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       
       public Task<byte[]> identifierAsync(byte[] id, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] identifier(byte[] id) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<byte[]> identifierAsync(byte[] id, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] identifier(byte[] id, int timeout) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       public Task<string> identifier_AsTextAsync(byte[] id, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<string>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string identifier_AsText(byte[] id) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<string>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
       }
       public Task<string> identifier_AsTextAsync(byte[] id, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<string>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string identifier_AsText(byte[] id, int timeout) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<string>(4, ListModule.OfArray(new object[]{id}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       
@@ -149,25 +149,25 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public Task<Unit> keepAliveAsync(CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks with GetAwaiter().GetResult(), so a failure is thrown unwrapped.
       /// </summary>
       public void keepAlive() {
               var s = _mcu;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              s.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<Unit> keepAliveAsync(int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       /// <summary>
       /// Blocks with .Wait(), so a failure is thrown as AggregateException.
       /// </summary>
       public void keepAlive(int timeout) {
               var s = _mcu;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
+              s.cnn.ClientFunctionCallTaskAsync<Unit>(5, ListModule.OfArray(new object[]{}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
       }
 
       
@@ -177,19 +177,19 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public Task<Unit> notifyFunctionAsync(UInt32 notifyNumber, byte[] arg2, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void notifyFunction(UInt32 notifyNumber, byte[] arg2) {
               var s = _mcu;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              s.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<Unit> notifyFunctionAsync(UInt32 notifyNumber, byte[] arg2, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void notifyFunction(UInt32 notifyNumber, byte[] arg2, int timeout) {
               var s = _mcu;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
+              s.cnn.ClientFunctionCallTaskAsync<Unit>(15, ListModule.OfArray(new object[]{notifyNumber, arg2}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
       }
 
       
@@ -199,36 +199,36 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public Task<byte[]> routeAsync(byte[] routeInfo, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] route(byte[] routeInfo) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<byte[]> routeAsync(byte[] routeInfo, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public byte[] route(byte[] routeInfo, int timeout) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<byte[]>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<byte[]>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       public Task<string> route_AsTextAsync(byte[] routeInfo, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<string>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string route_AsText(byte[] routeInfo) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<string>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).Result;
       }
       public Task<string> route_AsTextAsync(byte[] routeInfo, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<string>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public string route_AsText(byte[] routeInfo, int timeout) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<string>((int) 99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
+              return s.cnn.ClientFunctionCallTaskAsync<string>(99, ListModule.OfArray(new object[]{routeInfo}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Result;
       }
 
       
@@ -237,19 +237,19 @@ namespace TelmeRixTypesCSharp {
       /// </summary>
       public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void setDeviceDetails(byte[] deviceDetails) {
               var s = _mcu;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
+              s.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, default(FSharpOption<int>), default(FSharpOption<CancellationToken>)).GetAwaiter().GetResult();
       }
       public Task<Unit> setDeviceDetailsAsync(byte[] deviceDetails, int timeout, CancellationToken cancel) {
               var s = _mcu;
-              return s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+              return s.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
       }
       public void setDeviceDetails(byte[] deviceDetails, int timeout) {
               var s = _mcu;
-              s.cnn.ClientFunctionCallTaskAsync<Unit>((int) 7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
+              s.cnn.ClientFunctionCallTaskAsync<Unit>(7, ListModule.OfArray(new object[]{deviceDetails}), this._clientIdSource, this._clientIdTarget, FSharpOption<int>.Some(timeout), default(FSharpOption<CancellationToken>)).Wait();
       }
 
 
