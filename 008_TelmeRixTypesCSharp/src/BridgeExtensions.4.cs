@@ -13,7 +13,7 @@ namespace TelmeRixTypesCSharp {
     /// Returns (own client id, target client id). Delay means nothing happens until the async is
     /// started, and each start subscribes afresh.
     /// </summary>
-    public static FSharpAsync<Tuple<int, int>> 橋(this Steuerungseinheit_MCU mcu, Func<TelmeRixDevice[], int> selectTargetClientId) {
+    public static FSharpAsync<Tuple<int, int>> doBridge3Async(this Steuerungseinheit_MCU mcu, Func<TelmeRixDevice[], int> selectTargetClientId) {
       var builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
       return builder.Delay(FuncConvert.FromFunc<Unit, FSharpAsync<Tuple<int, int>>>(unitVar => {
         // Takes only the first notification of kind 1 that arrives after the async starts, so one
@@ -22,16 +22,16 @@ namespace TelmeRixTypesCSharp {
 
         return builder.Bind(msg2, FuncConvert.FromFunc<byte[], FSharpAsync<Tuple<int, int>>>(_arg1 => {
           var s = System.Text.Encoding.UTF8.GetString(_arg1);
-          var theConfigXml = DeviceXml.parseDevices(s);
+          var devices = DeviceXml.parseDevices(s);
           // Runs before the own id is requested. If the selector throws, the unit is never asked
           // for its id.
-          var foundIt = selectTargetClientId(theConfigXml);
+          var toClientId = selectTargetClientId(devices);
 
           // Waits up to 10000 for the own id and cannot be cancelled. The uint cast to int is
           // unchecked.
           var ret = builder.Bind(FSharpAsync.AwaitTask(mcu.getMyClientIDAsync(10000, CancellationToken.None)), FuncConvert.FromFunc<uint, FSharpAsync<Tuple<int, int>>>(_arg2 => {
             var myClientId = (int) _arg2;
-            var msg = Tuple.Create(myClientId, foundIt);
+            var msg = Tuple.Create(myClientId, toClientId);
             return builder.Return(msg);
           }));
           return ret;
