@@ -1,6 +1,6 @@
-namespace a
+namespace TelmeRixTypesCSharp.Bridge
 {
-    internal static partial class k
+    internal static partial class BridgeClosures
     {
         internal sealed partial class bz : global::Microsoft.FSharp.Core.FSharpFunc<byte[], global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>>
         {
@@ -10,8 +10,8 @@ namespace a
                 var devices = global::ZenroTra.DeviceXml.parseDevices(instance);
                 int clientid = selectTargetClientId.Invoke(devices);
                 var assemblyType = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                var builder = new global::a.k.bw(clientid);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.bx(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.bw(clientid);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.bx(assemblyType, builder));
             }
         }
         [global::System.Serializable]
@@ -46,8 +46,8 @@ namespace a
             public override global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>> Invoke(global::Microsoft.FSharp.Core.Unit unitVar)
             {
                 var assemblyType = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862(((global::ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                var builder = new global::a.k.bz(mcu, selectTargetClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.ca(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.bz(mcu, selectTargetClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.ca(assemblyType, builder));
             }
         }
         [global::System.Serializable]
@@ -78,7 +78,7 @@ namespace a
             {
                 var myID = (int)_arg2;
                 var devPath = new global::System.Tuple<int, int>(myID, toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.cc(devPath));
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cc(devPath));
             }
         }
         [global::System.Serializable]
@@ -116,8 +116,8 @@ namespace a
                 var devices = global::ZenroTra.DeviceXml.parseDevices(instance);
                 var clientid = selectTargetClientId.Invoke(devices);
                 var assemblyType = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                var builder = new global::a.k.cd(clientid);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.ce(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cd(clientid);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.ce(assemblyType, builder));
             }
         }
         [global::System.Serializable]
@@ -152,8 +152,8 @@ namespace a
             public override global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>> Invoke(global::Microsoft.FSharp.Core.Unit unitVar)
             {
                 var assemblyType = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862(((global::ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                var builder = new global::a.k.cf(mcu, selectTargetClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.cg(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cf(mcu, selectTargetClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cg(assemblyType, builder));
             }
         }
         [global::System.Serializable]
@@ -184,7 +184,7 @@ namespace a
             {
                 var myID = (int)_arg2;
                 var devPath = new global::System.Tuple<int, int>(myID, toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.ci(devPath));
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.ci(devPath));
             }
         }
         [global::System.Serializable]
@@ -222,8 +222,8 @@ namespace a
                 var devices = global::ZenroTra.DeviceXml.parseDevices(instance);
                 var clientid = selectTargetClientId.Invoke(devices);
                 var assemblyType = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                var builder = new global::a.k.cj(clientid);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.ck(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cj(clientid);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.ck(assemblyType, builder));
             }
         }
         [global::System.Serializable]
@@ -258,8 +258,8 @@ namespace a
             public override global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>> Invoke(global::Microsoft.FSharp.Core.Unit unitVar)
             {
                 var assemblyType = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862(((global::ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                var builder = new global::a.k.cl(mcu, selectTargetClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.cm(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cl(mcu, selectTargetClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cm(assemblyType, builder));
             }
         }
         [global::System.Serializable]
@@ -290,7 +290,7 @@ namespace a
             {
                 var myID = (int)_arg2;
                 var devPath = new global::System.Tuple<int, int>(myID, toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.co(devPath));
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.co(devPath));
             }
         }
         [global::System.Serializable]
@@ -328,8 +328,8 @@ namespace a
                 var devices = global::ZenroTra.DeviceXml.parseDevices(instance);
                 var clientid = selectTargetClientId.Invoke(devices);
                 var assemblyType = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                var builder = new global::a.k.cp(clientid);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.cq(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cp(clientid);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cq(assemblyType, builder));
             }
         }
         [global::System.Serializable]
@@ -364,8 +364,8 @@ namespace a
             public override global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>> Invoke(global::Microsoft.FSharp.Core.Unit unitVar)
             {
                 var assemblyType = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862(((global::ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                var builder = new global::a.k.cr(mcu, selectTargetClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::a.k.cs(assemblyType, builder));
+                var builder = new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cr(mcu, selectTargetClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync(new global::TelmeRixTypesCSharp.Bridge.BridgeClosures.cs(assemblyType, builder));
             }
         }
     }

@@ -7,9 +7,9 @@ using FSharpx.Control;
 using ZenroTra;
 using TelmeRixTypesCSharp.Devices;
 
-namespace a
+namespace TelmeRixTypesCSharp.Bridge
 {
-    internal static partial class k
+    internal static partial class BridgeClosures
     {
         internal sealed partial class dq : FSharpFunc<byte[], FSharpAsync<global::System.Tuple<int, int>>>
         {
@@ -30,8 +30,8 @@ namespace a
                 // CancellationToken.None means only the 10000 argument bounds this wait. Nothing
                 // outside can cancel the request once it is started.
                 global::Microsoft.FSharp.Control.FSharpAsync<uint> myClientIdAsync = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.dn(toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.dp(myClientIdAsync, continuation));
+                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.dn(toClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.dp(myClientIdAsync, continuation));
             }
         }
 
@@ -86,10 +86,10 @@ namespace a
                  // returned async is started. If mcu.cnn does not implement ITelmeRixNotification,
                  // this throws InvalidCastException immediately.
                  global::Microsoft.FSharp.Control.FSharpAsync<byte[]> notificationAsync = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((global::ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                 global::Microsoft.FSharp.Core.FSharpFunc<byte[], global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.dq(mcu, selectTargetClientId);
+                 global::Microsoft.FSharp.Core.FSharpFunc<byte[], global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.dq(mcu, selectTargetClientId);
                  // MakeAsync only wraps the steps. No parsing or ID request happens until the
                  // caller starts the returned async.
-                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.NotificationBind1(notificationAsync, continuation));
+                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.NotificationBind1(notificationAsync, continuation));
             }
         }
 
@@ -138,7 +138,7 @@ namespace a
                 // Order is (from, to): this station's own number comes first and the selected
                 // target second. Callers addressing messages depend on that order.
                 global::System.Tuple<int, int> clientIds = new global::System.Tuple<int, int>(fromClientId, toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.ReturnClientIds2(clientIds));
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.ReturnClientIds2(clientIds));
             }
         }
 
@@ -197,8 +197,8 @@ namespace a
                 // Only the 10000 argument limits this wait, because the token can never be
                 // cancelled.
                 global::Microsoft.FSharp.Control.FSharpAsync<uint> myClientIdAsync = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.ClientIdBinder2(toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.ClientIdBind2(myClientIdAsync, continuation));
+                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.ClientIdBinder2(toClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.ClientIdBind2(myClientIdAsync, continuation));
             }
         }
 
@@ -247,8 +247,8 @@ namespace a
                  // The subscription and the cast happen eagerly on Invoke. A connection without
                  // ITelmeRixNotification fails here, before the async starts.
                  global::Microsoft.FSharp.Control.FSharpAsync<byte[]> notificationAsync = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((global::ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                 global::Microsoft.FSharp.Core.FSharpFunc<byte[], global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.NotificationBinder2(mcu, selectTargetClientId);
-                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.NotificationBind2(notificationAsync, continuation));
+                 global::Microsoft.FSharp.Core.FSharpFunc<byte[], global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.NotificationBinder2(mcu, selectTargetClientId);
+                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.NotificationBind2(notificationAsync, continuation));
             }
         }
 
@@ -293,7 +293,7 @@ namespace a
                 // -1).
                 int fromClientId = (int)myClientId;
                  global::System.Tuple<int, int> clientIds = new global::System.Tuple<int, int>(fromClientId, toClientId);
-                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.ReturnClientIds3(clientIds));
+                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.ReturnClientIds3(clientIds));
             }
         }
 
@@ -344,8 +344,8 @@ namespace a
                 int toClientId = selectTargetClientId.Invoke(devices);
                 // The request cannot be cancelled from outside; only the 10000 argument bounds it.
                 global::Microsoft.FSharp.Control.FSharpAsync<uint> myClientIdAsync = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.ClientIdBinder3(toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.ClientIdBind3(myClientIdAsync, continuation));
+                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.ClientIdBinder3(toClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.ClientIdBind3(myClientIdAsync, continuation));
             }
         }
 
@@ -394,8 +394,8 @@ namespace a
                  // Eager: GetNotification(1) and the interface cast run now, and an incompatible
                  // connection throws InvalidCastException.
                  global::Microsoft.FSharp.Control.FSharpAsync<byte[]> notificationAsync = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((global::ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                 global::Microsoft.FSharp.Core.FSharpFunc<byte[], global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.NotificationBinder3(mcu, selectTargetClientId);
-                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.NotificationBind3(notificationAsync, continuation));
+                 global::Microsoft.FSharp.Core.FSharpFunc<byte[], global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.NotificationBinder3(mcu, selectTargetClientId);
+                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.NotificationBind3(notificationAsync, continuation));
             }
         }
 
@@ -439,7 +439,7 @@ namespace a
                 // Unchecked uint-to-int cast, so 2147483648 becomes -2147483648.
                 int fromClientId = (int)myClientId;
                  global::System.Tuple<int, int> clientIds = new global::System.Tuple<int, int>(fromClientId, toClientId);
-                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.ReturnClientIds4(clientIds));
+                 return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.ReturnClientIds4(clientIds));
             }
         }
 
@@ -491,8 +491,8 @@ namespace a
                 int toClientId = selectTargetClientId.Invoke(devices);
                 // Not cancellable from outside; the wait is limited only by the 10000 argument.
                 global::Microsoft.FSharp.Control.FSharpAsync<uint> myClientIdAsync = global::Microsoft.FSharp.Control.FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, global::System.Threading.CancellationToken.None));
-                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.ClientIdBinder4(toClientId);
-                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.ClientIdBind4(myClientIdAsync, continuation));
+                global::Microsoft.FSharp.Core.FSharpFunc<uint, global::Microsoft.FSharp.Control.FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.ClientIdBinder4(toClientId);
+                return global::Microsoft.FSharp.Control.AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.ClientIdBind4(myClientIdAsync, continuation));
             }
         }
         [global::System.Serializable]
@@ -539,8 +539,8 @@ namespace a
                  // Runs on Invoke, not on start. The cast fails at once if mcu.cnn lacks
                  // ITelmeRixNotification.
                  FSharpAsync<byte[]> notificationAsync = global::FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ITelmeRixNotification)mcu.cnn).GetNotification(1));
-                 FSharpFunc<byte[], FSharpAsync<global::System.Tuple<int, int>>> continuation = new k.NotificationBinder4(mcu, selectTargetClientId);
-                 return AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new k.NotificationBind4(notificationAsync, continuation));
+                 FSharpFunc<byte[], FSharpAsync<global::System.Tuple<int, int>>> continuation = new BridgeClosures.NotificationBinder4(mcu, selectTargetClientId);
+                 return AsyncPrimitives.MakeAsync<global::System.Tuple<int, int>>(new BridgeClosures.NotificationBind4(notificationAsync, continuation));
             }
         }
     }

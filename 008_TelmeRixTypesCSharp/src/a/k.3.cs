@@ -1,4 +1,4 @@
-namespace a {
+namespace TelmeRixTypesCSharp.Bridge {
   using System;
   using System.Diagnostics;
   using System.Net.Sockets;
@@ -11,7 +11,7 @@ namespace a {
   using Devices = TelmeRixTypesCSharp.Devices;
   using Networks = TelmeRixTypesCSharp.Networks;
   using ZenroTra;
-  static partial class k {
+  static partial class BridgeClosures {
     internal sealed partial class fg : FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> {
       
       /// <summary>
@@ -35,10 +35,10 @@ namespace a {
         FSharpAsync<uint> getClientId = FSharpAsync.AwaitTask(mcu.getMyClientIDAsync(10000, CancellationToken.None));
         // The chosen target number is captured now and paired later with the unit's own client
         // number.
-        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new k.fe(toClientId);
+        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.fe(toClientId);
         // Building the async only describes the request-and-pair step. Nothing inside it runs
         // until the enclosing workflow is started.
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.ff(getClientId, continuation));
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.ff(getClientId, continuation));
       }
     }
     /// <summary>
@@ -84,8 +84,8 @@ namespace a {
         FSharpAsync<byte[]> notification = FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ITelmeRixNotification)mcu.cnn).GetNotification(1));
         // The unit and selector are passed on so the payload step can both pick the target and
         // query the same unit.
-        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new k.fg(mcu, selectTargetClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.NotificationBind1(notification, binder));
+        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new BridgeClosures.fg(mcu, selectTargetClientId);
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.NotificationBind1(notification, binder));
       }
     }
     /// <summary>
@@ -122,7 +122,7 @@ namespace a {
         // 4294967295, becomes -1 instead of throwing.
         int fromClientId = (int) myClientId;
         Tuple<int, int> ids = new Tuple<int, int>(fromClientId, toClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.ReturnIds2(ids));
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.ReturnIds2(ids));
       }
     }
     /// <summary>
@@ -166,8 +166,8 @@ namespace a {
         // The 10000 is the same reply limit as in the other chains. A change here should be
         // mirrored in them to keep the four workflows alike.
         FSharpAsync<uint> getClientId = FSharpAsync.AwaitTask(mcu.getMyClientIDAsync(10000, CancellationToken.None));
-        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new k.ToIdPair2(toClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.ClientIdBind2(getClientId, continuation));
+        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.ToIdPair2(toClientId);
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.ClientIdBind2(getClientId, continuation));
       }
     }
     [Serializable]
@@ -203,8 +203,8 @@ namespace a {
       public override FSharpAsync<Tuple<int, int>> Invoke(Unit @unitVar) {
         // Channel 1 is the same notification source used by all four entry classes.
         FSharpAsync<byte[]> notification = FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ITelmeRixNotification)mcu.cnn).GetNotification(1));
-        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new k.ParseDevices2(mcu, selectTargetClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.NotificationBind2(notification, binder));
+        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new BridgeClosures.ParseDevices2(mcu, selectTargetClientId);
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.NotificationBind2(notification, binder));
       }
     }
     [Serializable]
@@ -231,7 +231,7 @@ namespace a {
       public override FSharpAsync<Tuple<int, int>> Invoke(uint @myClientId) {
         int fromClientId = (int) myClientId;
         Tuple<int, int> ids = new Tuple<int, int>(fromClientId, toClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.ReturnIds3(ids));
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.ReturnIds3(ids));
       }
     }
     [Serializable]
@@ -268,8 +268,8 @@ namespace a {
         ZenroTra.TelmeRixDevice[] devices = DeviceXml.parseDevices(text);
         int toClientId = selectTargetClientId(devices);
         FSharpAsync<uint> getClientId = FSharpAsync.AwaitTask(mcu.getMyClientIDAsync(10000, CancellationToken.None));
-        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new k.ToIdPair3(toClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.ClientIdBind3(getClientId, continuation));
+        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.ToIdPair3(toClientId);
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.ClientIdBind3(getClientId, continuation));
       }
     }
     [Serializable]
@@ -303,8 +303,8 @@ namespace a {
       }
       public override FSharpAsync<Tuple<int, int>> Invoke(Unit @unitVar) {
         FSharpAsync<byte[]> notification = FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ITelmeRixNotification)mcu.cnn).GetNotification(1));
-        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new k.ParseDevices3(mcu, selectTargetClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.NotificationBind3(notification, binder));
+        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new BridgeClosures.ParseDevices3(mcu, selectTargetClientId);
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.NotificationBind3(notification, binder));
       }
     }
     [Serializable]
@@ -331,7 +331,7 @@ namespace a {
       public override FSharpAsync<Tuple<int, int>> Invoke(uint @myClientId) {
         int fromClientId = (int) myClientId;
         Tuple<int, int> ids = new Tuple<int, int>(fromClientId, toClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.ReturnIds4(ids));
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.ReturnIds4(ids));
       }
     }
     [Serializable]
@@ -368,8 +368,8 @@ namespace a {
         ZenroTra.TelmeRixDevice[] devices = DeviceXml.parseDevices(text);
         int toClientId = selectTargetClientId(devices);
         FSharpAsync<uint> getClientId = FSharpAsync.AwaitTask(mcu.getMyClientIDAsync(10000, CancellationToken.None));
-        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new k.ToIdPair4(toClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.ClientIdBind4(getClientId, continuation));
+        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.ToIdPair4(toClientId);
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.ClientIdBind4(getClientId, continuation));
       }
     }
     [Serializable]
@@ -403,8 +403,8 @@ namespace a {
       }
       public override FSharpAsync<Tuple<int, int>> Invoke(Unit @unitVar) {
         FSharpAsync<byte[]> notification = FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ITelmeRixNotification)mcu.cnn).GetNotification(1));
-        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new k.ParseDevices4(mcu, selectTargetClientId);
-        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new k.NotificationBind4(notification, binder));
+        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> binder = new BridgeClosures.ParseDevices4(mcu, selectTargetClientId);
+        return AsyncPrimitives.MakeAsync<Tuple<int, int>>(new BridgeClosures.NotificationBind4(notification, binder));
       }
     }
   }

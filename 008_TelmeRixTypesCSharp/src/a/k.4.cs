@@ -3,9 +3,9 @@ using System.Linq;
 using System.Text;
 using TelmeRixTypesCSharp.Devices;
 using ZenroTra;
-namespace a
+namespace TelmeRixTypesCSharp.Bridge
 {
-    internal static partial class k
+    internal static partial class BridgeClosures
     {
         /// <summary>
         /// Final step of flow 1: completes the async with the stored (own id, target id) pair.

@@ -12,9 +12,9 @@ using Microsoft.FSharp.Control;
 using TelmeRixTypesCSharp;
 using TelmeRixTypesCSharp.Devices;
 
-namespace a
+namespace TelmeRixTypesCSharp.Bridge
 {
-  static partial class k
+  static partial class BridgeClosures
   {
     [Serializable]
     internal sealed class cu : FSharpFunc<AsyncActivation<Tuple<int, int>>, AsyncReturn>
@@ -51,7 +51,7 @@ namespace a
         // reading the pair must keep this order.
         Tuple<int, int> clientIds = new Tuple<int, int>(fromClientId, toClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.cu(clientIds)
+          new BridgeClosures.cu(clientIds)
         );
       }
     }
@@ -100,9 +100,9 @@ namespace a
         // CancellationToken.None means cancelling the surrounding async does not cancel the
         // request itself.
         FSharpAsync<uint> myClientIdAsync = FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, CancellationToken.None));
-        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new k.cv(toClientId);
+        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.cv(toClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.cw(myClientIdAsync, continuation)
+          new BridgeClosures.cw(myClientIdAsync, continuation)
         );
       }
     }
@@ -143,9 +143,9 @@ namespace a
         // from its payload, and the chain stays suspended until it arrives.
         FSharpAsync<byte[]> notification = FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
         // The same mcu and selector are handed on so the later steps query the same controller.
-        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> continuation = new k.cx(mcu, selectTargetClientId);
+        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.cx(mcu, selectTargetClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.cy(notification, continuation)
+          new BridgeClosures.cy(notification, continuation)
         );
       }
     }
@@ -180,7 +180,7 @@ namespace a
         int fromClientId = ((int)myClientId);
         Tuple<int, int> clientIds = new Tuple<int, int>(fromClientId, toClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.da(clientIds)
+          new BridgeClosures.da(clientIds)
         );
       }
     }
@@ -221,9 +221,9 @@ namespace a
         ZenroTra.TelmeRixDevice[] devices = ZenroTra.DeviceXml.parseDevices(xml);
         int toClientId = selectTargetClientId.Invoke(devices);
         FSharpAsync<uint> myClientIdAsync = FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, CancellationToken.None));
-        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new k.db(toClientId);
+        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.db(toClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.dc(myClientIdAsync, continuation)
+          new BridgeClosures.dc(myClientIdAsync, continuation)
         );
       }
     }
@@ -261,9 +261,9 @@ namespace a
       public override FSharpAsync<Tuple<int, int>> Invoke(Unit unitVar)
       {
         FSharpAsync<byte[]> notification = FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> continuation = new k.dd(mcu, selectTargetClientId);
+        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.dd(mcu, selectTargetClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.de(notification, continuation)
+          new BridgeClosures.de(notification, continuation)
         );
       }
     }
@@ -298,7 +298,7 @@ namespace a
         int fromClientId = ((int)myClientId);
         Tuple<int, int> clientIds = new Tuple<int, int>(fromClientId, toClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.dg(clientIds)
+          new BridgeClosures.dg(clientIds)
         );
       }
     }
@@ -339,9 +339,9 @@ namespace a
         ZenroTra.TelmeRixDevice[] devices = ZenroTra.DeviceXml.parseDevices(xml);
         int toClientId = selectTargetClientId.Invoke(devices);
         FSharpAsync<uint> myClientIdAsync = FSharpAsync.AwaitTask<uint>(mcu.getMyClientIDAsync(10000, CancellationToken.None));
-        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new k.dh(toClientId);
+        FSharpFunc<uint, FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.dh(toClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.di(myClientIdAsync, continuation)
+          new BridgeClosures.di(myClientIdAsync, continuation)
         );
       }
     }
@@ -379,9 +379,9 @@ namespace a
       public override FSharpAsync<Tuple<int, int>> Invoke(Unit unitVar)
       {
         FSharpAsync<byte[]> notification = FSharpx.Control.Observable.__n69f177fa51220e9d0228e862<byte[]>(((ZenroTra.ITelmeRixNotification)mcu.cnn).GetNotification(1));
-        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> continuation = new k.dj(mcu, selectTargetClientId);
+        FSharpFunc<byte[], FSharpAsync<Tuple<int, int>>> continuation = new BridgeClosures.dj(mcu, selectTargetClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.dk(notification, continuation)
+          new BridgeClosures.dk(notification, continuation)
         );
       }
     }
@@ -416,7 +416,7 @@ namespace a
         int fromClientId = ((int)myClientId);
         Tuple<int, int> clientIds = new Tuple<int, int>(fromClientId, toClientId);
         return AsyncPrimitives.MakeAsync<Tuple<int, int>>(
-          new k.dm(clientIds)
+          new BridgeClosures.dm(clientIds)
         );
       }
     }
