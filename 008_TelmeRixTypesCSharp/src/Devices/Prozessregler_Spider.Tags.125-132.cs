@@ -32,7 +32,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Reading Value unwraps the Result, so whatever ZenroTra.Result does for a
             // non-success value surfaces here instead of being returned. The Unit itself carries
             // no data.
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -93,14 +93,14 @@ namespace TelmeRixTypesCSharp.Devices
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
             // The write's outcome is checked only through Value. No value is returned to the
             // caller.
-            Unit unit = result.Value;
+            _ = result.Value;
         }
         public Task<ZenroTra.Result<Unit>> set_dspC14Async(float value, int timeout, CancellationToken cancel) => this.mcu.cnn.SetClientTagTaskAsync(126, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         public void set_dspC14(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(126, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public Task<ZenroTra.Result<float>> get_dspC14Async(CancellationToken cancel)
@@ -132,14 +132,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(127, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
         public Task<ZenroTra.Result<Unit>> set_dspC15Async(float value, int timeout, CancellationToken cancel) => this.mcu.cnn.SetClientTagTaskAsync(127, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         public void set_dspC15(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(127, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public Task<ZenroTra.Result<float>> get_dspC15Async(CancellationToken cancel)
@@ -170,14 +170,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(128, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
         public Task<ZenroTra.Result<Unit>> set_dspC16Async(float value, int timeout, CancellationToken cancel) => this.mcu.cnn.SetClientTagTaskAsync(128, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         public void set_dspC16(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(128, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public Task<ZenroTra.Result<float>> get_dspC16Async(CancellationToken cancel)
@@ -207,14 +207,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(129, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
         public Task<ZenroTra.Result<Unit>> set_dspC17Async(float value, int timeout, CancellationToken cancel) => this.mcu.cnn.SetClientTagTaskAsync(129, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         public void set_dspC17(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(129, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public Task<ZenroTra.Result<float>> get_dspC17Async(CancellationToken cancel)
@@ -244,14 +244,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(130, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
         public Task<ZenroTra.Result<Unit>> set_dspC18Async(float value, int timeout, CancellationToken cancel) => this.mcu.cnn.SetClientTagTaskAsync(130, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         public void set_dspC18(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(130, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public Task<ZenroTra.Result<float>> get_dspC18Async(CancellationToken cancel)
@@ -281,14 +281,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(131, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
         public Task<ZenroTra.Result<Unit>> set_dspC19Async(float value, int timeout, CancellationToken cancel) => this.mcu.cnn.SetClientTagTaskAsync(131, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         public void set_dspC19(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<ZenroTra.Result<Unit>> awaiter = this.mcu.cnn.SetClientTagTaskAsync(131, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();;
             ZenroTra.Result<Unit> result = awaiter.GetResult();;
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public Task<ZenroTra.Result<float>> get_dspC19Async(CancellationToken cancel)

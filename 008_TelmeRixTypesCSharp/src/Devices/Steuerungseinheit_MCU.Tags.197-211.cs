@@ -23,7 +23,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Value is read even though Unit carries nothing. Whatever Result<Unit>.Value does
             // with a failed write still happens here, so removing this line would silently drop
             // that outcome.
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_ignitiondistance(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(197, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -68,13 +68,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_display_processlimiter_active(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(198, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_display_processlimiter_active(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(198, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -101,13 +101,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_act_ui_synergicid(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(199, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_act_ui_synergicid(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(199, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -132,13 +132,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_tx_start_in(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(200, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_tx_start_in(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(200, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -162,13 +162,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_tx_start_out(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(201, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_tx_start_out(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(201, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
 
@@ -194,13 +194,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_wb_start_in(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(202, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_wb_start_in(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(202, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -224,13 +224,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_wb_start_out(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(203, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_wb_start_out(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(203, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -256,13 +256,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_torchneck_detected(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(204, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_torchneck_detected(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(204, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -287,13 +287,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_active_profile(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(205, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_active_profile(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(205, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -318,13 +318,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_internal_light_setting(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(206, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_internal_light_setting(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(206, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -348,13 +348,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_internal_light_state(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(207, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_internal_light_state(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(207, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -379,13 +379,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_wirefeeder_forcecorrection(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(208, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_wirefeeder_forcecorrection(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(208, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -409,13 +409,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_mradjust_fd(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(209, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_mradjust_fd(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(209, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -438,13 +438,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_mradjust_slope(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(210, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_mradjust_slope(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(210, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
@@ -467,13 +467,13 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_mradjust_force(float value, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(211, value, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         public void set_mradjust_force(float value, int timeout, CancellationToken cancel)
         {
             Result<Unit> result = ((ITelmeRixCommunicationCS)this.cnn).SetTagTaskAsync(211, value, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult();
-            Unit unit = result.Value;
+            _ = result.Value;
         }
 
         /// <summary>
