@@ -26,7 +26,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Function 58 is sent with one argument, the raw numberOfWords bytes, which are passed
             // unchanged. The timeout and the token are wrapped in Some, so the call layer gets
             // both as set values.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)58, (IEnumerable<object>)(FSharpList<object>.Cons((object)(numberOfWords), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(58, FSharpList<object>.Cons(numberOfWords, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -42,7 +42,7 @@ namespace TelmeRixTypesCSharp.Devices
             // wraps the real error. The overloads that use GetAwaiter().GetResult() throw the
             // inner exception directly instead. No token is sent; passing null stands for an F#
             // None option.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)58, (IEnumerable<object>)(FSharpList<object>.Cons((object)(numberOfWords), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(58, FSharpList<object>.Cons(numberOfWords, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
         }
 
       
@@ -56,7 +56,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Function 99 is shared by all eight route overloads. Only the requested result type
             // (byte[] or string) and the options differ, so any change to the request layout must
             // be made in every overload together.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -70,7 +70,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Both the timeout and the token are passed as null, which is how F# None is
             // represented. Any time limit then comes only from the call layer below.
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
 
             // GetResult rethrows the original exception rather than an AggregateException. Callers
             // of this overload catch different exception types than callers of the timeout
@@ -88,7 +88,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // The timeout is always wrapped in Some, even when it is zero or negative. How such
             // values are read is left to the call layer.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -101,7 +101,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // Result blocks the calling thread until the reply arrives or the timeout runs out.
             // Errors arrive wrapped in an AggregateException.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,FSharpOption<int>.Some(timeout), null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,FSharpOption<int>.Some(timeout), null).Result;
         }
 
       
@@ -114,7 +114,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // This is the same request as routeAsync, but the reply is asked for as a string. The
             // conversion from the device reply to text is done by the call layer.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -127,7 +127,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // There is no timeout and no token here, and Result wraps any failure in an
             // AggregateException.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null,null).Result;
         }
 
       
@@ -139,7 +139,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // The timeout and the cancellation token are both forwarded as Some values.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -151,7 +151,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // This blocks through Result with a timeout and no token.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)99, (IEnumerable<object>)(FSharpList<object>.Cons((object)(routeInfo), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(99, FSharpList<object>.Cons(routeInfo, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
         }
 
       
@@ -165,7 +165,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Function 48 takes two arguments in a fixed order: the file name first, then the
             // data. The F# list is built from the inside out, so the outer Cons holds the first
             // argument. Swapping the two Cons calls would swap the arguments on the wire.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -177,7 +177,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
 
             // GetResult rethrows the original exception. The saveFile overload with a timeout uses
             // Result and so throws an AggregateException instead.
@@ -194,7 +194,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // The argument order is the same as in the other saveFile overloads: the name first,
             // then the data.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -206,7 +206,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // This blocks with a timeout and no token, and failures come wrapped by Result.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,FSharpOption<int>.Some(timeout), null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,FSharpOption<int>.Some(timeout), null).Result;
         }
 
       
@@ -218,7 +218,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // This is the same function 48 request, with the reply read as a string.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -230,7 +230,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // There are no options here; it blocks through Result.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).Result;
         }
 
       
@@ -243,7 +243,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // The timeout and token are both set, and the arguments stay in the order name, then
             // data.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -255,7 +255,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // This blocks with a timeout only, and Result wraps any error.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>((int)48, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fileName),FSharpList<object>.Cons((object)(data), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<string>(48, FSharpList<object>.Cons(fileName,FSharpList<object>.Cons(data, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null).Result;
         }
 
       
@@ -269,7 +269,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Function 7 returns F# Unit, so the task carries no payload, only completion or
             // failure. The device details bytes are forwarded unchanged. Any checksum must already
             // be inside them, because none is added here.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -281,7 +281,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // The Unit result is discarded. GetResult is called only to rethrow a failure with its
             // original exception type.
             awaiter.GetResult();
@@ -296,7 +296,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // The timeout and token are both forwarded as Some.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -307,7 +307,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             var m = this;
             var dev = m.mcu;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)7, (IEnumerable<object>)(FSharpList<object>.Cons((object)(deviceDetails), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(7, FSharpList<object>.Cons(deviceDetails, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -320,7 +320,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // Function 118 takes the cfmNr value first and the deviceData bytes second. cfmNr is
             // boxed as a uint, so the call layer receives that type, not an int.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(118, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -332,7 +332,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(118, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // The result is discarded, and a failure is rethrown unwrapped.
             awaiter.GetResult();
         }
@@ -346,7 +346,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // The argument order is cfmNr, then deviceData, with both options set.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(118, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -357,7 +357,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             var m = this;
             var dev = m.mcu;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)118, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(118, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -371,7 +371,7 @@ namespace TelmeRixTypesCSharp.Devices
             // Function 122 uses the same two-argument layout as function 118. Only the function
             // number sets the write-protected variant apart, so mixing up 118 and 122 would change
             // whether the write is protected.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(122, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -383,7 +383,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(122, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // GetResult rethrows the original exception. The timeout overload waits through Wait
             // and throws an AggregateException.
             awaiter.GetResult();
@@ -398,7 +398,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // The layout is cfmNr, then deviceData, with the timeout and token both forwarded.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(122, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -409,7 +409,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             var m = this;
             var dev = m.mcu;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)122, (IEnumerable<object>)(FSharpList<object>.Cons((object)(cfmNr),FSharpList<object>.Cons((object)(deviceData), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(122, FSharpList<object>.Cons(cfmNr,FSharpList<object>.Cons(deviceData, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -422,7 +422,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // Function 6 takes the fan settings as a single byte array, forwarded unchanged. Its
             // contents are not checked here.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(6, FSharpList<object>.Cons(fansettings, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -434,7 +434,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(6, FSharpList<object>.Cons(fansettings, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // The Unit result is ignored, and only a failure is rethrown.
             awaiter.GetResult();
         }
@@ -448,7 +448,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // The timeout and token are forwarded as Some values.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(6, FSharpList<object>.Cons(fansettings, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -459,7 +459,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             var m = this;
             var dev = m.mcu;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)6, (IEnumerable<object>)(FSharpList<object>.Cons((object)(fansettings), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(6, FSharpList<object>.Cons(fansettings, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -472,7 +472,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // Function 34 takes valNr first, boxed as a uint, and the arg bytes second. Changing
             // the order of the Cons calls would swap them on the wire.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(34, FSharpList<object>.Cons(valNr,FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -484,7 +484,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             var awaiter =
-                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
+                ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(34, FSharpList<object>.Cons(valNr,FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null,null).GetAwaiter();
             // GetResult rethrows a failure without wrapping it.
             awaiter.GetResult();
         }
@@ -498,7 +498,7 @@ namespace TelmeRixTypesCSharp.Devices
             var m = this;
             var dev = m.mcu;
             // The order is valNr, then arg, with both options set.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(34, FSharpList<object>.Cons(valNr,FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
 
       
@@ -509,7 +509,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
             var m = this;
             var dev = m.mcu;
-            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>((int)34, (IEnumerable<object>)(FSharpList<object>.Cons((object)(valNr),FSharpList<object>.Cons((object)(arg), FSharpList<object>.Empty))), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
+            ((System.Threading.Tasks.Task)((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<Microsoft.FSharp.Core.Unit>(34, FSharpList<object>.Cons(valNr,FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget, FSharpOption<int>.Some(timeout),null)).Wait();
         }
 
       
@@ -522,7 +522,7 @@ namespace TelmeRixTypesCSharp.Devices
             var dev = m.mcu;
             // Function 59 takes the stream description as a single byte array and returns the raw
             // reply bytes. This overload sends the token but no timeout, passing null for None.
-            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>((int)59, (IEnumerable<object>)(FSharpList<object>.Cons((object)(streamDescription), FSharpList<object>.Empty)), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+            return ((ZenroTra.ITelmeRixClientCommunicationCS)dev.cnn).ClientFunctionCallTaskAsync<byte[]>(59, FSharpList<object>.Cons(streamDescription, FSharpList<object>.Empty), m.clientIdSource, m.clientIdTarget,null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
         }
     }
 }
