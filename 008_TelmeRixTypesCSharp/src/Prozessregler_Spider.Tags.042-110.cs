@@ -20,7 +20,7 @@ namespace Devices
         {
             // .Value unwraps the Result returned by the bus call, so any failure it reports
             // surfaces here as whatever its Value accessor does, not as a returned value.
-            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(42, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)(object)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(42, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Devices
             // The tag number, clientIdSource and clientIdTarget together address the parameter on the bus. Every accessor
             // for the same parameter must use the same tag, or reads and writes hit different
             // parameters.
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Devices
         public Task<Result<Unit>> set_MainCurrentReachedAsync(float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(47, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_MainCurrentReached(float value, int timeout, CancellationToken cancel)
@@ -70,7 +70,7 @@ namespace Devices
         public Task<Result<float>> get_MainCurrentReachedAsync(CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Devices
         public Task<Result<float>> get_MainCurrentReachedAsync(int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Devices
         /// </summary>
         public float get_MainCurrentReached(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(47, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Devices
         public Task<Result<Unit>> set_yield_strengthAsync(float value, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_yield_strength(float value, CancellationToken cancel)
@@ -119,7 +119,7 @@ namespace Devices
         public Task<Result<Unit>> set_yield_strengthAsync(float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(56, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_yield_strength(float value, int timeout, CancellationToken cancel)
@@ -134,7 +134,7 @@ namespace Devices
         public Task<Result<float>> get_yield_strengthAsync(CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -148,12 +148,12 @@ namespace Devices
         public Task<Result<float>> get_yield_strengthAsync(int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_yield_strength(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(56, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Devices
         public Task<Result<Unit>> set_vDSlopeMaxProcesslineAsync(float value, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_vDSlopeMaxProcessline(float value, CancellationToken cancel)
@@ -173,7 +173,7 @@ namespace Devices
         public Task<Result<Unit>> set_vDSlopeMaxProcesslineAsync(float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(67, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_vDSlopeMaxProcessline(float value, int timeout, CancellationToken cancel)
@@ -184,7 +184,7 @@ namespace Devices
         public Task<Result<float>> get_vDSlopeMaxProcesslineAsync(CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -198,12 +198,12 @@ namespace Devices
         public Task<Result<float>> get_vDSlopeMaxProcesslineAsync(int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_vDSlopeMaxProcessline(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(67, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Devices
         public Task<Result<Unit>> set_TIG_I1Async(float value, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_I1(float value, CancellationToken cancel)
@@ -224,7 +224,7 @@ namespace Devices
         public Task<Result<Unit>> set_TIG_I1Async(float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(88, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_I1(float value, int timeout, CancellationToken cancel)
@@ -235,7 +235,7 @@ namespace Devices
         public Task<Result<float>> get_TIG_I1Async(CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -249,12 +249,12 @@ namespace Devices
         public Task<Result<float>> get_TIG_I1Async(int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_TIG_I1(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(88, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace Devices
         public Task<Result<Unit>> set_TIG_UcutoffAsync(float value, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_Ucutoff(float value, CancellationToken cancel)
@@ -275,7 +275,7 @@ namespace Devices
         public Task<Result<Unit>> set_TIG_UcutoffAsync(float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(89, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_TIG_Ucutoff(float value, int timeout, CancellationToken cancel)
@@ -286,7 +286,7 @@ namespace Devices
         public Task<Result<float>> get_TIG_UcutoffAsync(CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -300,12 +300,12 @@ namespace Devices
         public Task<Result<float>> get_TIG_UcutoffAsync(int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_TIG_Ucutoff(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(89, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace Devices
         public Task<Result<Unit>> set_Feeder_commandvalueAsync(float value, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_Feeder_commandvalue(float value, CancellationToken cancel)
@@ -325,7 +325,7 @@ namespace Devices
         public Task<Result<Unit>> set_Feeder_commandvalueAsync(float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(102, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_Feeder_commandvalue(float value, int timeout, CancellationToken cancel)
@@ -336,7 +336,7 @@ namespace Devices
         public Task<Result<float>> get_Feeder_commandvalueAsync(CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>
@@ -350,12 +350,12 @@ namespace Devices
         public Task<Result<float>> get_Feeder_commandvalueAsync(int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         public float get_Feeder_commandvalue(int timeout, CancellationToken cancel)
         {
-            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
+            return ((ITelmeRixClientCommunicationCS)this.mcu.cnn).GetClientTagTaskAsync(102, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel)).GetAwaiter().GetResult().Value;
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace Devices
         public Task<Result<Unit>> set_Welding_modeAsync(float value, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, new FSharpOption<CancellationToken>(cancel));
         }
 
         public void set_Welding_mode(float value, CancellationToken cancel)
@@ -376,7 +376,7 @@ namespace Devices
         public Task<Result<Unit>> set_Welding_modeAsync(float value, int timeout, CancellationToken cancel)
         {
             Steuerungseinheit_MCU obj = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)new FSharpOption<int>(timeout), (FSharpOption<CancellationToken>)(object)new FSharpOption<CancellationToken>(cancel));
+            return ((ITelmeRixClientCommunicationCS)obj.cnn).SetClientTagTaskAsync(110, value, this.clientIdSource, this.clientIdTarget, new FSharpOption<int>(timeout), new FSharpOption<CancellationToken>(cancel));
         }
 
         /// <summary>

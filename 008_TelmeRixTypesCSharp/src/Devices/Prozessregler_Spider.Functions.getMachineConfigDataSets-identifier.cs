@@ -14,7 +14,7 @@ namespace TelmeRixTypesCSharp.Devices {
       // The cast throws InvalidCastException if cnn does not implement
       // ITelmeRixClientCommunicationCS. Every method in this class does the same cast, so they all
       // share that precondition.
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(119, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)confSetNr, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(119, FSharpList<object>.Cons(confSetNr, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 119. It passes no cancellation token (None), so only
@@ -24,7 +24,7 @@ namespace TelmeRixTypesCSharp.Devices {
       Steuerungseinheit_MCU s = this.mcu;
       // .Result blocks the calling thread. A failure surfaces as AggregateException, not as the
       // inner exception.
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(119, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)confSetNr, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(119, FSharpList<object>.Cons(confSetNr, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// Call 35 takes two arguments, and the device side reads them by position: valNr first, then
@@ -34,7 +34,7 @@ namespace TelmeRixTypesCSharp.Devices {
       Steuerungseinheit_MCU s = this.mcu;
       // Cons(valNr, Cons(arg, Empty)) builds the list [valNr; arg]. Swapping the Cons nesting
       // would swap the wire order.
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking bytes form of call 35, with no timeout and no cancellation.
@@ -44,14 +44,14 @@ namespace TelmeRixTypesCSharp.Devices {
       // GetAwaiter().GetResult() rethrows the original exception rather than an
       // AggregateException. The .Result forms elsewhere behave differently, so callers catching a
       // specific exception type see different behaviour between overloads.
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
     }
     /// <summary>
     /// This is the same request as the overload above, but with a per-call timeout.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getPowerBlockValuesAsync(uint valNr, byte[] arg, int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is blocking with a timeout. It waits through .Result, so errors arrive wrapped in
@@ -59,7 +59,7 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public byte[] getPowerBlockValues(uint valNr, byte[] arg, int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// Call 35 is used here too. The type argument string, instead of byte[], only changes how the
@@ -67,7 +67,7 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public System.Threading.Tasks.Task<string> getPowerBlockValues_AsTextAsync(uint valNr, byte[] arg, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is blocking with neither a timeout nor a cancellation token. If the device never
@@ -75,14 +75,14 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public string getPowerBlockValues_AsText(uint valNr, byte[] arg) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is the text reply of call 35, with a per-call timeout and a cancellation token.
     /// </summary>
     public System.Threading.Tasks.Task<string> getPowerBlockValues_AsTextAsync(uint valNr, byte[] arg, int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text reply of call 35 with a timeout. Errors arrive as
@@ -90,14 +90,14 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public string getPowerBlockValues_AsText(uint valNr, byte[] arg, int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)valNr, FSharpList<object>.Cons((object)arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(35, FSharpList<object>.Cons(valNr, FSharpList<object>.Cons(arg, FSharpList<object>.Empty)), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// Call 16 takes datacontrol as its only argument. It is sent as the one element of the list.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getProcSysVarAsync(byte[] datacontrol, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking bytes form of call 16. Exceptions come out unwrapped through
@@ -105,21 +105,21 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public byte[] getProcSysVar(byte[] datacontrol) {
       Steuerungseinheit_MCU steuerungseinheit_MCU = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
     }
     /// <summary>
     /// This is call 16 with a per-call timeout and cancellation.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getProcSysVarAsync(byte[] datacontrol, int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking form of call 16 with a timeout. Exceptions are wrapped by .Result.
     /// </summary>
     public byte[] getProcSysVar(byte[] datacontrol, int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is call 16 with the reply returned as text. The request is the same as for the byte
@@ -127,35 +127,35 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public System.Threading.Tasks.Task<string> getProcSysVar_AsTextAsync(byte[] datacontrol, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 16, with no timeout and no cancellation.
     /// </summary>
     public string getProcSysVar_AsText(byte[] datacontrol) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is the text reply of call 16 with a timeout and a cancellation token.
     /// </summary>
     public System.Threading.Tasks.Task<string> getProcSysVar_AsTextAsync(byte[] datacontrol, int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 16 with a timeout. It waits through .Result.
     /// </summary>
     public string getProcSysVar_AsText(byte[] datacontrol, int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(16, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// Call 43 takes no arguments, so an empty list is sent.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getRLStatusAsync(System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking bytes form of call 43. Exceptions are unwrapped through
@@ -163,14 +163,14 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public byte[] getRLStatus() {
       Steuerungseinheit_MCU steuerungseinheit_MCU = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
     }
     /// <summary>
     /// This is call 43 with a per-call timeout and cancellation.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getRLStatusAsync(int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking form of call 43 with a timeout. Errors are wrapped in
@@ -178,35 +178,35 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public byte[] getRLStatus(int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is call 43 with the reply returned as text.
     /// </summary>
     public System.Threading.Tasks.Task<string> getRLStatus_AsTextAsync(System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 43, with no timeout and no cancellation.
     /// </summary>
     public string getRLStatus_AsText() {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is the text reply of call 43 with a timeout and cancellation.
     /// </summary>
     public System.Threading.Tasks.Task<string> getRLStatus_AsTextAsync(int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 43 with a timeout, waiting through .Result.
     /// </summary>
     public string getRLStatus_AsText(int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(43, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// Call 1109 takes no arguments. Its number lies well outside the small numbers used by the
@@ -214,7 +214,7 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getSeamMasterConfigFileAsync(System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking bytes form of call 1109. A whole file may come back, and with no
@@ -222,7 +222,7 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public byte[] getSeamMasterConfigFile() {
       Steuerungseinheit_MCU steuerungseinheit_MCU = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
     }
     /// <summary>
     /// This is call 1109 with a per-call timeout. A file reply may need a larger timeout than the
@@ -230,42 +230,42 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getSeamMasterConfigFileAsync(int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking form of call 1109 with a timeout. Errors are wrapped by .Result.
     /// </summary>
     public byte[] getSeamMasterConfigFile(int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is call 1109 with the reply returned as text instead of bytes.
     /// </summary>
     public System.Threading.Tasks.Task<string> getSeamMasterConfigFile_AsTextAsync(System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 1109, with no timeout and no cancellation.
     /// </summary>
     public string getSeamMasterConfigFile_AsText() {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is the text reply of call 1109 with a timeout and cancellation.
     /// </summary>
     public System.Threading.Tasks.Task<string> getSeamMasterConfigFile_AsTextAsync(int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 1109 with a timeout, waiting through .Result.
     /// </summary>
     public string getSeamMasterConfigFile_AsText(int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(1109, FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// Call 17 has the same shape as call 16: a single datacontrol argument. Only the function
@@ -273,21 +273,21 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getStmProcessVarAsync(byte[] datacontrol, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking bytes form of call 17. Exceptions are unwrapped.
     /// </summary>
     public byte[] getStmProcessVar(byte[] datacontrol) {
       Steuerungseinheit_MCU steuerungseinheit_MCU = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
     }
     /// <summary>
     /// This is call 17 with a per-call timeout and cancellation.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> getStmProcessVarAsync(byte[] datacontrol, int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking form of call 17 with a timeout. Errors are wrapped in
@@ -295,42 +295,42 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public byte[] getStmProcessVar(byte[] datacontrol, int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is call 17 with the reply returned as text.
     /// </summary>
     public System.Threading.Tasks.Task<string> getStmProcessVar_AsTextAsync(byte[] datacontrol, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 17, with no timeout and no cancellation.
     /// </summary>
     public string getStmProcessVar_AsText(byte[] datacontrol) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// This is the text reply of call 17 with a timeout and cancellation.
     /// </summary>
     public System.Threading.Tasks.Task<string> getStmProcessVar_AsTextAsync(byte[] datacontrol, int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking text form of call 17 with a timeout, waiting through .Result.
     /// </summary>
     public string getStmProcessVar_AsText(byte[] datacontrol, int timeout) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<string>(17, FSharpList<object>.Cons(datacontrol, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), (FSharpOption<System.Threading.CancellationToken>)null).Result;
     }
     /// <summary>
     /// Call 4 sends id as its only argument and returns the reply as bytes.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> identifierAsync(byte[] id, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)id, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This is the blocking form of call 4. Exceptions are unwrapped through
@@ -338,14 +338,14 @@ namespace TelmeRixTypesCSharp.Devices {
     /// </summary>
     public byte[] identifier(byte[] id) {
       Steuerungseinheit_MCU steuerungseinheit_MCU = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(4, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)id, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)steuerungseinheit_MCU.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, (FSharpOption<int>)null, (FSharpOption<System.Threading.CancellationToken>)null).GetAwaiter().GetResult();
     }
     /// <summary>
     /// This is call 4 with a per-call timeout and cancellation.
     /// </summary>
     public System.Threading.Tasks.Task<byte[]> identifierAsync(byte[] id, int timeout, System.Threading.CancellationToken cancel) {
       Steuerungseinheit_MCU s = this.mcu;
-      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, (System.Collections.Generic.IEnumerable<object>)FSharpList<object>.Cons((object)id, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
+      return ((ZenroTra.ITelmeRixClientCommunicationCS)s.cnn).ClientFunctionCallTaskAsync<byte[]>(4, FSharpList<object>.Cons(id, FSharpList<object>.Empty), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<System.Threading.CancellationToken>.Some(cancel));
     }
   }
 }

@@ -25,7 +25,7 @@ namespace TelmeRixTypesCSharp.Devices
                                                                             // AggregateException rather than as the original
                                                                             // exception.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(4,   						
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{id}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace TelmeRixTypesCSharp.Devices
                                                                             // No timeout is given (None), so only the token can
                                                                             // end the wait.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 							
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{id}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 			
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{id}), this.clientIdSource, this.clientIdTarget, null, null).Result;
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 	
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{id}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(4, 			
-                                                                            ListModule.OfArray(new object[]{id}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{id}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace TelmeRixTypesCSharp.Devices
                                                                             // An empty F# list is sent because this operation
                                                                             // takes no arguments.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(5, 					
-                                                                            FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace TelmeRixTypesCSharp.Devices
                                                                             // The Unit result is discarded; only completion or
                                                                             // failure matters.
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(5, 				
-                   FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
+                   FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(5, 					
-                                                                            FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;				                                                      
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(5,
-                                                                            FSharpList<object>.Empty, ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Wait();
+                                                                            FSharpList<object>.Empty, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49, 				
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -138,14 +138,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49,
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> loadFileAsync(byte[] fileName, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49, 
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(49, 				
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 							
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -178,21 +178,21 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 			
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, null, null).Result;
         }
 
         public Task<string> loadFile_AsTextAsync(byte[] fileName, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 	
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string loadFile_AsText(byte[] fileName, int timeout) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(49, 			
-                                                                            ListModule.OfArray(new object[]{fileName}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{fileName}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace TelmeRixTypesCSharp.Devices
                                                                             // Both byte arrays are boxed into the object array
                                                                             // as references and are not copied here.
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155, 				
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -215,14 +215,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155,
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> ModifyTestErrStatusAsync(byte[] errorNr, byte[] arg, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155, 
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(155, 				
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 							
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -252,21 +252,21 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 			
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, null, null).Result;
         }
 
         public Task<string> ModifyTestErrStatus_AsTextAsync(byte[] errorNr, byte[] arg, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 	
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string ModifyTestErrStatus_AsText(byte[] errorNr, byte[] arg, int timeout) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(155, 			
-                                                                            ListModule.OfArray(new object[]{errorNr, arg}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{errorNr, arg}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(15, 					
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -288,14 +288,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;																								
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(15,
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<Unit> notifyFunctionAsync(uint notifyNumber, byte[] arg2, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<Unit>(15, 					
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -305,7 +305,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;				                                                      
                                                                             source.cnn.ClientFunctionCallTaskAsync<Unit>(15,
-                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Wait();
+                                                                            ListModule.OfArray(new object[]{notifyNumber, arg2}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Wait();
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186, 				
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -325,14 +325,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186,
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> processFunctionTestAsync(byte[] parameter, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186, 
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -342,14 +342,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(186, 				
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         public Task<string> processFunctionTest_AsTextAsync(byte[] parameter, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 							
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -359,21 +359,21 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 			
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, null, null).Result;
         }
 
         public Task<string> processFunctionTest_AsTextAsync(byte[] parameter, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 	
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         public string processFunctionTest_AsText(byte[] parameter, int timeout) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(186, 			
-                                                                            ListModule.OfArray(new object[]{parameter}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{parameter}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58, 				
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -394,14 +394,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;																								
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58,
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).GetAwaiter().GetResult();
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter().GetResult();
         }
 
         public Task<byte[]> requestProcessFrameSpaceAsync(byte[] numberOfWords, int timeout, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58, 
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -411,14 +411,14 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<byte[]>(58, 				
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), FSharpOption<int>.Some(timeout), null).Result;
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), null).Result;
         }
 
         public Task<string> requestProcessFrameSpace_AsTextAsync(byte[] numberOfWords, CancellationToken cancel) 
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(58, 							
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, FSharpOption<CancellationToken>.Some(cancel));
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
 
         /// <summary>
@@ -429,7 +429,7 @@ namespace TelmeRixTypesCSharp.Devices
         {
 																			var source = this.mcu;													
                                                                             return 	source.cnn.ClientFunctionCallTaskAsync<string>(58, 			
-                                                                            ListModule.OfArray(new object[]{numberOfWords}), ((int)this.clientIdSource), ((int)this.clientIdTarget), null, null).Result;
+                                                                            ListModule.OfArray(new object[]{numberOfWords}), this.clientIdSource, this.clientIdTarget, null, null).Result;
         }
 
 	}

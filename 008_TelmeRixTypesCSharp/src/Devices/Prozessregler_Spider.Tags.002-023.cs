@@ -19,7 +19,7 @@ namespace TelmeRixTypesCSharp.Devices
         // The connection is reached through mcu on every call, not cached. A change to mcu or its
         // cnn takes effect on the next call.
         Steuerungseinheit_MCU spidey = mcu;
-        _ = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync((int)tagNumber, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+        _ = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 
     }
     
@@ -68,7 +68,7 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_cooler_filtertimeAsync(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// The blocking setters use GetAwaiter().GetResult(), so a task exception propagates unwrapped.
@@ -77,17 +77,17 @@ namespace TelmeRixTypesCSharp.Devices
     public void set_cooler_filtertime(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_cooler_filtertimeAsync(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_cooler_filtertime(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_cooler_filtertimeAsync(CancellationToken cancel)
     {
@@ -125,22 +125,22 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_TorchSwitchAsync(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_TorchSwitch(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_TorchSwitchAsync(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_TorchSwitch(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_TorchSwitchAsync(CancellationToken cancel)
     {
@@ -168,22 +168,22 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_gas1outputAsync(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_gas1output(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_gas1outputAsync(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_gas1output(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_gas1outputAsync(CancellationToken cancel)
     {
@@ -212,22 +212,22 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_dsp_rv_currentAsync(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_current(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_dsp_rv_currentAsync(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_current(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_dsp_rv_currentAsync(CancellationToken cancel)
     {
@@ -255,22 +255,22 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_dsp_rv_voltageAsync(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_voltage(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_dsp_rv_voltageAsync(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_voltage(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_dsp_rv_voltageAsync(CancellationToken cancel)
     {
@@ -298,22 +298,22 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_CurrentflowAsync(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_Currentflow(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_CurrentflowAsync(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_Currentflow(float value, int timeout, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, (float) value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_CurrentflowAsync(CancellationToken cancel)
     {
@@ -341,7 +341,7 @@ namespace TelmeRixTypesCSharp.Devices
     public Task<Result<Unit>> set_MainSwitchAsync(float value, CancellationToken cancel)
     {
         Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(23, (float) value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(23, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }  
 }
 }
