@@ -18,8 +18,8 @@ namespace TelmeRixTypesCSharp.Devices
     {
         // The connection is reached through mcu on every call, not cached. A change to mcu or its
         // cnn takes effect on the next call.
-        Steuerungseinheit_MCU spidey = mcu;
-        _ = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        _ = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync((int)tagNumber, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
 
     }
     
@@ -29,10 +29,10 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<float>> getTagAsync(uint tagNumber, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
+        Steuerungseinheit_MCU controlUnit = mcu;
         // The uint tag number is cast to int. In an unchecked context, values above int.MaxValue
         // wrap to negatives, for example 4294967295 becomes -1.
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// Blocking read through .Result. Unlike the typed getters below, which use
@@ -41,15 +41,15 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float getTag(uint tagNumber, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
+        Steuerungseinheit_MCU controlUnit = mcu;
         // Reading .Value takes the payload out of the Result. How a failed Result behaves on
         // .Value is decided by the Result type, not here.
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
     }
     public Task<Result<float>> getTagAsync(uint tagNumber, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// Blocking generic read with an explicit timeout. The same AggregateException wrapping as
@@ -57,8 +57,8 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float getTag(uint tagNumber, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync((int)tagNumber, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).Result.Value;
     }
     /// <summary>
     /// Every named accessor below follows one pattern around a fixed tag number: an async set, a
@@ -67,8 +67,8 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> set_cooler_filtertimeAsync(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// The blocking setters use GetAwaiter().GetResult(), so a task exception propagates unwrapped.
@@ -76,23 +76,23 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public void set_cooler_filtertime(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_cooler_filtertimeAsync(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_cooler_filtertime(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(2, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_cooler_filtertimeAsync(CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// This overload, like every parameterless getter, passes null for both timeout and
@@ -101,13 +101,13 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_cooler_filtertime()
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_cooler_filtertimeAsync(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     /// <summary>
     /// When a timeout is given, it is always forwarded as Some, including 0 and negative numbers.
@@ -115,8 +115,8 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public float get_cooler_filtertime(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(2, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     /// <summary>
     /// Torch switch, tag 5. The value travels as a float, like every other tag, even where it
@@ -124,86 +124,86 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> set_TorchSwitchAsync(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_TorchSwitch(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_TorchSwitchAsync(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_TorchSwitch(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(5, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_TorchSwitchAsync(CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_TorchSwitch()
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_TorchSwitchAsync(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_TorchSwitch(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(5, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     /// <summary>
     /// Gas output, tag 7.
     /// </summary>
     public Task<Result<Unit>> set_gas1outputAsync(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_gas1output(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_gas1outputAsync(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_gas1output(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(7, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_gas1outputAsync(CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_gas1output()
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_gas1outputAsync(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_gas1output(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(7, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     /// <summary>
     /// Reference current, tag 20. Tags 20, 21 and 22 sit next to each other. A change to the
@@ -211,137 +211,137 @@ namespace TelmeRixTypesCSharp.Devices
     /// </summary>
     public Task<Result<Unit>> set_dsp_rv_currentAsync(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_current(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_dsp_rv_currentAsync(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_current(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(20, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_dsp_rv_currentAsync(CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_dsp_rv_current()
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_dsp_rv_currentAsync(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_dsp_rv_current(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(20, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     /// <summary>
     /// Reference voltage, tag 21.
     /// </summary>
     public Task<Result<Unit>> set_dsp_rv_voltageAsync(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_voltage(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_dsp_rv_voltageAsync(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_dsp_rv_voltage(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(21, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_dsp_rv_voltageAsync(CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_dsp_rv_voltage()
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_dsp_rv_voltageAsync(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_dsp_rv_voltage(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(21, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     /// <summary>
     /// Current flow, tag 22.
     /// </summary>
     public Task<Result<Unit>> set_CurrentflowAsync(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_Currentflow(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<Unit>> set_CurrentflowAsync(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public void set_Currentflow(float value, int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        var x = ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        var x = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(22, value, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_CurrentflowAsync(CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_Currentflow()
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, null, null).GetAwaiter().GetResult().Value;
     }
     public Task<Result<float>> get_CurrentflowAsync(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
     }
     public float get_Currentflow(int timeout, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(22, clientIdSource, clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter().GetResult().Value;
     }
     /// <summary>
     /// Main switch, tag 23. Only the async setter without a timeout is shown for this value.
     /// </summary>
     public Task<Result<Unit>> set_MainSwitchAsync(float value, CancellationToken cancel)
     {
-        Steuerungseinheit_MCU spidey = mcu;
-        return ((ITelmeRixClientCommunicationCS)spidey.cnn).SetClientTagTaskAsync(23, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+        Steuerungseinheit_MCU controlUnit = mcu;
+        return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(23, value, clientIdSource, clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
     }  
 }
 }

@@ -18,10 +18,10 @@ namespace TelmeRixTypesCSharp.Devices
         {
             // The connection is read from mcu on every call rather than cached, so each call uses
             // whatever cnn holds at that moment.
-            Steuerungseinheit_MCU local1 = this.mcu;
+            Steuerungseinheit_MCU controlUnit = this.mcu;
             // The Task is returned without awaiting it. The caller gets the Result and decides how
             // to handle a failed write.
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x109, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x109, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// This blocks the calling thread until the write completes. Unlike the async overload, it
@@ -30,10 +30,10 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_TIG_ac_waveform_negative(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
+            Steuerungseinheit_MCU controlUnit = this.mcu;
             // The tag, clientIdSource and clientIdTarget arguments must match the async overload so that both paths
             // address the same setting.
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x109, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x109, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             // Reading Value unwraps the Result. The unit it holds is discarded, so only the read
             // itself has any effect here.
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
@@ -44,8 +44,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_TIG_ac_waveform_negativeAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// The only overload with neither a timeout nor a token: both options are null (None), so
@@ -54,17 +54,17 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_TIG_ac_waveform_negative()
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
+            Steuerungseinheit_MCU controlUnit = this.mcu;
             // GetAwaiter().GetResult() blocks the caller until the read finishes.
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
             // This returns the unwrapped float rather than the Result, so the caller cannot
             // inspect a failed read through the return value.
             return awaiter.GetResult().Value;
         }
         public Task<Result<float>> get_TIG_ac_waveform_negativeAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Like the parameterless getter, but it forwards both the timeout and the cancellation
@@ -73,8 +73,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_TIG_ac_waveform_negative(int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x109, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -84,10 +84,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_MMA_ac_frequencyAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
+            Steuerungseinheit_MCU controlUnit = this.mcu;
             // A null timeout (None) with a supplied token: the write can be cancelled but has no
             // timeout set from here.
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// This is the blocking twin of the overload above and passes identical options.
@@ -95,10 +95,10 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_MMA_ac_frequency(float value, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
+            Steuerungseinheit_MCU controlUnit = this.mcu;
             // This call must stay identical to the async version apart from GetAwaiter, so that
             // the sync and async paths behave the same on the wire.
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         /// <summary>
@@ -107,20 +107,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_MMA_ac_frequencyAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void set_MMA_ac_frequency(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10b, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         public Task<Result<float>> get_MMA_ac_frequencyAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// It blocks with no timeout and no token, so it waits for as long as the connection takes
@@ -129,8 +129,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_MMA_ac_frequency()
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -138,14 +138,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_MMA_ac_frequencyAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public float get_MMA_ac_frequency(int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10b, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -154,10 +154,10 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_HF_ignitionAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
+            Steuerungseinheit_MCU controlUnit = this.mcu;
             // The write completes with a Unit result. Any failure is carried inside the returned
             // Result.
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking variant: Value is taken only to force the Result to be unwrapped before
@@ -166,8 +166,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_HF_ignition(float value, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         /// <summary>
@@ -176,20 +176,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_HF_ignitionAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void set_HF_ignition(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10c, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         public Task<Result<float>> get_HF_ignitionAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// This blocks indefinitely on the caller's thread because both options are None.
@@ -197,8 +197,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_HF_ignition()
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -206,14 +206,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_HF_ignitionAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public float get_HF_ignition(int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10c, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -222,8 +222,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_startAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks the caller until the write of tag 0x10f has completed.
@@ -231,8 +231,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_tigtorch_start(float value, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         /// <summary>
@@ -240,20 +240,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_startAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void set_tigtorch_start(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x10f, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         public Task<Result<float>> get_tigtorch_startAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Waits without any limit, because the timeout and token are both None.
@@ -261,8 +261,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_tigtorch_start()
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -270,14 +270,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_tigtorch_startAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public float get_tigtorch_start(int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x10f, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -286,8 +286,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_craterfillAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking write: the call returns only after the Result has been unwrapped.
@@ -295,8 +295,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_tigtorch_craterfill(float value, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         /// <summary>
@@ -304,20 +304,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_craterfillAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void set_tigtorch_craterfill(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x110, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         public Task<Result<float>> get_tigtorch_craterfillAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// An unbounded blocking read of tag 0x110.
@@ -325,8 +325,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_tigtorch_craterfill()
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -335,14 +335,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_tigtorch_craterfillAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public float get_tigtorch_craterfill(int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x110, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -351,8 +351,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_upAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks the caller until the write of tag 0x111 finishes.
@@ -360,8 +360,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_tigtorch_up(float value, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         /// <summary>
@@ -369,20 +369,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_upAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void set_tigtorch_up(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x111, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         public Task<Result<float>> get_tigtorch_upAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Waits with no limit because both options are None.
@@ -390,8 +390,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_tigtorch_up()
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -399,14 +399,14 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_tigtorch_upAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public float get_tigtorch_up(int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x111, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -414,8 +414,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_downAsync(float value, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocking write. The unwrapped unit value is discarded.
@@ -423,8 +423,8 @@ namespace TelmeRixTypesCSharp.Devices
         public void set_tigtorch_down(float value, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         /// <summary>
@@ -432,20 +432,20 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<Microsoft.FSharp.Core.Unit>> set_tigtorch_downAsync(float value, int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         public void set_tigtorch_down(float value, int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<Microsoft.FSharp.Core.Unit>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).SetClientTagTaskAsync(0x112, value, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             Microsoft.FSharp.Core.Unit unit = awaiter.GetResult().Value;
         }
         public Task<Result<float>> get_tigtorch_downAsync(CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, null, FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// An unbounded blocking read, since no timeout or token is given.
@@ -453,8 +453,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_tigtorch_down()
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, null, null).GetAwaiter();
             return awaiter.GetResult().Value;
         }
         /// <summary>
@@ -462,8 +462,8 @@ namespace TelmeRixTypesCSharp.Devices
         /// </summary>
         public Task<Result<float>> get_tigtorch_downAsync(int timeout, CancellationToken cancel)
         {
-            Steuerungseinheit_MCU local1 = this.mcu;
-            return ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            return ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel));
         }
         /// <summary>
         /// Blocks the caller, but the read is bounded by the timeout and can be cancelled.
@@ -471,8 +471,8 @@ namespace TelmeRixTypesCSharp.Devices
         public float get_tigtorch_down(int timeout, CancellationToken cancel)
         {
             TaskAwaiter<Result<float>> awaiter;
-            Steuerungseinheit_MCU local1 = this.mcu;
-            awaiter = ((ITelmeRixClientCommunicationCS)local1.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
+            Steuerungseinheit_MCU controlUnit = this.mcu;
+            awaiter = ((ITelmeRixClientCommunicationCS)controlUnit.cnn).GetClientTagTaskAsync(0x112, this.clientIdSource, this.clientIdTarget, FSharpOption<int>.Some(timeout), FSharpOption<CancellationToken>.Some(cancel)).GetAwaiter();
             return awaiter.GetResult().Value;
         }
     }
