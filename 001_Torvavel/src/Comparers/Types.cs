@@ -50,7 +50,7 @@ namespace Comparers.Records
     }
 }
 
-namespace Comparers.l
+namespace Comparers.Docu
 {
     using static Comparers.StructuralFields;
 

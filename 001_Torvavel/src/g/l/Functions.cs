@@ -2,7 +2,7 @@ using System.Diagnostics;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
 
-namespace Comparers.l
+namespace Comparers.Docu
 {
     internal static class Functions
     {

@@ -7,7 +7,7 @@ using Torvavel.WeldOS.Docu.Binary;
 using Microsoft.FSharp.Collections;
 using V0 = Torvavel.WeldOS.Docu.Binary.Builder.Version0;
 
-namespace Comparers.l
+namespace Comparers.Docu
 {
   /// <summary>
   /// Shared defaults for writing log files; all fields are fixed once by the static constructor

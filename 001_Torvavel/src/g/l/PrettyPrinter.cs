@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
 
-namespace Comparers.l {
+namespace Comparers.Docu {
   /// <summary>
   /// Holds the pretty-printing functions as static F# function values, all built once in the static
   /// constructor below.

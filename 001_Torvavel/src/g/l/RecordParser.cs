@@ -5,7 +5,7 @@ using FS = Microsoft.FSharp.Core;
 using FSC = Microsoft.FSharp.Collections;
 using DocuRecordParser = Torvavel.WeldOS.Docu.Binary.RecordParser;
 
-namespace Comparers.l {
+namespace Comparers.Docu {
     /// <summary>
     /// Each parser takes a tuple of the input buffer and a start offset. The fields are built once,
     /// when this type is first used, and every caller shares the same instances.

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 using System;
 using System.Collections;
 
-namespace Comparers.l
+namespace Comparers.Docu
 {
     internal static class Logbook
     {

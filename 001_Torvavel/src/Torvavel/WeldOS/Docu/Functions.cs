@@ -279,11 +279,11 @@ namespace Torvavel.WeldOS.Docu
 
         [CompilationMapping(SourceConstructFlags.Value)]
         public static FSharpFunc<FSharpList<FSharpList<LogDataItem>>, FSharpList<int>> findErrorNumbers =>
-            global::Comparers.l.Functions.GroupItemCounts;
+            global::Comparers.Docu.Functions.GroupItemCounts;
 
         [CompilationMapping(SourceConstructFlags.Value)]
         internal static FSharpFunc<LogDataItem, FSharpOption<int>> ErrorNumberSelector =>
-            global::Comparers.l.Functions.ItemValueSelector;
+            global::Comparers.Docu.Functions.ItemValueSelector;
 
         /// <summary>
         /// Maps each DocuValueType to the unit string its tag formatter reports. The formatter is

@@ -193,13 +193,13 @@ namespace Torvavel.WeldOS.Docu
         /// <summary>
         /// Joins the given lines into one string.
         /// </summary>
-        public static FSharpFunc<FSharpList<string>, string> combine => Comparers.l.PrettyPrinter.LineJoiner;
+        public static FSharpFunc<FSharpList<string>, string> combine => Comparers.Docu.PrettyPrinter.LineJoiner;
 
-        internal static string LineSeparator => Comparers.l.PrettyPrinter.NewLine;
+        internal static string LineSeparator => Comparers.Docu.PrettyPrinter.NewLine;
 
-        public static FSharpFunc<string, string> indent => Comparers.l.PrettyPrinter.StringIdentity;
+        public static FSharpFunc<string, string> indent => Comparers.Docu.PrettyPrinter.StringIdentity;
 
-        internal static FSharpFunc<string, string> Indenter => Comparers.l.PrettyPrinter.IndentFormat;
+        internal static FSharpFunc<string, string> Indenter => Comparers.Docu.PrettyPrinter.IndentFormat;
 
         public static FSharpList<string> prettifyLimitMonitoringItems(LogDataItem logItem)
         {
@@ -226,9 +226,9 @@ namespace Torvavel.WeldOS.Docu
         /// Returns a pretty string of a data record
         /// </summary>
         /// <returns>a function creating a pretty string out of the data record</returns>
-        public static FSharpFunc<LogData, string> prettifyDataRecord => Comparers.l.PrettyPrinter.DescribeLogData;
+        public static FSharpFunc<LogData, string> prettifyDataRecord => Comparers.Docu.PrettyPrinter.DescribeLogData;
 
-        internal static FSharpFunc<string, FSharpFunc<FSharpList<LogDataItem>, string>> NamedItemsFormatter => Comparers.l.PrettyPrinter.FormatItems;
+        internal static FSharpFunc<string, FSharpFunc<FSharpList<LogDataItem>, string>> NamedItemsFormatter => Comparers.Docu.PrettyPrinter.FormatItems;
 
         /// <summary>
         /// Returns a pretty string of a <see cref="Record"/> type
@@ -276,11 +276,11 @@ namespace Torvavel.WeldOS.Docu
         /// </summary>
         /// <returns>
         /// a function which prints the given records</returns>
-        public static FSharpFunc<FSharpList<Tuple<Record, byte[]>>, Unit> printRecords => Comparers.l.PrettyPrinter.PrintRecords;
+        public static FSharpFunc<FSharpList<Tuple<Record, byte[]>>, Unit> printRecords => Comparers.Docu.PrettyPrinter.PrintRecords;
 
-        internal static FSharpFunc<FSharpList<Tuple<Record, byte[]>>, FSharpList<string>> RecordsToLines => Comparers.l.PrettyPrinter.RecordLines;
+        internal static FSharpFunc<FSharpList<Tuple<Record, byte[]>>, FSharpList<string>> RecordsToLines => Comparers.Docu.PrettyPrinter.RecordLines;
 
-        internal static FSharpFunc<FSharpList<string>, Unit> LinesPrinter2 => Comparers.l.PrettyPrinter.PrintLines;
+        internal static FSharpFunc<FSharpList<string>, Unit> LinesPrinter2 => Comparers.Docu.PrettyPrinter.PrintLines;
 
         /// <summary>
         /// Each helper below is an FSharpFunc, so it can be passed directly to ListModule functions

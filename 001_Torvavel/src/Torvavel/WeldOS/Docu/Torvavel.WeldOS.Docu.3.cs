@@ -908,7 +908,7 @@ namespace Torvavel.WeldOS.Docu
         {
             if ((object)this != null)
             {
-                return Comparers.l.Types.HashCommonSectionDetails(comp, this, null);
+                return Comparers.Docu.Types.HashCommonSectionDetails(comp, this, null);
             }
             return 0;
         }
@@ -952,7 +952,7 @@ namespace Torvavel.WeldOS.Docu
                                     // IEqualityComparer).
                                     if (actualValues.Equals(other4, comp))
                                     {
-                                        return Comparers.l.Types.EqualsCommonSectionDetails(this, commonSectionDetails, comp, null);
+                                        return Comparers.Docu.Types.EqualsCommonSectionDetails(this, commonSectionDetails, comp, null);
                                     }
                                     return false;
                                 }
@@ -990,7 +990,7 @@ namespace Torvavel.WeldOS.Docu
                                         // call.
                                         if (isCompleted == obj.isCompleted)
                                         {
-                                            return Comparers.l.Types.EquivalentCommonSectionDetails(this, obj, null);
+                                            return Comparers.Docu.Types.EquivalentCommonSectionDetails(this, obj, null);
                                         }
                                         return false;
                                     }

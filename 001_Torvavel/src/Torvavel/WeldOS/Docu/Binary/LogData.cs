@@ -250,7 +250,7 @@ namespace Torvavel.WeldOS.Docu.Binary
                     int tag2 = y._tag;
                     if (tag == tag2)
                     {
-                        return Comparers.l.Types.CompareLogData(x, y, null);
+                        return Comparers.Docu.Types.CompareLogData(x, y, null);
                     }
                     return tag - tag2;
                 }
@@ -283,7 +283,7 @@ namespace Torvavel.WeldOS.Docu.Binary
                     int tag2 = y._tag;
                     if (tag == tag2)
                     {
-                        return Comparers.l.Types.CompareLogDataWithComparer(comp, x, y, null);
+                        return Comparers.Docu.Types.CompareLogDataWithComparer(comp, x, y, null);
                     }
                     return tag - tag2;
                 }
@@ -303,7 +303,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             if (this != null)
             {
-                return Comparers.l.Types.HashLogData(comp, this, null);
+                return Comparers.Docu.Types.HashLogData(comp, this, null);
             }
             return 0;
         }
@@ -326,7 +326,7 @@ namespace Torvavel.WeldOS.Docu.Binary
                     int tag2 = logData2._tag;
                     if (tag == tag2)
                     {
-                        return Comparers.l.Types.EqualsLogData(x, logData2, comp, null);
+                        return Comparers.Docu.Types.EqualsLogData(x, logData2, comp, null);
                     }
                     return false;
                 }
@@ -350,7 +350,7 @@ namespace Torvavel.WeldOS.Docu.Binary
                     int tag2 = y._tag;
                     if (tag == tag2)
                     {
-                        return Comparers.l.Types.EquivalentLogData(x, y, null);
+                        return Comparers.Docu.Types.EquivalentLogData(x, y, null);
                     }
                     return false;
                 }

@@ -861,7 +861,7 @@ namespace Torvavel.WeldOS.Docu.Binary
               // example, a FloatMean (0) compared with a GasType (15) gives 0 - 15 = -15.
               // Renumbering the cases in their constructors changes this sort order.
               if (thisTag != objTag) { return thisTag - objTag; }
-              else { return Comparers.l.Types.CompareLogDataItem(this, obj, null); }
+              else { return Comparers.Docu.Types.CompareLogDataItem(this, obj, null); }
             }
         }
         
@@ -882,12 +882,12 @@ namespace Torvavel.WeldOS.Docu.Binary
               // Ordering across cases ignores comp, so a custom comparer can only affect items of
               // the same case.
               if (thisTag != objTag) { return thisTag - objTag; }
-              else { return Comparers.l.Types.CompareLogDataItemWithComparer(comp, this, objTyped, null); }
+              else { return Comparers.Docu.Types.CompareLogDataItemWithComparer(comp, this, objTyped, null); }
             }
         }
         
         public int GetHashCode(System.Collections.IEqualityComparer comp) {
-            return Comparers.l.Types.HashLogDataItem(comp, this, null);
+            return Comparers.Docu.Types.HashLogDataItem(comp, this, null);
         }
         
         /// <summary>
@@ -907,7 +907,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             else {
               // A tag mismatch is decided here without consulting comp.
               if (_tag != objTyped._tag) { return false; }
-              else { return Comparers.l.Types.EqualsLogDataItem(this, objTyped, comp, null); }
+              else { return Comparers.Docu.Types.EqualsLogDataItem(this, objTyped, comp, null); }
             }
         }
         
@@ -917,7 +917,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             if (object.ReferenceEquals(obj, null)) { return false; }
             else {
               if(_tag != obj._tag) {return false;}
-              else { return Comparers.l.Types.EquivalentLogDataItem(this, obj, null); }
+              else { return Comparers.Docu.Types.EquivalentLogDataItem(this, obj, null); }
             }
         }
         

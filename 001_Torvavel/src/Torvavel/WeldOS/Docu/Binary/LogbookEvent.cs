@@ -137,7 +137,7 @@ namespace Torvavel.WeldOS.Docu.Binary
                     var tag = obj._tag;
                     if (tmp == tag)
                     {
-                        return Comparers.l.Types.CompareLogbookEvent(this, obj, null);
+                        return Comparers.Docu.Types.CompareLogbookEvent(this, obj, null);
                     }
 
                     // Tags lie in 0..4, so this difference cannot overflow and its sign alone
@@ -179,7 +179,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 if ((LogbookEvent)obj != null)
                 {
-                    return Comparers.l.Types.CompareLogbookEventWithComparer(comp, this, obj2, null);
+                    return Comparers.Docu.Types.CompareLogbookEventWithComparer(comp, this, obj2, null);
                 }
 
                 return 1;
@@ -197,7 +197,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             if (this != null)
             {
-                return Comparers.l.Types.HashLogbookEvent(comp, this, null);
+                return Comparers.Docu.Types.HashLogbookEvent(comp, this, null);
             }
 
             return 0;
@@ -222,7 +222,7 @@ namespace Torvavel.WeldOS.Docu.Binary
                 LogbookEvent left = obj as LogbookEvent;
                 if (left != null)
                 {
-                    return Comparers.l.Types.EqualsLogbookEvent(this, left, comp, null);
+                    return Comparers.Docu.Types.EqualsLogbookEvent(this, left, comp, null);
                 }
 
                 return false;

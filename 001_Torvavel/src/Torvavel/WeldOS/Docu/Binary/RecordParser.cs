@@ -13,7 +13,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.BytesParser;
+                return global::Comparers.Docu.RecordParser.BytesParser;
             }
         }
 
@@ -22,7 +22,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.ByteBlocksParser;
+                return global::Comparers.Docu.RecordParser.ByteBlocksParser;
             }
         }
 
@@ -31,7 +31,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.VersionParser;
+                return global::Comparers.Docu.RecordParser.VersionParser;
             }
         }
 
@@ -40,7 +40,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.ConfigEntryParser;
+                return global::Comparers.Docu.RecordParser.ConfigEntryParser;
             }
         }
 
@@ -49,7 +49,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.ConfigRecordParser;
+                return global::Comparers.Docu.RecordParser.ConfigRecordParser;
             }
         }
 
@@ -114,7 +114,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.UnitParser;
+                return global::Comparers.Docu.RecordParser.UnitParser;
             }
         }
 
@@ -123,7 +123,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.ConfigRecordsParser;
+                return global::Comparers.Docu.RecordParser.ConfigRecordsParser;
             }
         }
 
@@ -132,7 +132,7 @@ namespace Torvavel.WeldOS.Docu.Binary
         {
             get
             {
-                return global::Comparers.l.RecordParser.StringParser;
+                return global::Comparers.Docu.RecordParser.StringParser;
             }
         }
 

@@ -16,7 +16,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.StartVersion;
+                    return Comparers.Docu.LogFileBuilder.StartVersion;
                 }
             }
 
@@ -332,7 +332,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.ConfigRecords;
+                    return Comparers.Docu.LogFileBuilder.ConfigRecords;
                 }
             }
 
@@ -340,7 +340,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.MinTimestamp;
+                    return Comparers.Docu.LogFileBuilder.MinTimestamp;
                 }
             }
 
@@ -348,7 +348,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.ZeroDuration;
+                    return Comparers.Docu.LogFileBuilder.ZeroDuration;
                 }
             }
 
@@ -356,7 +356,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.EmptyBytes;
+                    return Comparers.Docu.LogFileBuilder.EmptyBytes;
                 }
             }
 
@@ -364,7 +364,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.NoMonitoredValues;
+                    return Comparers.Docu.LogFileBuilder.NoMonitoredValues;
                 }
             }
 
@@ -372,7 +372,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.NoLimitViolations;
+                    return Comparers.Docu.LogFileBuilder.NoLimitViolations;
                 }
             }
 
@@ -380,7 +380,7 @@ namespace Torvavel.WeldOS.Docu.Binary
             {
                 get
                 {
-                    return Comparers.l.LogFileBuilder.DefaultRecord;
+                    return Comparers.Docu.LogFileBuilder.DefaultRecord;
                 }
             }
 

@@ -131,7 +131,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
             // rest of the ordering is left to CompareRLAlignmentOk.
             int num4 = resistanceNew < num3 ? -1 : (resistanceNew > num3 ? 1 : (resistanceNew == num3 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(genericComparer, resistanceNew, num3)));
             if (num4 == 0)
-              return Comparers.l.Logbook.CompareRLAlignmentOk(ok, obj1, null);
+              return Comparers.Docu.Logbook.CompareRLAlignmentOk(ok, obj1, null);
             return num4;
           }
           return 0;
@@ -172,7 +172,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
             double resistanceNew2 = ok2.resistanceNew;
             int num3 = resistanceNew1 < resistanceNew2 ? -1 : (resistanceNew1 > resistanceNew2 ? 1 : (resistanceNew1 == resistanceNew2 ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, resistanceNew1, resistanceNew2)));
             if (num3 == 0)
-              return Comparers.l.Logbook.CompareRLAlignmentOkWithComparer(comp, ok1, ok2, null);
+              return Comparers.Docu.Logbook.CompareRLAlignmentOkWithComparer(comp, ok1, ok2, null);
             return num3;
           }
           return 0;
@@ -258,7 +258,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
           if (num1 != num2)
             return false;
           if (this is RLAlignmentEventDetails.Ok)
-            return Comparers.l.Logbook.EqualsRLAlignmentEventDetails(this, obj, null);
+            return Comparers.Docu.Logbook.EqualsRLAlignmentEventDetails(this, obj, null);
           return true;
         }
         return false;

@@ -143,7 +143,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
             }
             else
             {
-              return global::Comparers.l.Logbook.CompareUserEventDetails(this, obj, null);
+              return global::Comparers.Docu.Logbook.CompareUserEventDetails(this, obj, null);
             }
           }
         }
@@ -196,7 +196,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
             }
             else
             {
-              return global::Comparers.l.Logbook.CompareUserEventDetailsWithComparer(comp, this, index, null);
+              return global::Comparers.Docu.Logbook.CompareUserEventDetailsWithComparer(comp, this, index, null);
             }
           }
         }
@@ -213,7 +213,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
     {
       if (this != null)
       {
-        return global::Comparers.l.Logbook.HashUserEventDetails(comp, this, null);
+        return global::Comparers.Docu.Logbook.HashUserEventDetails(comp, this, null);
       }
       else
         return 0;
@@ -228,7 +228,7 @@ namespace Torvavel.WeldOS.Docu.Logbook
     {
       if (this != null)
       {
-        return global::Comparers.l.Logbook.EqualsUserEventDetails(this, obj, comp, null);
+        return global::Comparers.Docu.Logbook.EqualsUserEventDetails(this, obj, comp, null);
       }
       else
         return obj == null;
