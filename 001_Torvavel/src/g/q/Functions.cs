@@ -1,4 +1,4 @@
-namespace Comparers.q {
+namespace Comparers.JobTags {
     using System.Diagnostics;
     using Microsoft.FSharp.Collections;
     using Microsoft.FSharp.Core;

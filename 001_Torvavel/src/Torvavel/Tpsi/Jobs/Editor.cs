@@ -367,7 +367,7 @@ namespace Torvavel.Tpsi.Jobs
             {
                 get
                 {
-                    return global::Comparers.q.Functions.SpecialTagIds;
+                    return global::Comparers.JobTags.Functions.SpecialTagIds;
                 }
             }
 

@@ -226,7 +226,7 @@ namespace Torvavel.Tpsi.Jobs
   [CompilationMapping(SourceConstructFlags.Module)]
   public static class Shared
   {
-    internal static FSharpList<FSharpSet<int>> tagGroups => Comparers.q.Functions.GroupedTagIds;
+    internal static FSharpList<FSharpSet<int>> tagGroups => Comparers.JobTags.Functions.GroupedTagIds;
 
     /// <summary>The tags the line corrects (its corrections' tag uids); empty without a line.</summary>
     public static FSharpSet<int> getCorrectionTagsOrEmpty(FSharpOption<Synergicline> synergicLine)
@@ -240,7 +240,7 @@ namespace Torvavel.Tpsi.Jobs
     /// </summary>
     public static bool isTagVisible(FSharpSet<int> correctionTags, int id)
     {
-      FSharpOption<FSharpSet<int>> group = Comparers.q.Functions.TagGroupMap.TryFind(id);
+      FSharpOption<FSharpSet<int>> group = Comparers.JobTags.Functions.TagGroupMap.TryFind(id);
       return group == null || !SetModule.IsEmpty(SetModule.Intersect(group.Value, correctionTags));
     }
 
@@ -302,9 +302,9 @@ namespace Torvavel.Tpsi.Jobs
   [CompilationMapping(SourceConstructFlags.Module)]
   public static class Groups
   {
-    public static FSharpList<Tuple<string, FSharpList<int>>> grouping => Comparers.q.Functions.TagGroupDefinitions;
+    public static FSharpList<Tuple<string, FSharpList<int>>> grouping => Comparers.JobTags.Functions.TagGroupDefinitions;
 
-    public static FSharpMap<int, string> valueIdLookup => Comparers.q.Functions.GroupNameById;
+    public static FSharpMap<int, string> valueIdLookup => Comparers.JobTags.Functions.GroupNameById;
 
     /// <summary>Maps each id to the name of the group listing it.</summary>
     public static FSharpMap<c, a> createValueIdLookup<a, b, c>(FSharpList<Tuple<a, b>> groups) where b : IEnumerable<c>
