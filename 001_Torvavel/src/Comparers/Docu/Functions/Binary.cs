@@ -1,4 +1,4 @@
-namespace g.l.Functions {
+namespace Comparers.Docu.Functions {
 /// <summary>
 /// Holds prepared lookups that each take the F# item list of one log record and return one typed
 /// value. Each lookup is built once, in the static constructor, and shared by every caller.
