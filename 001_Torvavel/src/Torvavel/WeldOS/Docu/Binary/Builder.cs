@@ -66,13 +66,13 @@ namespace Torvavel.WeldOS.Docu.Binary
             // length-prefixed string items further down.
             if (_arg1 is LogDataItem.WireType wireType)
             {
-                var spelieilemann = Encoding.UTF8.GetBytes(wireType.item);
-                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+                var utf8Bytes = Encoding.UTF8.GetBytes(wireType.item);
+                return BitConverter.GetBytes(utf8Bytes.Length).Concat(utf8Bytes).ToArray();
             }
             if (_arg1 is LogDataItem.GasType gasType)
             {
-                var spelieilemann = Encoding.UTF8.GetBytes(gasType.item);
-                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+                var utf8Bytes = Encoding.UTF8.GetBytes(gasType.item);
+                return BitConverter.GetBytes(utf8Bytes.Length).Concat(utf8Bytes).ToArray();
             }
             if (_arg1 is LogDataItem.FloatMean floatMean)
                 return BitConverter.GetBytes(floatMean.item.Value);
@@ -109,25 +109,25 @@ namespace Torvavel.WeldOS.Docu.Binary
             // characters, so "é" gets a length of 2. Encoding.GetBytes throws on a null string.
             if (_arg1 is LogDataItem.XmlData xmlData)
             {
-                var spelieilemann = Encoding.UTF8.GetBytes(xmlData.item);
+                var utf8Bytes = Encoding.UTF8.GetBytes(xmlData.item);
 
-                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+                return BitConverter.GetBytes(utf8Bytes.Length).Concat(utf8Bytes).ToArray();
             }
 
             if (_arg1 is LogDataItem.PartSerialNumber partSerialNumber)
             {
-                var spelieilemann = Encoding.UTF8.GetBytes(partSerialNumber.item);
-                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+                var utf8Bytes = Encoding.UTF8.GetBytes(partSerialNumber.item);
+                return BitConverter.GetBytes(utf8Bytes.Length).Concat(utf8Bytes).ToArray();
             }
             if (_arg1 is LogDataItem.PartArticleNumber partArticleNumber)
             {
-                var spelieilemann = Encoding.UTF8.GetBytes(partArticleNumber.item);
-                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+                var utf8Bytes = Encoding.UTF8.GetBytes(partArticleNumber.item);
+                return BitConverter.GetBytes(utf8Bytes.Length).Concat(utf8Bytes).ToArray();
             }
             if (_arg1 is LogDataItem.UserName userName)
             {
-                var spelieilemann = Encoding.UTF8.GetBytes(userName.item);
-                return BitConverter.GetBytes(spelieilemann.Length).Concat(spelieilemann).ToArray();
+                var utf8Bytes = Encoding.UTF8.GetBytes(userName.item);
+                return BitConverter.GetBytes(utf8Bytes.Length).Concat(utf8Bytes).ToArray();
             }
             // The blob goes out with an int32 length prefix. item1 appears only as the item type
             // in the config entry.
