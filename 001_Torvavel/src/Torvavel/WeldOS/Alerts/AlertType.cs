@@ -42,24 +42,24 @@ namespace Torvavel.WeldOS.Alerts
   [CompilationMapping(SourceConstructFlags.RecordType)]
   public sealed class ErrorDbEntry : IEquatable<ErrorDbEntry>
   {
-    internal string un;
-    internal string uo;
-    internal FSharpOption<AlertType> up;
+    internal string description;
+    internal string solution;
+    internal FSharpOption<AlertType> alertType;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
-    public string Description { get { return this.un; } }
+    public string Description { get { return this.description; } }
     [CompilationMapping(SourceConstructFlags.Field, 1)]
-    public string Solution { get { return this.uo; } }
+    public string Solution { get { return this.solution; } }
     [CompilationMapping(SourceConstructFlags.Field, 2)]
-    public FSharpOption<AlertType> AlertType { get { return this.up; } }
+    public FSharpOption<AlertType> AlertType { get { return this.alertType; } }
     public ErrorDbEntry(string description, string solution, FSharpOption<AlertType> alertType)
     {
-      this.un = description;
-      this.uo = solution;
-      this.up = alertType;
+      this.description = description;
+      this.solution = solution;
+      this.alertType = alertType;
     }
-    public override string ToString() { return string.Format("{0} / {1} / {2}", this.un, this.uo, this.up); }
-    public bool Equals(ErrorDbEntry obj) { return obj != null && string.Equals(this.un, obj.un) && string.Equals(this.uo, obj.uo) && object.Equals(this.up, obj.up); }
+    public override string ToString() { return string.Format("{0} / {1} / {2}", this.description, this.solution, this.alertType); }
+    public bool Equals(ErrorDbEntry obj) { return obj != null && string.Equals(this.description, obj.description) && string.Equals(this.solution, obj.solution) && object.Equals(this.alertType, obj.alertType); }
     public override bool Equals(object obj) { return this.Equals(obj as ErrorDbEntry); }
-    public override int GetHashCode() { return (this.un ?? "").GetHashCode() ^ (this.uo ?? "").GetHashCode(); }
+    public override int GetHashCode() { return (this.description ?? "").GetHashCode() ^ (this.solution ?? "").GetHashCode(); }
   }
 }

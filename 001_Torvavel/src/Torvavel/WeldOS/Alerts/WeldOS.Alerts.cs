@@ -36,7 +36,7 @@ namespace Torvavel.WeldOS.Alerts
 
     /// <summary>
     /// Collects the distinct codes whose entries carry alertType. With a culture, only entries in
-    /// that culture's two-letter language that have non-empty un and uo count. With None, every
+    /// that culture's two-letter language that have non-empty description and solution count. With None, every
     /// language counts. The result is a set, so a code listed in several languages appears once.
     /// </summary>
     [CompilationArgumentCounts(new int[] {1, 2})]
@@ -66,7 +66,7 @@ namespace Torvavel.WeldOS.Alerts
         // id is the searched value and x is the key being visited. Generic equality is used so
         // that any key type compares structurally.
         if (LanguagePrimitives.HashCompare.GenericEqualityIntrinsic<a>(this.x, this.id))
-          return t.up;
+          return t.alertType;
         return null;
       }
     }
@@ -119,9 +119,9 @@ namespace Torvavel.WeldOS.Alerts
         FSharpOption<CultureInfo> cultureInfo = this.cultureInfo;
         // The language test is an exact, case-sensitive match against TwoLetterISOLanguageName.
         // For example, a culture of "de-AT" matches only keys tagged "de".
-        bool languageMatches = cultureInfo == null || (string.Equals(x, cultureInfo.Value.TwoLetterISOLanguageName) && errorDbEntry.un.Length > 0 && errorDbEntry.uo.Length > 0);
+        bool languageMatches = cultureInfo == null || (string.Equals(x, cultureInfo.Value.TwoLetterISOLanguageName) && errorDbEntry.description.Length > 0 && errorDbEntry.solution.Length > 0);
         // An entry with no alert type (None) never matches.
-        if (languageMatches && OptionModule.Exists<AlertType>(new AlertHelperModule.AlertTypeMatcher(this.alertType), errorDbEntry.up))
+        if (languageMatches && OptionModule.Exists<AlertType>(new AlertHelperModule.AlertTypeMatcher(this.alertType), errorDbEntry.alertType))
           return FSharpOption<a>.Some(obj);
         return null;
       }
