@@ -37,9 +37,9 @@ namespace Torvavel.Tpsi.Jobs
           {
             var tag = vdCommand;
             Tag<float> x = tag.Value;
-            // The tag's us field selects where in the value and correction lists the value is
+            // The tag's tagValue field selects where in the value and correction lists the value is
             // read.
-            returnExpression = FSharpOption<double>.Some(Math.Round((double) Torvavel.Tpsi.SynergicLines.Functions.getValueWhere(l, list, x.us), 1));
+            returnExpression = FSharpOption<double>.Some(Math.Round((double) Torvavel.Tpsi.SynergicLines.Functions.getValueWhere(l, list, x.tagValue), 1));
           }
         }
         else
@@ -65,12 +65,12 @@ namespace Torvavel.Tpsi.Jobs
 
     public static FormattedTpsiJob toCommonDomainJob(TpsiJob job, TagMetaData metaData, FSharpOption<Synergicline> synergicLine, UnitSystem unitSystem, FSharpFunc<string, string> translateValueName, int revisionNumber, CultureInfo culture, bool groupValues)
     {
-      FSharpMap<float, string> constantsMap = Torvavel.WeldOS.Tags.Xml.toConstantsMapFromXml.Invoke(metaData.uy);
+      FSharpMap<float, string> constantsMap = Torvavel.WeldOS.Tags.Xml.toConstantsMapFromXml.Invoke(metaData.constantsXml);
       var formatters = FSharpFunc<TagMetaData, UnitSystem>.InvokeFast<CultureInfo, Tuple<FSharpFunc<Tag<float>, FSharpOption<FormattedTagValue>>, FSharpFunc<Tag<float>, FSharpOption<float>>>>(Torvavel.WeldOS.Tags.Xml.createTagFormatter, metaData, unitSystem, culture);
       FSharpFunc<Tag<float>, FSharpOption<FormattedTagValue>> tagFormatter = formatters.Item1;
       // The first tag with id 102 drives all three command values. If the job has no such tag,
       // each value stays None.
-      FSharpOption<Tag<float>> tagWhere = SeqModule.TryFind<Tag<float>>(FSharpFunc<Tag<float>, bool>.FromConverter(x => x.ur == 102), job.valueList);
+      FSharpOption<Tag<float>> tagWhere = SeqModule.TryFind<Tag<float>>(FSharpFunc<Tag<float>, bool>.FromConverter(x => x.tagNumber == 102), job.valueList);
       FSharpOption<List<float>> arcVoltage = GetParameterValues(synergicLine, 1026U);
       FSharpOption<List<float>> wireSpeed = GetParameterValues(synergicLine, 1027U);
       FSharpOption<List<float>> correctionList = GetParameterValues(synergicLine, 1028U);
@@ -89,8 +89,8 @@ namespace Torvavel.Tpsi.Jobs
         if (formattedOption == null)
           return null;
         FormattedTagValue formattedTagValue = formattedOption.Value;
-        string unit = OptionModule.DefaultValue<string>("", commandValue != null ? OptionModule.Map<FormattedTagValue, string>(FSharpFunc<FormattedTagValue, string>.FromConverter(x => x.ut), formattedOption) : null);
-        string name = translateValueName.Invoke(formattedTagValue.uw);
+        string unit = OptionModule.DefaultValue<string>("", commandValue != null ? OptionModule.Map<FormattedTagValue, string>(FSharpFunc<FormattedTagValue, string>.FromConverter(x => x.text), formattedOption) : null);
+        string name = translateValueName.Invoke(formattedTagValue.name);
         return FSharpOption<TpsiJobValue>.Some(Formatted.aav(name, unit, (int) num, false, null));
       });
       // The ids 16, 13 and 10 pair with arc voltage, wire speed and current. Choose keeps this
@@ -108,17 +108,17 @@ namespace Torvavel.Tpsi.Jobs
         FormattedTagValue formattedTagValue = formattedOption.Value;
         // Only tag 102 gets the intermediate-arc icon flag and key. Every other visible tag gets a
         // plain row.
-        switch (tag.ur - 102)
+        switch (tag.tagNumber - 102)
         {
           case 0:
-            return FSharpOption<TpsiJobValue>.Some(Formatted.aav(translateValueName.Invoke(formattedTagValue.uw), formattedTagValue.ut, tag.ur, Formatted.isIntermediateIconShown(synergicLine, tag.us), FSharpOption<string>.Some("intermediateArc")));
+            return FSharpOption<TpsiJobValue>.Some(Formatted.aav(translateValueName.Invoke(formattedTagValue.name), formattedTagValue.text, tag.tagNumber, Formatted.isIntermediateIconShown(synergicLine, tag.tagValue), FSharpOption<string>.Some("intermediateArc")));
           default:
-            return FSharpOption<TpsiJobValue>.Some(Formatted.aav(translateValueName.Invoke(formattedTagValue.uw), formattedTagValue.ut, tag.ur, false, null));
+            return FSharpOption<TpsiJobValue>.Some(Formatted.aav(translateValueName.Invoke(formattedTagValue.name), formattedTagValue.text, tag.tagNumber, false, null));
         }
       });
       // Correction tags of the line decide which job tags are visible. With no line the set is
       // empty.
-      FSharpFunc<Tag<float>, bool> filter = FSharpFunc<Tag<float>, bool>.FromConverter(x => Shared.isTagVisible(correctionTags, x.ur));
+      FSharpFunc<Tag<float>, bool> filter = FSharpFunc<Tag<float>, bool>.FromConverter(x => Shared.isTagVisible(correctionTags, x.tagNumber));
       FSharpFunc<Tag<float>, Tuple<Tag<float>, FSharpOption<FormattedTagValue>>> projection = FSharpFunc<Tag<float>, Tuple<Tag<float>, FSharpOption<FormattedTagValue>>>.FromConverter(v => new Tuple<Tag<float>, FSharpOption<FormattedTagValue>>(v, tagFormatter.Invoke(v)));
       TpsiJobValue[] array2 = SeqModule.ToArray<TpsiJobValue>(SeqModule.Choose<Tuple<Tag<float>, FSharpOption<FormattedTagValue>>, TpsiJobValue>(func1, SeqModule.Map<Tag<float>, Tuple<Tag<float>, FSharpOption<FormattedTagValue>>>(projection, SeqModule.Filter<Tag<float>>(filter, job.valueList))));
       // Must run before the Translations strings below are read, or the labels come out in another

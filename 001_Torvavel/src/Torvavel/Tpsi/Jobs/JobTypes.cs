@@ -209,7 +209,7 @@ namespace Torvavel.Tpsi.Jobs
         return value.Value;
       }
       var parName = XmlRuntime.TryGetAttribute(XmlRuntime.GetChild(tagDefinition, "parname"), "def");
-      return new StringEditableTpsiJobValue(translateValueName.Invoke(Operators.DefaultArg(parName, "")), tag.ur, true, tag.us.ToString(CultureInfo.InvariantCulture));
+      return new StringEditableTpsiJobValue(translateValueName.Invoke(Operators.DefaultArg(parName, "")), tag.tagNumber, true, tag.tagValue.ToString(CultureInfo.InvariantCulture));
     }
 
     public static partial class Utils

@@ -75,9 +75,9 @@ namespace Torvavel.WeldOS.Docu
                                 // The item is kept when at least one of min, mean or max is valid.
                                 // Only a triple that is invalid in all three places is dropped.
                                 if (containsValidValue.Invoke(
-                                    FSharpList<float>.Cons(t1.us,
-                                        FSharpList<float>.Cons(t2.us,
-                                            FSharpList<float>.Cons(t3.us, FSharpList<float>.Empty)))))
+                                    FSharpList<float>.Cons(t1.tagValue,
+                                        FSharpList<float>.Cons(t2.tagValue,
+                                            FSharpList<float>.Cons(t3.tagValue, FSharpList<float>.Empty)))))
                                 {
                                     uint cp2 = minMeanMaxItem.item1;
                                     var tuple = minMeanMaxItem.item2;
@@ -172,13 +172,13 @@ namespace Torvavel.WeldOS.Docu
 
                     // Items are dropped here by their tag number checked against ignoreList,
                     // before formatting. A None from the formatter also drops the item.
-                    if (!IsTagNotInList(ignoreList, tag2.ur))
+                    if (!IsTagNotInList(ignoreList, tag2.tagNumber))
                         return null;
 
                     return OptionModule.Map(FSharpFunc<FormattedTagValue, SingleDocuValue>.FromConverter(
-                            (formattedTag) => new SingleDocuValue(tagNrToDocuValue((uint) tag2.ur),
-                                new FormattedTagValue(formattedTag.ut, formattedTag.uu, formattedTag.uv,
-                                    Globalization.translate(culture, formattedTag.uw))))
+                            (formattedTag) => new SingleDocuValue(tagNrToDocuValue((uint) tag2.tagNumber),
+                                new FormattedTagValue(formattedTag.text, formattedTag.unit, formattedTag.value,
+                                    Globalization.translate(culture, formattedTag.name))))
                         , tagFormatter.Invoke(tag2));
                 }), items);
         }
@@ -196,7 +196,7 @@ namespace Torvavel.WeldOS.Docu
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
                     // Only the mean (second element) is used; min and max are ignored.
-                    if (b.us != 1.8e+35f) return b.us;
+                    if (b.tagValue != 1.8e+35f) return b.tagValue;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(342U).Invoke(values));
         }
@@ -225,7 +225,7 @@ namespace Torvavel.WeldOS.Docu
                     var a = tupledArg.Item1;
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
-                    if (b.us != 1.8e+35f) return b.us;
+                    if (b.tagValue != 1.8e+35f) return b.tagValue;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(42U).Invoke(values));
         }
@@ -242,7 +242,7 @@ namespace Torvavel.WeldOS.Docu
                     var a = tupledArg.Item1;
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
-                    if (b.us != 1.8e+35f) return b.us / 60f;
+                    if (b.tagValue != 1.8e+35f) return b.tagValue / 60f;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(41U).Invoke(values));
         }
@@ -299,9 +299,9 @@ namespace Torvavel.WeldOS.Docu
                         if (_arg1.Item2 != null)
                         {
                             FSharpOption<FormattedTagValue> formattedTag = _arg1.Item2;
-                            if (formattedTag.Value.uu != null)
+                            if (formattedTag.Value.unit != null)
                             {
-                                FSharpOption<string> unit = formattedTag.Value.uu;
+                                FSharpOption<string> unit = formattedTag.Value.unit;
                                 var p1 = _arg1.Item1;
                                 var p2 = unit.Value;
                                 return FSharpOption<Tuple<DocuValueType, string>>.Some(
@@ -362,7 +362,7 @@ namespace Torvavel.WeldOS.Docu
             // The sentinel check runs on the formatted value, so a reading that formats to
             // 1.8e+35f is dropped here.
             miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.uv == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == 1.8e+35f)), projectedDocuValues));
             var weldingDuration = actualTagToTimeStamp(welding.values, 236);
             var weldingWireSpeedInMillimetersPerSecondMean = getWireFeedSpeedMean(welding.values);
             // OptionModule.GetValue throws ArgumentException when the value is None. Timestamp,
@@ -459,7 +459,7 @@ namespace Torvavel.WeldOS.Docu
             var projectedDocuValues = logItemsToSingleDocuValues(tagFormatter, section.values, criticalTagNumbers, culture);
 
             var miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.uv == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == 1.8e+35f)), projectedDocuValues));
 
             var foo = logItemsToAggregateDocuValues(tagFormatter, section.values, FSharpList<int>.Empty, culture);
 

@@ -30,17 +30,17 @@ namespace Torvavel.WeldOS.Docu
         public static string prettifyTag(Tag<float> tag)
         {
             var formatted = Xml.defaultTagFormatter.Invoke(tag);
-            // An F# option None arrives here as null. In that case the raw ur and us fields are
+            // An F# option None arrives here as null. In that case the raw tagNumber and tagValue fields are
             // printed with "%d %f" instead.
             if (formatted is null)
             {
                 // InvokeFast applies both curried arguments of the printf function in one call.
                 return FSharpFunc<int, float>.InvokeFast<string>(
-                    Sprintf<FSharpFunc<int, FSharpFunc<float, string>>>("%d %f"), tag.ur, tag.us);
+                    Sprintf<FSharpFunc<int, FSharpFunc<float, string>>>("%d %f"), tag.tagNumber, tag.tagValue);
             }
             var value = formatted.Value;
             return FSharpFunc<string, string>.InvokeFast<string>(
-                Sprintf<FSharpFunc<string, FSharpFunc<string, string>>>("%s %s"), value.uw, value.ut);
+                Sprintf<FSharpFunc<string, FSharpFunc<string, string>>>("%s %s"), value.name, value.text);
         }
 
         public static FSharpList<string> prettifyLogItem(LogDataItem logItem)
@@ -72,12 +72,12 @@ namespace Torvavel.WeldOS.Docu
                                     var mean_val = formattedMean.Value;
                                     var min_val = formattedMin.Value;
                                     var max_val = formattedMax.Value;
-                                    // Only the mean contributes both uw and ut; min and max
-                                    // contribute just ut. For example, the strings a, b, c, d give
+                                    // Only the mean contributes both name and text; min and max
+                                    // contribute just text. For example, the strings a, b, c, d give
                                     // "MMM a (b, c, d)".
                                     var short_string_2 = FSharpFunc<string, string>.InvokeFast<string, string, string>(
                                         Sprintf<FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>>>>("MMM %s (%s, %s, %s)"),
-                                        mean_val.uw, mean_val.ut, min_val.ut, max_val.ut);
+                                        mean_val.name, mean_val.text, min_val.text, max_val.text);
                                     return FSharpList<string>.Cons(short_string_2, FSharpList<string>.Empty);
 
                                 }

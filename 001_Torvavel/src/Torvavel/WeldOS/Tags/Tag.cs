@@ -17,19 +17,19 @@ namespace Torvavel.WeldOS.Tags
   public sealed class Tag<a> : IEquatable<Tag<a>>, IStructuralEquatable, IComparable<Tag<a>>, IComparable, IStructuralComparable
   {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    internal int ur;
+    internal int tagNumber;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    internal a us;
+    internal a tagValue;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
-    public int Number { get { return this.ur; } }
+    public int Number { get { return this.tagNumber; } }
     [CompilationMapping(SourceConstructFlags.Field, 1)]
-    public a Value { get { return this.us; } }
-    internal int id { get { return this.ur; } }
-    internal a value { get { return this.us; } }
+    public a Value { get { return this.tagValue; } }
+    internal int id { get { return this.tagNumber; } }
+    internal a value { get { return this.tagValue; } }
     public Tag(int number, a value)
     {
-      this.ur = number;
-      this.us = value;
+      this.tagNumber = number;
+      this.tagValue = value;
     }
     public override string ToString()
     {
@@ -39,27 +39,27 @@ namespace Torvavel.WeldOS.Tags
     {
       Tag<a> other = (Tag<a>) obj;
       if (other == null) return 1;
-      int n = this.ur.CompareTo(other.ur);
-      return n != 0 ? n : HashCompare.GenericComparisonWithComparerIntrinsic<a>(comp, this.us, other.us);
+      int n = this.tagNumber.CompareTo(other.tagNumber);
+      return n != 0 ? n : HashCompare.GenericComparisonWithComparerIntrinsic<a>(comp, this.tagValue, other.tagValue);
     }
     public int CompareTo(Tag<a> obj) { return this.CompareTo((object) obj, LanguagePrimitives.GenericComparer); }
     public int CompareTo(object obj) { return this.CompareTo(obj, LanguagePrimitives.GenericComparer); }
     public int GetHashCode(IEqualityComparer comp)
     {
       int i = 0;
-      i = -1640531527 + (HashCompare.GenericHashWithComparerIntrinsic<a>(comp, this.us) + ((i << 6) + (i >> 2)));
-      i = -1640531527 + (this.ur + ((i << 6) + (i >> 2)));
+      i = -1640531527 + (HashCompare.GenericHashWithComparerIntrinsic<a>(comp, this.tagValue) + ((i << 6) + (i >> 2)));
+      i = -1640531527 + (this.tagNumber + ((i << 6) + (i >> 2)));
       return i;
     }
     public override int GetHashCode() { return this.GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
     public bool Equals(object obj, IEqualityComparer comp)
     {
       Tag<a> other = obj as Tag<a>;
-      return other != null && this.ur == other.ur && HashCompare.GenericEqualityWithComparerIntrinsic<a>(comp, this.us, other.us);
+      return other != null && this.tagNumber == other.tagNumber && HashCompare.GenericEqualityWithComparerIntrinsic<a>(comp, this.tagValue, other.tagValue);
     }
     public bool Equals(Tag<a> obj)
     {
-      return obj != null && this.ur == obj.ur && HashCompare.GenericEqualityERIntrinsic<a>(this.us, obj.us);
+      return obj != null && this.tagNumber == obj.tagNumber && HashCompare.GenericEqualityERIntrinsic<a>(this.tagValue, obj.tagValue);
     }
     public override bool Equals(object obj) { return this.Equals(obj as Tag<a>); }
   }
@@ -69,24 +69,24 @@ namespace Torvavel.WeldOS.Tags
   [CompilationMapping(SourceConstructFlags.RecordType)]
   public sealed class FormattedTagValue : IEquatable<FormattedTagValue>, IStructuralEquatable, IComparable<FormattedTagValue>, IComparable, IStructuralComparable
   {
-    internal string ut;
-    internal FSharpOption<string> uu;
-    internal float uv;
-    internal string uw;
+    internal string text;
+    internal FSharpOption<string> unit;
+    internal float value;
+    internal string name;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
-    public string Text { get { return this.ut; } }
+    public string Text { get { return this.text; } }
     [CompilationMapping(SourceConstructFlags.Field, 1)]
-    public FSharpOption<string> Unit { get { return this.uu; } }
+    public FSharpOption<string> Unit { get { return this.unit; } }
     [CompilationMapping(SourceConstructFlags.Field, 2)]
-    public float Value { get { return this.uv; } }
+    public float Value { get { return this.value; } }
     [CompilationMapping(SourceConstructFlags.Field, 3)]
-    public string Name { get { return this.uw; } }
+    public string Name { get { return this.name; } }
     public FormattedTagValue(string text, FSharpOption<string> unit, float value, string name)
     {
-      this.ut = text;
-      this.uu = unit;
-      this.uv = value;
-      this.uw = name;
+      this.text = text;
+      this.unit = unit;
+      this.value = value;
+      this.name = name;
     }
     public override string ToString()
     {
@@ -98,18 +98,18 @@ namespace Torvavel.WeldOS.Tags
     public int GetHashCode(IEqualityComparer comp)
     {
       int i = 0;
-      i = -1640531527 + ((this.uw != null ? this.uw.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
-      i = -1640531527 + (HashCompare.GenericHashWithComparerIntrinsic<float>(comp, this.uv) + ((i << 6) + (i >> 2)));
-      i = -1640531527 + (HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<string>>(comp, this.uu) + ((i << 6) + (i >> 2)));
-      i = -1640531527 + ((this.ut != null ? this.ut.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
+      i = -1640531527 + ((this.name != null ? this.name.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
+      i = -1640531527 + (HashCompare.GenericHashWithComparerIntrinsic<float>(comp, this.value) + ((i << 6) + (i >> 2)));
+      i = -1640531527 + (HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<string>>(comp, this.unit) + ((i << 6) + (i >> 2)));
+      i = -1640531527 + ((this.text != null ? this.text.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
       return i;
     }
     public override int GetHashCode() { return this.GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
     public bool Equals(object obj, IEqualityComparer comp)
     {
       FormattedTagValue other = obj as FormattedTagValue;
-      return other != null && string.Equals(this.ut, other.ut) && HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<string>>(comp, this.uu, other.uu)
-        && HashCompare.GenericEqualityWithComparerIntrinsic<float>(comp, this.uv, other.uv) && string.Equals(this.uw, other.uw);
+      return other != null && string.Equals(this.text, other.text) && HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<string>>(comp, this.unit, other.unit)
+        && HashCompare.GenericEqualityWithComparerIntrinsic<float>(comp, this.value, other.value) && string.Equals(this.name, other.name);
     }
     public bool Equals(FormattedTagValue obj) { return this.Equals((object) obj, LanguagePrimitives.GenericEqualityERComparer); }
     public override bool Equals(object obj) { return this.Equals(obj as FormattedTagValue); }
@@ -120,24 +120,24 @@ namespace Torvavel.WeldOS.Tags
   [CompilationMapping(SourceConstructFlags.RecordType)]
   public sealed class TagMetaData : IEquatable<TagMetaData>
   {
-    internal string ux;
-    internal string uy;
+    internal string tagsXml;
+    internal string constantsXml;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
-    public string TagsXml { get { return this.ux; } }
+    public string TagsXml { get { return this.tagsXml; } }
     [CompilationMapping(SourceConstructFlags.Field, 1)]
-    public string ConstantsXml { get { return this.uy; } }
+    public string ConstantsXml { get { return this.constantsXml; } }
     public TagMetaData(string tagsXml, string constantsXml)
     {
-      this.ux = tagsXml;
-      this.uy = constantsXml;
+      this.tagsXml = tagsXml;
+      this.constantsXml = constantsXml;
     }
-    public bool Equals(TagMetaData obj) { return obj != null && string.Equals(this.ux, obj.ux) && string.Equals(this.uy, obj.uy); }
+    public bool Equals(TagMetaData obj) { return obj != null && string.Equals(this.tagsXml, obj.tagsXml) && string.Equals(this.constantsXml, obj.constantsXml); }
     public override bool Equals(object obj) { return this.Equals(obj as TagMetaData); }
     public override int GetHashCode()
     {
       int i = 0;
-      i = -1640531527 + ((this.uy != null ? this.uy.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
-      i = -1640531527 + ((this.ux != null ? this.ux.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
+      i = -1640531527 + ((this.constantsXml != null ? this.constantsXml.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
+      i = -1640531527 + ((this.tagsXml != null ? this.tagsXml.GetHashCode() : 0) + ((i << 6) + (i >> 2)));
       return i;
     }
   }
@@ -148,14 +148,14 @@ namespace Torvavel.WeldOS.Tags
     public static Tuple<FSharpMap<int, XmlElement>, FSharpMap<float, string>> metaInfoToMaps(TagMetaData metaData, UnitSystem unitSystem)
     {
       return new Tuple<FSharpMap<int, XmlElement>, FSharpMap<float, string>>(
-        toTagsMap(XmlElement.Create(new StringReader(metaData.ux)), unitSystem), toConstantsMapFromXml.Invoke(metaData.uy));
+        toTagsMap(XmlElement.Create(new StringReader(metaData.tagsXml)), unitSystem), toConstantsMapFromXml.Invoke(metaData.constantsXml));
     }
 
     /// <summary>None when the tag has no definition.</summary>
     internal static FSharpOption<FormattedTagValue> formatTagValue(FSharpMap<int, XmlElement> tagsMap, FSharpMap<float, string> constantsMap, IFormatProvider culture, Tag<float> tag)
     {
-      FSharpOption<XmlElement> definition = tagsMap.TryFind(tag.ur);
-      return definition == null ? null : FSharpOption<FormattedTagValue>.Some(formatTagWithDefinition(definition.Value, constantsMap, tag.us, culture));
+      FSharpOption<XmlElement> definition = tagsMap.TryFind(tag.tagNumber);
+      return definition == null ? null : FSharpOption<FormattedTagValue>.Some(formatTagWithDefinition(definition.Value, constantsMap, tag.tagValue, culture));
     }
 
     internal static Tuple<FSharpFunc<Tag<float>, FSharpOption<FormattedTagValue>>, FSharpFunc<Tag<float>, FSharpOption<float>>> createTagFormattersInternal(TagMetaData metaData, UnitSystem unitSystem, CultureInfo culture)
@@ -164,7 +164,7 @@ namespace Torvavel.WeldOS.Tags
       FSharpMap<int, XmlElement> tagsMap = maps.Item1;
       return new Tuple<FSharpFunc<Tag<float>, FSharpOption<FormattedTagValue>>, FSharpFunc<Tag<float>, FSharpOption<float>>>(
         new TagFormatValueClosure(culture, tagsMap, maps.Item2),
-        FSharpFunc<Tag<float>, FSharpOption<float>>.FromConverter(tag => OptionModule.Map(FSharpFunc<XmlElement, float>.FromConverter(d => factorValue(d, tag.us)), tagsMap.TryFind(tag.ur))));
+        FSharpFunc<Tag<float>, FSharpOption<float>>.FromConverter(tag => OptionModule.Map(FSharpFunc<XmlElement, float>.FromConverter(d => factorValue(d, tag.tagValue)), tagsMap.TryFind(tag.tagNumber))));
     }
   }
 }

@@ -80,24 +80,24 @@ namespace Comparers
     internal static int FormatterCacheVersion;
 
     /// <summary>
-    /// Orders two formatted values by ut (ordinal), then uu (generic option comparison, so None
-    /// sorts before Some), then uv, then uw (ordinal). The first nonzero result wins.
+    /// Orders two formatted values by text (ordinal), then unit (generic option comparison, so None
+    /// sorts before Some), then value, then name (ordinal). The first nonzero result wins.
     /// </summary>
     internal static int CompareFormattedTagValues(Torvavel.WeldOS.Tags.FormattedTagValue _this, Torvavel.WeldOS.Tags.FormattedTagValue obj, Unit unitVar)
     {
-      int num1 = string.CompareOrdinal(_this.ut, obj.ut);
+      int num1 = string.CompareOrdinal(_this.text, obj.text);
       if (num1 < 0)
         return num1;
       if (num1 > 0)
         return num1;
-      int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(LanguagePrimitives.GenericComparer, _this.uu, obj.uu);
+      int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(LanguagePrimitives.GenericComparer, _this.unit, obj.unit);
       if (num2 < 0)
         return num2;
       if (num2 > 0)
         return num2;
       IComparer comp = LanguagePrimitives.GenericComparer;
-      float x = _this.uv;
-      float y = obj.uv;
+      float x = _this.value;
+      float y = obj.value;
       int num3;
       // The < and > tests settle ordinary floats. Only unequal, unordered pairs reach the generic
       // comparer, which gives NaN a fixed position.
@@ -117,27 +117,27 @@ namespace Comparers
         return num4;
       if (num4 > 0)
         return num4;
-      return string.CompareOrdinal(_this.uw, obj.uw);
+      return string.CompareOrdinal(_this.name, obj.name);
     }
 
     /// <summary>
-    /// This matches CompareFormattedTagValues, except that the caller's comparer is used for uu and
-    /// for the NaN fallback on uv.
+    /// This matches CompareFormattedTagValues, except that the caller's comparer is used for unit and
+    /// for the NaN fallback on value.
     /// </summary>
     internal static int CompareFormattedTagValuesWithComparer(IComparer comp, Torvavel.WeldOS.Tags.FormattedTagValue _this, Torvavel.WeldOS.Tags.FormattedTagValue objTemp, Unit unitVar)
     {
-      int num1 = string.CompareOrdinal(_this.ut, objTemp.ut);
+      int num1 = string.CompareOrdinal(_this.text, objTemp.text);
       if (num1 < 0)
         return num1;
       if (num1 > 0)
         return num1;
-      int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, _this.uu, objTemp.uu);
+      int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, _this.unit, objTemp.unit);
       if (num2 < 0)
         return num2;
       if (num2 > 0)
         return num2;
-      float x = _this.uv;
-      float y = objTemp.uv;
+      float x = _this.value;
+      float y = objTemp.value;
       int num3;
       if (x < y)
       {
@@ -155,7 +155,7 @@ namespace Comparers
         return num4;
       if (num4 > 0)
         return num4;
-      return string.CompareOrdinal(_this.uw, objTemp.uw);
+      return string.CompareOrdinal(_this.name, objTemp.name);
     }
 
     /// <summary>
