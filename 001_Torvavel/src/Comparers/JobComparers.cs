@@ -219,17 +219,17 @@ namespace Comparers {
 
 
         /// <summary>
-        /// The name za is compared with CompareOrdinal, which compares char codes and ignores
-        /// culture, so "Z" sorts before "a". Then zb and zc are compared as ints, and last the zd
+        /// The name is compared with CompareOrdinal, which compares char codes and ignores
+        /// culture, so "Z" sorts before "a". Then number and revision are compared as ints, and last the
         /// group arrays.
         /// </summary>
         internal static int CompareFormattedJobs(FormattedTpsiJob @this, FormattedTpsiJob obj, Unit unitVar) {
             if (obj == null) {
                 return 1;
             }
-            // CompareOrdinal treats a null string as less than any non-null string, so a null za
+            // CompareOrdinal treats a null string as less than any non-null string, so a null name
             // does not throw.
-            int nameOrder = string.CompareOrdinal(@this.za, obj.za);
+            int nameOrder = string.CompareOrdinal(@this.name, obj.name);
             if (nameOrder < 0) {
                 return nameOrder;
             }
@@ -237,8 +237,8 @@ namespace Comparers {
                 return nameOrder;
             }
             int firstOrder;
-            int left = @this.zb;
-            int right = obj.zb;
+            int left = @this.number;
+            int right = obj.number;
             if (left < right) {
                 firstOrder = -1;
             } else {
@@ -252,8 +252,8 @@ namespace Comparers {
                 return firstResult;
             }
             int secondOrder;
-            left = @this.zc;
-            right = obj.zc;
+            left = @this.revision;
+            right = obj.revision;
             if (left < right) {
                 secondOrder = -1;
             } else {
@@ -266,8 +266,8 @@ namespace Comparers {
             if (secondResult > 0) {
                 return secondResult;
             }
-            JobValueGroup<TpsiJobValue>[] groups = @this.zd;
-            JobValueGroup<TpsiJobValue>[] otherGroups = obj.zd;
+            JobValueGroup<TpsiJobValue>[] groups = @this.groups;
+            JobValueGroup<TpsiJobValue>[] otherGroups = obj.groups;
             return HashCompare.GenericComparisonWithComparerIntrinsic<JobValueGroup<TpsiJobValue>[]>(LanguagePrimitives.GenericComparer, groups, otherGroups);
         }
         /// <summary>
@@ -279,15 +279,15 @@ namespace Comparers {
             if (job == null) {
                 return 1;
             }
-            int nameOrder = string.CompareOrdinal(@this.za, objTemp.za);
+            int nameOrder = string.CompareOrdinal(@this.name, objTemp.name);
             if (nameOrder < 0) {
                 return nameOrder;
             }
             if (nameOrder > 0) {
                 return nameOrder;
             }
-            int left = @this.zb;
-            int right = objTemp.zb;
+            int left = @this.number;
+            int right = objTemp.number;
             int order;
             if (left < right) {
                 order = -1;
@@ -301,8 +301,8 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            left = @this.zc;
-            right = objTemp.zc;
+            left = @this.revision;
+            right = objTemp.revision;
             if (left < right) {
                 order = -1;
             } else {
@@ -315,7 +315,7 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            return HashCompare.GenericComparisonWithComparerIntrinsic<JobValueGroup<TpsiJobValue>[]>(comp, @this.zd, objTemp.zd);
+            return HashCompare.GenericComparisonWithComparerIntrinsic<JobValueGroup<TpsiJobValue>[]>(comp, @this.groups, objTemp.groups);
         }
         /// <summary>
         /// The n parameter is a result already computed by the caller. Any nonzero n is returned
@@ -325,7 +325,7 @@ namespace Comparers {
             if (n != 0) {
                 return n;
             }
-            int nameOrder = string.CompareOrdinal(@this.zf, obj.zf);
+            int nameOrder = string.CompareOrdinal(@this.value, obj.value);
             if (nameOrder < 0) {
                 return nameOrder;
             }
@@ -333,8 +333,8 @@ namespace Comparers {
                 return nameOrder;
             }
             int order;
-            int left = @this.zg;
-            int right = obj.zg;
+            int left = @this.valueId;
+            int right = obj.valueId;
             if (left < right) {
                 order = -1;
             } else {
@@ -347,10 +347,10 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            // The bool zh orders false before true. Example: false against true gives -1.
+            // The bool isIconShown orders false before true. Example: false against true gives -1.
             int flagOrder;
-            bool thisFlag = @this.zh;
-            bool otherFlag = obj.zh;
+            bool thisFlag = @this.isIconShown;
+            bool otherFlag = obj.isIconShown;
             if (!thisFlag && otherFlag) {
                 flagOrder = -1;
             } else {
@@ -363,10 +363,10 @@ namespace Comparers {
             if (left > 0) {
                 return left;
             }
-            // The unit option zi is compared last. None sorts before Some, and two Some values are
+            // The icon option is compared last. None sorts before Some, and two Some values are
             // then compared as strings by the generic comparer.
-            FSharpOption<string> thisUnit = @this.zi;
-            FSharpOption<string> otherUnit = obj.zi;
+            FSharpOption<string> thisUnit = @this.icon;
+            FSharpOption<string> otherUnit = obj.icon;
             return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(LanguagePrimitives.GenericComparer, thisUnit, otherUnit);
         }
         /// <summary>
@@ -377,15 +377,15 @@ namespace Comparers {
             if (n != 0) {
                 return n;
             }
-            int nameOrder = string.CompareOrdinal(@this.zf, objTemp.zf);
+            int nameOrder = string.CompareOrdinal(@this.value, objTemp.value);
             if (nameOrder < 0) {
                 return nameOrder;
             }
             if (nameOrder > 0) {
                 return nameOrder;
             }
-            int left = @this.zg;
-            int right = objTemp.zg;
+            int left = @this.valueId;
+            int right = objTemp.valueId;
             int order;
             if (left < right) {
                 order = -1;
@@ -399,8 +399,8 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            bool thisFlag = @this.zh;
-            bool otherFlag = objTemp.zh;
+            bool thisFlag = @this.isIconShown;
+            bool otherFlag = objTemp.isIconShown;
             int flagOrder;
             if (!thisFlag && otherFlag) {
                 flagOrder = -1;
@@ -414,21 +414,21 @@ namespace Comparers {
             if (nameOrder > 0) {
                 return nameOrder;
             }
-            FSharpOption<string> thisUnit = @this.zi;
-            FSharpOption<string> otherUnit = objTemp.zi;
+            FSharpOption<string> thisUnit = @this.icon;
+            FSharpOption<string> otherUnit = objTemp.icon;
             return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, thisUnit, otherUnit);
         }
         /// <summary>
-        /// JobListEntry order is zj, then the name zk compared ordinally, then the zl timestamp, then
-        /// zm. A null other sorts this instance after it.
+        /// JobListEntry order is number, then the name compared ordinally, then the modified timestamp, then
+        /// jobType. A null other sorts this instance after it.
         /// </summary>
         internal static int CompareJobInfos(JobListEntry @this, JobListEntry obj, Unit unitVar) {
             if (obj == null) {
                 return 1;
             }
             int order;
-            int left = @this.zj;
-            int right = obj.zj;
+            int left = @this.number;
+            int right = obj.number;
             if (left < right) {
                 order = -1;
             } else {
@@ -441,22 +441,22 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            int nameOrder = string.CompareOrdinal(@this.zk, obj.zk);
+            int nameOrder = string.CompareOrdinal(@this.name, obj.name);
             if (nameOrder < 0) {
                 return nameOrder;
             }
             if (nameOrder > 0) {
                 return nameOrder;
             }
-            left = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(LanguagePrimitives.GenericComparer, @this.zl, obj.zl);
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(LanguagePrimitives.GenericComparer, @this.modified, obj.modified);
             if (left < 0) {
                 return left;
             }
             if (left > 0) {
                 return left;
             }
-            int thisLast = @this.zm;
-            int otherLast = obj.zm;
+            int thisLast = @this.jobType;
+            int otherLast = obj.jobType;
             if (thisLast < otherLast) {
                 return -1;
             }
@@ -475,8 +475,8 @@ namespace Comparers {
                 return 1;
             }
             int order;
-            int left = @this.zj;
-            int right = objTemp.zj;
+            int left = @this.number;
+            int right = objTemp.number;
             if (left < right) {
                 order = -1;
             } else {
@@ -489,22 +489,22 @@ namespace Comparers {
             if (result > 0) {
                 return result;
             }
-            left = string.CompareOrdinal(@this.zk, objTemp.zk);
+            left = string.CompareOrdinal(@this.name, objTemp.name);
             if (left < 0) {
                 return left;
             }
             if (left > 0) {
                 return left;
             }
-            left = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(comp, @this.zl, objTemp.zl);
+            left = HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(comp, @this.modified, objTemp.modified);
             if (left < 0) {
                 return left;
             }
             if (left > 0) {
                 return left;
             }
-            int thisLast = @this.zm;
-            int otherLast = objTemp.zm;
+            int thisLast = @this.jobType;
+            int otherLast = objTemp.jobType;
             if (thisLast < otherLast) {
                 return -1;
             }

@@ -143,8 +143,8 @@ namespace Torvavel.Tpsi.Jobs
       var jobNo = job.jobNo;
       var number = revisionNumber;
       // When grouped, the order is header rows, then command values, then job tags, and rows are
-      // keyed by zg. Otherwise there are two fixed groups: Common and CommandValues.
-      return new FormattedTpsiJob(jobName, jobNo, number, groupValues ? Groups.BuildValueGroups<int, TpsiJobValue>(Groups.grouping, Groups.valueIdLookup, FSharpFunc<TpsiJobValue, int>.FromConverter(x => x.zg), ArrayModule.Concat<TpsiJobValue>(new[] { array3, array1, array2 })) : new JobValueGroup<TpsiJobValue>[2]
+      // keyed by valueId. Otherwise there are two fixed groups: Common and CommandValues.
+      return new FormattedTpsiJob(jobName, jobNo, number, groupValues ? Groups.BuildValueGroups<int, TpsiJobValue>(Groups.grouping, Groups.valueIdLookup, FSharpFunc<TpsiJobValue, int>.FromConverter(x => x.valueId), ArrayModule.Concat<TpsiJobValue>(new[] { array3, array1, array2 })) : new JobValueGroup<TpsiJobValue>[2]
       {
         new JobValueGroup<TpsiJobValue>(Translations.Common, array3),
         new JobValueGroup<TpsiJobValue>(Translations.CommandValues, array1.Concat<TpsiJobValue>(array2).ToArray<TpsiJobValue>())

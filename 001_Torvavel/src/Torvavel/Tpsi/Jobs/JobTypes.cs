@@ -23,35 +23,35 @@ namespace Torvavel.Tpsi.Jobs
   [CompilationMapping(SourceConstructFlags.RecordType)]
   public sealed class FormattedTpsiJob : IEquatable<FormattedTpsiJob>, IComparable<FormattedTpsiJob>, IComparable, IStructuralComparable
   {
-    internal string za;
-    internal int zb;
-    internal int zc;
-    internal JobValueGroup<TpsiJobValue>[] zd;
+    internal string name;
+    internal int number;
+    internal int revision;
+    internal JobValueGroup<TpsiJobValue>[] groups;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
-    public string Name { get { return this.za; } }
+    public string Name { get { return this.name; } }
     [CompilationMapping(SourceConstructFlags.Field, 1)]
-    public int Number { get { return this.zb; } }
+    public int Number { get { return this.number; } }
     [CompilationMapping(SourceConstructFlags.Field, 2)]
-    public int Revision { get { return this.zc; } }
+    public int Revision { get { return this.revision; } }
     [CompilationMapping(SourceConstructFlags.Field, 3)]
-    public JobValueGroup<TpsiJobValue>[] Groups { get { return this.zd; } }
+    public JobValueGroup<TpsiJobValue>[] Groups { get { return this.groups; } }
     public FormattedTpsiJob(string name, int number, int revision, JobValueGroup<TpsiJobValue>[] groups)
     {
-      this.za = name;
-      this.zb = number;
-      this.zc = revision;
-      this.zd = groups;
+      this.name = name;
+      this.number = number;
+      this.revision = revision;
+      this.groups = groups;
     }
     public int CompareTo(FormattedTpsiJob obj) { return Comparers.JobComparers.CompareFormattedJobs(this, obj, null); }
     public int CompareTo(object obj) { return this.CompareTo((FormattedTpsiJob) obj); }
     public int CompareTo(object obj, IComparer comp) { return Comparers.JobComparers.CompareFormattedJobsWithComparer(comp, this, obj, (FormattedTpsiJob) obj, null); }
     public bool Equals(FormattedTpsiJob obj)
     {
-      return obj != null && string.Equals(this.za, obj.za) && this.zb == obj.zb && this.zc == obj.zc
-        && HashCompare.GenericEqualityERIntrinsic<JobValueGroup<TpsiJobValue>[]>(this.zd, obj.zd);
+      return obj != null && string.Equals(this.name, obj.name) && this.number == obj.number && this.revision == obj.revision
+        && HashCompare.GenericEqualityERIntrinsic<JobValueGroup<TpsiJobValue>[]>(this.groups, obj.groups);
     }
     public override bool Equals(object obj) { return this.Equals(obj as FormattedTpsiJob); }
-    public override int GetHashCode() { return HashCompare.GenericHashIntrinsic(this.zd) ^ this.zb ^ (this.za ?? "").GetHashCode(); }
+    public override int GetHashCode() { return HashCompare.GenericHashIntrinsic(this.groups) ^ this.number ^ (this.name ?? "").GetHashCode(); }
   }
 
   /// <summary>
@@ -62,33 +62,33 @@ namespace Torvavel.Tpsi.Jobs
   [CompilationMapping(SourceConstructFlags.RecordType)]
   public sealed class TpsiJobValue : IEquatable<TpsiJobValue>, IComparable<TpsiJobValue>, IComparable, IStructuralComparable
   {
-    internal string ze;
-    internal string zf;
-    internal int zg;
-    internal bool zh;
-    internal FSharpOption<string> zi;
+    internal string name;
+    internal string value;
+    internal int valueId;
+    internal bool isIconShown;
+    internal FSharpOption<string> icon;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
-    public string Name { get { return this.ze; } }
+    public string Name { get { return this.name; } }
     [CompilationMapping(SourceConstructFlags.Field, 1)]
-    public string Value { get { return this.zf; } }
+    public string Value { get { return this.value; } }
     [CompilationMapping(SourceConstructFlags.Field, 2)]
-    public int ValueId { get { return this.zg; } }
+    public int ValueId { get { return this.valueId; } }
     [CompilationMapping(SourceConstructFlags.Field, 3)]
-    public bool IsIconShown { get { return this.zh; } }
+    public bool IsIconShown { get { return this.isIconShown; } }
     [CompilationMapping(SourceConstructFlags.Field, 4)]
-    public FSharpOption<string> Icon { get { return this.zi; } }
+    public FSharpOption<string> Icon { get { return this.icon; } }
     public TpsiJobValue(string name, string value, int valueId, bool isIconShown, FSharpOption<string> icon)
     {
-      this.ze = name;
-      this.zf = value;
-      this.zg = valueId;
-      this.zh = isIconShown;
-      this.zi = icon;
+      this.name = name;
+      this.value = value;
+      this.valueId = valueId;
+      this.isIconShown = isIconShown;
+      this.icon = icon;
     }
     public int CompareTo(TpsiJobValue obj)
     {
       if (obj == null) return 1;
-      int n = string.CompareOrdinal(this.ze, obj.ze);
+      int n = string.CompareOrdinal(this.name, obj.name);
       return n < 0 ? n : Comparers.JobComparers.CompareTpsiJobValues(this, obj, n, null);
     }
     public int CompareTo(object obj) { return this.CompareTo((TpsiJobValue) obj); }
@@ -96,17 +96,17 @@ namespace Torvavel.Tpsi.Jobs
     {
       TpsiJobValue other = (TpsiJobValue) obj;
       if (other == null) return 1;
-      int n = string.CompareOrdinal(this.ze, other.ze);
+      int n = string.CompareOrdinal(this.name, other.name);
       return n < 0 ? n : Comparers.JobComparers.CompareTpsiJobValuesWithComparer(comp, this, other, n, null);
     }
     public bool Equals(TpsiJobValue obj)
     {
-      return obj != null && string.Equals(this.ze, obj.ze) && string.Equals(this.zf, obj.zf) && this.zg == obj.zg && this.zh == obj.zh
-        && HashCompare.GenericEqualityERIntrinsic<FSharpOption<string>>(this.zi, obj.zi);
+      return obj != null && string.Equals(this.name, obj.name) && string.Equals(this.value, obj.value) && this.valueId == obj.valueId && this.isIconShown == obj.isIconShown
+        && HashCompare.GenericEqualityERIntrinsic<FSharpOption<string>>(this.icon, obj.icon);
     }
     public override bool Equals(object obj) { return this.Equals(obj as TpsiJobValue); }
-    public override int GetHashCode() { return (this.ze ?? "").GetHashCode() ^ (this.zf ?? "").GetHashCode() ^ this.zg; }
-    public override string ToString() { return string.Format("{0}: {1}", this.ze, this.zf); }
+    public override int GetHashCode() { return (this.name ?? "").GetHashCode() ^ (this.value ?? "").GetHashCode() ^ this.valueId; }
+    public override string ToString() { return string.Format("{0}: {1}", this.name, this.value); }
   }
 
   /// <summary>One job of a job list: uid, name, last change and job type. Ordered by Comparers.JobComparers.</summary>
@@ -114,31 +114,31 @@ namespace Torvavel.Tpsi.Jobs
   [CompilationMapping(SourceConstructFlags.RecordType)]
   public sealed class JobListEntry : IEquatable<JobListEntry>, IComparable<JobListEntry>, IComparable, IStructuralComparable
   {
-    internal int zj;
-    internal string zk;
-    internal DateTime zl;
-    internal int zm;
+    internal int number;
+    internal string name;
+    internal DateTime modified;
+    internal int jobType;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
-    public int Number { get { return this.zj; } }
+    public int Number { get { return this.number; } }
     [CompilationMapping(SourceConstructFlags.Field, 1)]
-    public string Name { get { return this.zk; } }
+    public string Name { get { return this.name; } }
     [CompilationMapping(SourceConstructFlags.Field, 2)]
-    public DateTime Modified { get { return this.zl; } }
+    public DateTime Modified { get { return this.modified; } }
     [CompilationMapping(SourceConstructFlags.Field, 3)]
-    public int JobType { get { return this.zm; } }
+    public int JobType { get { return this.jobType; } }
     public JobListEntry(int number, string name, DateTime modified, int jobType)
     {
-      this.zj = number;
-      this.zk = name;
-      this.zl = modified;
-      this.zm = jobType;
+      this.number = number;
+      this.name = name;
+      this.modified = modified;
+      this.jobType = jobType;
     }
     public int CompareTo(JobListEntry obj) { return Comparers.JobComparers.CompareJobInfos(this, obj, null); }
     public int CompareTo(object obj) { return this.CompareTo((JobListEntry) obj); }
     public int CompareTo(object obj, IComparer comp) { return Comparers.JobComparers.CompareJobInfosWithComparer(comp, this, obj, (JobListEntry) obj, null); }
-    public bool Equals(JobListEntry obj) { return obj != null && this.zj == obj.zj && string.Equals(this.zk, obj.zk) && this.zl == obj.zl && this.zm == obj.zm; }
+    public bool Equals(JobListEntry obj) { return obj != null && this.number == obj.number && string.Equals(this.name, obj.name) && this.modified == obj.modified && this.jobType == obj.jobType; }
     public override bool Equals(object obj) { return this.Equals(obj as JobListEntry); }
-    public override int GetHashCode() { return this.zj ^ (this.zk ?? "").GetHashCode() ^ this.zl.GetHashCode() ^ this.zm; }
+    public override int GetHashCode() { return this.number ^ (this.name ?? "").GetHashCode() ^ this.modified.GetHashCode() ^ this.jobType; }
   }
 
   /// <summary>A job list: its stamp and the entries in document order.</summary>
