@@ -365,9 +365,9 @@ namespace Comparers {
             }
             // The icon option is compared last. None sorts before Some, and two Some values are
             // then compared as strings by the generic comparer.
-            FSharpOption<string> thisUnit = @this.icon;
-            FSharpOption<string> otherUnit = obj.icon;
-            return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(LanguagePrimitives.GenericComparer, thisUnit, otherUnit);
+            FSharpOption<string> thisIcon = @this.icon;
+            FSharpOption<string> otherIcon = obj.icon;
+            return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(LanguagePrimitives.GenericComparer, thisIcon, otherIcon);
         }
         /// <summary>
         /// Same rules for n and field order as CompareTpsiJobValues, with comp used for the final
@@ -414,9 +414,9 @@ namespace Comparers {
             if (nameOrder > 0) {
                 return nameOrder;
             }
-            FSharpOption<string> thisUnit = @this.icon;
-            FSharpOption<string> otherUnit = objTemp.icon;
-            return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, thisUnit, otherUnit);
+            FSharpOption<string> thisIcon = @this.icon;
+            FSharpOption<string> otherIcon = objTemp.icon;
+            return HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, thisIcon, otherIcon);
         }
         /// <summary>
         /// JobListEntry order is number, then the name compared ordinally, then the modified timestamp, then
