@@ -91,7 +91,7 @@ namespace Torvavel.Tpsi.Jobs
         FormattedTagValue formattedTagValue = formattedOption.Value;
         string unit = OptionModule.DefaultValue<string>("", commandValue != null ? OptionModule.Map<FormattedTagValue, string>(FSharpFunc<FormattedTagValue, string>.FromConverter(x => x.text), formattedOption) : null);
         string name = translateValueName.Invoke(formattedTagValue.name);
-        return FSharpOption<TpsiJobValue>.Some(Formatted.aav(name, unit, (int) num, false, null));
+        return FSharpOption<TpsiJobValue>.Some(Formatted.createJobValue(name, unit, (int) num, false, null));
       });
       // The ids 16, 13 and 10 pair with arc voltage, wire speed and current. Choose keeps this
       // order in the output.
@@ -111,9 +111,9 @@ namespace Torvavel.Tpsi.Jobs
         switch (tag.tagNumber - 102)
         {
           case 0:
-            return FSharpOption<TpsiJobValue>.Some(Formatted.aav(translateValueName.Invoke(formattedTagValue.name), formattedTagValue.text, tag.tagNumber, Formatted.isIntermediateIconShown(synergicLine, tag.tagValue), FSharpOption<string>.Some("intermediateArc")));
+            return FSharpOption<TpsiJobValue>.Some(Formatted.createJobValue(translateValueName.Invoke(formattedTagValue.name), formattedTagValue.text, tag.tagNumber, Formatted.isIntermediateIconShown(synergicLine, tag.tagValue), FSharpOption<string>.Some("intermediateArc")));
           default:
-            return FSharpOption<TpsiJobValue>.Some(Formatted.aav(translateValueName.Invoke(formattedTagValue.name), formattedTagValue.text, tag.tagNumber, false, null));
+            return FSharpOption<TpsiJobValue>.Some(Formatted.createJobValue(translateValueName.Invoke(formattedTagValue.name), formattedTagValue.text, tag.tagNumber, false, null));
         }
       });
       // Correction tags of the line decide which job tags are visible. With no line the set is
@@ -124,7 +124,7 @@ namespace Torvavel.Tpsi.Jobs
       // Must run before the Translations strings below are read, or the labels come out in another
       // culture.
       Translations.Culture = culture;
-      Func<Tuple<string, string, int, bool, FSharpOption<string>>, TpsiJobValue> toJobValue = row => Formatted.aav(row.Item1, row.Item2, row.Item3, row.Item4, row.Item5);
+      Func<Tuple<string, string, int, bool, FSharpOption<string>>, TpsiJobValue> toJobValue = row => Formatted.createJobValue(row.Item1, row.Item2, row.Item3, row.Item4, row.Item5);
       // Without a line only the name row is built. With one there are six rows, and all use id -1
       // since they are not tags.
       TpsiJobValue[] array3 = synergicLine == null ? new Tuple<string, string, int, bool, FSharpOption<string>>[1]

@@ -181,7 +181,7 @@ namespace Torvavel.Tpsi.Jobs
 
   public static partial class Formatted
   {
-    internal static TpsiJobValue aav(string name, string value, int valueId, bool isIconShown, FSharpOption<string> icon)
+    internal static TpsiJobValue createJobValue(string name, string value, int valueId, bool isIconShown, FSharpOption<string> icon)
     {
       return new TpsiJobValue(name, value, valueId, isIconShown, icon);
     }
