@@ -267,7 +267,7 @@ namespace Torvavel.Tpsi.Docu
                                           .Invoke(section.values);
       // Only this exact float value counts as an emergency stop. A missing tag or any other value
       // gives false.
-      var emergencyStop = emergencyStopOpt != null && emergencyStopOpt.Value == 1.1e+35f;
+      var emergencyStop = emergencyStopOpt != null && emergencyStopOpt.Value == TelmeRixTypes.Constants.on;
 
       // Read by position 6 in section.values, not by tag number. Shorter arrays or a non-UInt32
       // item at that position give None.

@@ -56,7 +56,7 @@ namespace Torvavel.WeldOS.Docu
         {
             FSharpFunc<FSharpList<float>, bool> containsValidValue;
             // A reading equal to 1.8e+35f counts as invalid.
-            FSharpFunc<float, bool> isValidValue = FSharpFunc<float, bool>.FromConverter((y) => !(1.8e+35f == y));
+            FSharpFunc<float, bool> isValidValue = FSharpFunc<float, bool>.FromConverter((y) => !(TelmeRixTypes.Constants.invalid == y));
             containsValidValue = FSharpFunc<FSharpList<float>, bool>.FromConverter(
                 (list) => ListModule.Exists(isValidValue, list));
             return ListModule.Choose(
@@ -196,7 +196,7 @@ namespace Torvavel.WeldOS.Docu
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
                     // Only the mean (second element) is used; min and max are ignored.
-                    if (b.tagValue != 1.8e+35f) return b.tagValue;
+                    if (b.tagValue != TelmeRixTypes.Constants.invalid) return b.tagValue;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(342U).Invoke(values));
         }
@@ -225,7 +225,7 @@ namespace Torvavel.WeldOS.Docu
                     var a = tupledArg.Item1;
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
-                    if (b.tagValue != 1.8e+35f) return b.tagValue;
+                    if (b.tagValue != TelmeRixTypes.Constants.invalid) return b.tagValue;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(42U).Invoke(values));
         }
@@ -242,7 +242,7 @@ namespace Torvavel.WeldOS.Docu
                     var a = tupledArg.Item1;
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
-                    if (b.tagValue != 1.8e+35f) return b.tagValue / 60f;
+                    if (b.tagValue != TelmeRixTypes.Constants.invalid) return b.tagValue / 60f;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(41U).Invoke(values));
         }
@@ -265,7 +265,7 @@ namespace Torvavel.WeldOS.Docu
                 var weldingSpeed = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), t3, 0);
                 // The speed > 0 check is what rejects an invalid speed, because
                 // getWeldingSpeedMean has already turned that case into 0.
-                if (value != 1.8e+35f && weldingSpeed != 1.8e+35f &&
+                if (value != TelmeRixTypes.Constants.invalid && weldingSpeed != TelmeRixTypes.Constants.invalid &&
                     t1.TotalSeconds > 0 && weldingSpeed > 0)
                 {
                     var t4 = value / (float) t1.TotalSeconds;
@@ -362,7 +362,7 @@ namespace Torvavel.WeldOS.Docu
             // The sentinel check runs on the formatted value, so a reading that formats to
             // 1.8e+35f is dropped here.
             miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == TelmeRixTypes.Constants.invalid)), projectedDocuValues));
             var weldingDuration = actualTagToTimeStamp(welding.values, 236);
             var weldingWireSpeedInMillimetersPerSecondMean = getWireFeedSpeedMean(welding.values);
             // OptionModule.GetValue throws ArgumentException when the value is None. Timestamp,
@@ -459,7 +459,7 @@ namespace Torvavel.WeldOS.Docu
             var projectedDocuValues = logItemsToSingleDocuValues(tagFormatter, section.values, criticalTagNumbers, culture);
 
             var miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == TelmeRixTypes.Constants.invalid)), projectedDocuValues));
 
             var foo = logItemsToAggregateDocuValues(tagFormatter, section.values, FSharpList<int>.Empty, culture);
 

@@ -32,9 +32,9 @@ namespace Torvavel.WeldOS.Tags
       switch (_arg1)
       {
         case UnitSystem.Metric:
-          return 3.7E+35f;
+          return TelmeRixTypes.Constants.metric;
         case UnitSystem.Imperial:
-          return 3.8E+35f;
+          return TelmeRixTypes.Constants.imperial;
         default:
           // This throws rather than returning a default, so adding a UnitSystem member without a
           // case here surfaces at the first call.

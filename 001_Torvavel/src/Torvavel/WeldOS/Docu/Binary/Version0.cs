@@ -104,7 +104,7 @@ namespace Torvavel.WeldOS.Docu.Binary
                                     FSharpList<LogDataItem>.Cons(LogDataItem.NewFloatActual(new Tag<float>(104, pulsDynCorrection)),
                                         FSharpList<LogDataItem>.Cons(LogDataItem.NewFloatActual(new Tag<float>(44, jobNumber)),
                                             FSharpList<LogDataItem>.Cons(LogDataItem.NewFloatActual(new Tag<float>(246, jobRevision)),
-                                                FSharpList<LogDataItem>.Cons(LogDataItem.NewFloatActual(new Tag<float>(43, 1.1e+35f)),
+                                                FSharpList<LogDataItem>.Cons(LogDataItem.NewFloatActual(new Tag<float>(43, TelmeRixTypes.Constants.on)),
                                                     FSharpList<LogDataItem>.Empty)))))))));
             }
 
