@@ -347,12 +347,11 @@ namespace Torvavel.WeldOS.Docu
         {
             // When set, the motor tags 184 and 408 (MotorCurrent and MotorForce in getUnits) are
             // excluded from the aggregate values only. Single values are not affected.
-            FSharpList<int> value;
+            FSharpList<int> ignoredMotorTags;
             if (ignoreMotorTagValues)
-                value = FSharpList<int>.Cons(184, FSharpList<int>.Cons(408, FSharpList<int>.Empty));
+                ignoredMotorTags = FSharpList<int>.Cons(184, FSharpList<int>.Cons(408, FSharpList<int>.Empty));
             else
-                value = FSharpList<int>.Empty;
-            var notifications = value;
+                ignoredMotorTags = FSharpList<int>.Empty;
             FSharpList<SingleDocuValue> miscellaneousValues;
             // Tags 236 and 233 are kept out of the single values because they are read separately
             // below as duration and weld counter.
@@ -374,54 +373,35 @@ namespace Torvavel.WeldOS.Docu
             var success = welding.isCompleted;
             var serial = OptionModule.GetValue(LogDataHelper.findPartSerialNumber.Invoke(welding.values));
             var articleNumber = OptionModule.GetValue(LogDataHelper.findPartArticleNumber.Invoke(welding.values));
-            var aggregateDocuValues = logItemsToAggregateDocuValues(tagFormatter, welding.values, notifications, culture);
-            var docuTimestamp = timestamp;
-            var externalCounter = weldcounter;
-            var isSuccessful = success;
-            var machineProductionIdNumber = serial;
-            var machineOrderIdNumber = articleNumber;
-            var weldingDurationx = weldingDuration;
-            a machineId = machine;
-            var t1 = getEnergy(welding.values);
+            var aggregateDocuValues = logItemsToAggregateDocuValues(tagFormatter, welding.values, ignoredMotorTags, culture);
+            var energy = getEnergy(welding.values);
             // A missing energy reading is recorded as 0, not as absent.
-            var energyInMilliwattSeconds = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), t1, 0);
+            var energyInMilliwattSeconds = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), energy, 0);
             var arcTimeEnergyInMilliJoulePerMillimeter = getArcEnergy(welding.values, weldingDuration);
             // Stays 0 unless both the duration and the wire feed speed are present. Example: 5 s
             // at 10 gives 50.
             float totalWireRequiredInMillimeters = 0;
             if (weldingDuration != null)
             {
-                var t2 = weldingDuration;
                 if (weldingWireSpeedInMillimetersPerSecondMean != null)
                 {
-                    t1 = weldingWireSpeedInMillimetersPerSecondMean;
-                    var wireFeedSpeed = t1.Value;
-                    var duration = t2.Value;
+                    var wireFeedSpeed = weldingWireSpeedInMillimetersPerSecondMean.Value;
+                    var duration = weldingDuration.Value;
                     totalWireRequiredInMillimeters = (float) duration.TotalSeconds * wireFeedSpeed;
                 }
             }
 
-            var duration1 = weldingDurationx;
-            var docuTimestamp1 = docuTimestamp;
-            var externalCounter1 = externalCounter;
-            var isSuccessful1 = isSuccessful;
-            var machineProductionIdNumber1 = machineProductionIdNumber;
-            var machineOrderIdNumber1 = machineOrderIdNumber;
-            var miscellaneousValues1 = miscellaneousValues;
-            var machineId1 = machineId;
-            var energyInMilliwattSeconds1 = energyInMilliwattSeconds;
-            var arcTimeEnergyInMilliJoulePerMillimeter1 = arcTimeEnergyInMilliJoulePerMillimeter;
             // Error numbers are derived from welding.errors, not from welding.values.
             var findCommonAlarmReactionTime = findErrorNumbers.Invoke(welding.errors);
             var machineTag = LogDataHelper.findUserName.Invoke(welding.values);
             var actual_375 = LogDataHelper.findFloatActualTag(375).Invoke(welding.values);
             var actual_376 = LogDataHelper.findFloatActualTag(376).Invoke(welding.values);
             var docuValues = getUnits(tagFormatter);
-            return new CommonWeldingDetails<a>(docuTimestamp1, externalCounter1, isSuccessful1,
-                machineProductionIdNumber1, machineOrderIdNumber1, duration1, machineId1,
-                energyInMilliwattSeconds1, arcTimeEnergyInMilliJoulePerMillimeter1,
+            return new CommonWeldingDetails<a>(timestamp, weldcounter, success,
+                serial, articleNumber, weldingDuration, machine,
+                energyInMilliwattSeconds, arcTimeEnergyInMilliJoulePerMillimeter,
                 totalWireRequiredInMillimeters, findCommonAlarmReactionTime, aggregateDocuValues,
-                miscellaneousValues1,docuValues, machineTag,actual_375,actual_376);
+                miscellaneousValues,docuValues, machineTag,actual_375,actual_376);
         }
 
         /// <summary>
@@ -461,55 +441,38 @@ namespace Torvavel.WeldOS.Docu
             var miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
                 FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == TelmeRixTypes.Constants.invalid)), projectedDocuValues));
 
-            var foo = logItemsToAggregateDocuValues(tagFormatter, section.values, FSharpList<int>.Empty, culture);
+            var aggregateDocuValues = logItemsToAggregateDocuValues(tagFormatter, section.values, FSharpList<int>.Empty, culture);
 
             var wireFeedSpeedInMillimetersPerSecondMean = getWireFeedSpeedMean(section.values);
             var duration = actualTagToTimeStamp(section.values, 237U);
             // Throws ArgumentException when tag 235 is missing from the section.
             var syergicNumber = OptionModule.GetValue(GetActualIntValue(section, 235U));
 
-            var t1 = duration;
-            var t2 = foo;
-            var t3 = miscellaneousValues;
-            var t4 = actualValues;
             var sucess = section.isCompleted;
-            var t5 = getEnergy(section.values);
+            var energy = getEnergy(section.values);
             // A missing energy reading is recorded as 0.
-            var energyInMW1S = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), t5, 0);
+            var energyInMW1S = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), energy, 0);
             var arcTimeEnergyInMilliJoulePerMillimeter = getArcEnergy(section.values, duration);
             // Wire total is duration in seconds times the mean feed speed. It stays 0 if either
             // value is missing.
-            float t9 = 0;
+            float totalWireRequiredInMillimeters = 0;
 
             if (duration != null)
             {
-                var t6 = duration;
                 if (wireFeedSpeedInMillimetersPerSecondMean != null)
                 {
-                    t5 = wireFeedSpeedInMillimetersPerSecondMean;
-                    var wireFeedSpeedxx = t5.Value;
-                    var durationx = t6.Value;
-                    t9 = (float) durationx.TotalSeconds * wireFeedSpeedxx;
+                    var wireFeedSpeed = wireFeedSpeedInMillimetersPerSecondMean.Value;
+                    totalWireRequiredInMillimeters = (float) duration.Value.TotalSeconds * wireFeedSpeed;
                 }
             }
-
-            var syergicNumberx_1 = syergicNumber;
-            var durationx_5 = t1;
-            var foo_1 = t2;
-            var fooo = t3;
-            var actualValues_1 = t4;
-            var sucess_1 = sucess;
-            var energyInMW1S_1 = energyInMW1S;
-            var t7 = arcTimeEnergyInMilliJoulePerMillimeter;
-            var totalWireRequiredInMillimeters = t9;
 
             var actual_375 = LogDataHelper.findFloatActualTag(375).Invoke(section.values);
             var wireType = LogDataHelper.findWireType.Invoke(section.values);
             var wireDiameter = LogDataHelper.findWireDiameter.Invoke(section.values);
             var gasType = LogDataHelper.findGasType.Invoke(section.values);
 
-            return new CommonSectionDetails(syergicNumberx_1, durationx_5, foo_1, fooo, actualValues_1, sucess_1,
-                energyInMW1S_1, t7, totalWireRequiredInMillimeters, actual_375, wireType, wireDiameter, gasType, tigFlags);
+            return new CommonSectionDetails(syergicNumber, duration, aggregateDocuValues, miscellaneousValues, actualValues, sucess,
+                energyInMW1S, arcTimeEnergyInMilliJoulePerMillimeter, totalWireRequiredInMillimeters, actual_375, wireType, wireDiameter, gasType, tigFlags);
         }
 
         /// <summary>
