@@ -392,7 +392,7 @@ namespace Torvavel.WeldOS.Docu
             }
 
             // Error numbers are derived from welding.errors, not from welding.values.
-            var findCommonAlarmReactionTime = findErrorNumbers.Invoke(welding.errors);
+            var errorNumbers = findErrorNumbers.Invoke(welding.errors);
             var machineTag = LogDataHelper.findUserName.Invoke(welding.values);
             var actual_375 = LogDataHelper.findFloatActualTag(375).Invoke(welding.values);
             var actual_376 = LogDataHelper.findFloatActualTag(376).Invoke(welding.values);
@@ -400,7 +400,7 @@ namespace Torvavel.WeldOS.Docu
             return new CommonWeldingDetails<a>(timestamp, weldcounter, success,
                 serial, articleNumber, weldingDuration, machine,
                 energyInMilliwattSeconds, arcTimeEnergyInMilliJoulePerMillimeter,
-                totalWireRequiredInMillimeters, findCommonAlarmReactionTime, aggregateDocuValues,
+                totalWireRequiredInMillimeters, errorNumbers, aggregateDocuValues,
                 miscellaneousValues,docuValues, machineTag,actual_375,actual_376);
         }
 
