@@ -230,9 +230,9 @@ namespace Comparers.Docu
         /// Same field order and NaN fallback as CompareRLAlignmentOk. The supplied comp is used
         /// only in the NaN case.
         /// </summary>
-        internal static int CompareRLAlignmentOkWithComparer(IComparer comp, RLAlignmentEventDetails.Ok thisCastu, RLAlignmentEventDetails.Ok thatCastu, Unit unitVar)
+        internal static int CompareRLAlignmentOkWithComparer(IComparer comp, RLAlignmentEventDetails.Ok thisCast, RLAlignmentEventDetails.Ok objCast, Unit unitVar)
         {
-            int ret = (thisCastu.resistanceOld < thatCastu.resistanceOld) ? -1 : ((thisCastu.resistanceOld > thatCastu.resistanceOld) ? 1 : ((thisCastu.resistanceOld == thatCastu.resistanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCastu.resistanceOld, thatCastu.resistanceOld)));
+            int ret = (thisCast.resistanceOld < objCast.resistanceOld) ? -1 : ((thisCast.resistanceOld > objCast.resistanceOld) ? 1 : ((thisCast.resistanceOld == objCast.resistanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCast.resistanceOld, objCast.resistanceOld)));
             if (ret < 0)
             {
                 return ret;
@@ -241,7 +241,7 @@ namespace Comparers.Docu
             {
                 return ret;
             }
-            int ret2 = (thisCastu.inductanceNew < thatCastu.inductanceNew) ? -1 : ((thisCastu.inductanceNew > thatCastu.inductanceNew) ? 1 : ((thisCastu.inductanceNew == thatCastu.inductanceNew) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCastu.inductanceNew, thatCastu.inductanceNew)));
+            int ret2 = (thisCast.inductanceNew < objCast.inductanceNew) ? -1 : ((thisCast.inductanceNew > objCast.inductanceNew) ? 1 : ((thisCast.inductanceNew == objCast.inductanceNew) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCast.inductanceNew, objCast.inductanceNew)));
             if (ret2 < 0)
             {
                 return ret2;
@@ -250,7 +250,7 @@ namespace Comparers.Docu
             {
                 return ret2;
             }
-            return (thisCastu.inductanceOld < thatCastu.inductanceOld) ? -1 : ((thisCastu.inductanceOld > thatCastu.inductanceOld) ? 1 : ((thisCastu.inductanceOld == thatCastu.inductanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCastu.inductanceOld, thatCastu.inductanceOld)));
+            return (thisCast.inductanceOld < objCast.inductanceOld) ? -1 : ((thisCast.inductanceOld > objCast.inductanceOld) ? 1 : ((thisCast.inductanceOld == objCast.inductanceOld) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, thisCast.inductanceOld, objCast.inductanceOld)));
         }
 
         /// <summary>
