@@ -55,6 +55,6 @@ namespace Comparers.JobTags {
         /// handling. The order in the list does not matter because it is stored as a set.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpSet<int> SpecialTagIds = new FSharpSet<int>((global::System.Collections.Generic.IEnumerable<int>)(FSharpList<int>.Cons(16, FSharpList<int>.Cons(13, FSharpList<int>.Cons(10, FSharpList<int>.Empty)))));
+        internal static readonly FSharpSet<int> SpecialTagIds = new FSharpSet<int>(FSharpList<int>.Cons(16, FSharpList<int>.Cons(13, FSharpList<int>.Cons(10, FSharpList<int>.Empty))));
     }
 }

@@ -86,10 +86,10 @@ namespace Torvavel.Tpsi.Jobs
             }
             int[] numArray2 = numArray1;
             var valueElements = XmlRuntime.ConvertArray<XmlElement>(valuesXml, "value", new Func<XmlElement, XmlElement>(new Xml.ValueElementSelector().Invoke));
-            var list = SeqModule.ToList<Tag<float>>(SeqModule.Map<XmlElement, Tag<float>>((Microsoft.FSharp.Core.FSharpFunc<XmlElement, Tag<float>>)new Xml.TagFromXmlConverter(), (IEnumerable<XmlElement>)valueElements));
+            var list = SeqModule.ToList<Tag<float>>(SeqModule.Map<XmlElement, Tag<float>>(new Xml.TagFromXmlConverter(), valueElements));
             // A missing name becomes an empty string; singleJobToJobXml writes no name for blank
             // names, so the two directions round-trip.
-            string defaultArg1 = (string)Microsoft.FSharp.Core.Operators.DefaultArg<string>(XmlRuntime.ConvertOptional<string>(job, "name", new Func<XmlElement, string>(new Xml.NameValueReader().Invoke)), "");
+            string defaultArg1 = Microsoft.FSharp.Core.Operators.DefaultArg<string>(XmlRuntime.ConvertOptional<string>(job, "name", new Func<XmlElement, string>(new Xml.NameValueReader().Invoke)), "");
             var uidText = XmlRuntime.TryGetAttribute(job, "uid");
             var uidValue = FSharp.Data.Runtime.TextRuntime.ConvertInteger("", uidText);
             // The uid attribute is required: GetNonOptionalValue throws when it is missing or not
@@ -98,7 +98,7 @@ namespace Torvavel.Tpsi.Jobs
             int[] tags = numArray2;
             // Type is read a second time with -1 as the fallback, but this branch is reached only
             // when type was found, so the fallback is not used here.
-            var defaultArg2 = (int)Microsoft.FSharp.Core.Operators.DefaultArg<int>(XmlRuntime.ConvertOptional<int>(job, "type", new Func<XmlElement, int>(new Xml.DefaultTypeValueReader().Invoke)), -1);
+            var defaultArg2 = Microsoft.FSharp.Core.Operators.DefaultArg<int>(XmlRuntime.ConvertOptional<int>(job, "type", new Func<XmlElement, int>(new Xml.DefaultTypeValueReader().Invoke)), -1);
             FSharpList<Tag<float>> sequenceValues = list;
             return FSharpOption<TpsiJob>.Some(new TpsiJob(defaultArg1, num1, tags, defaultArg2, sequenceValues));
           }
@@ -116,16 +116,16 @@ namespace Torvavel.Tpsi.Jobs
 
     internal static XmlElement singleJobToJobXml(TpsiJob job)
     {
-      FSharpOption<string> fsharpOption1 = string.IsNullOrWhiteSpace(job.name) ? (FSharpOption<string>)null : FSharpOption<string>.Some(job.name);
+      FSharpOption<string> fsharpOption1 = string.IsNullOrWhiteSpace(job.name) ? null : FSharpOption<string>.Some(job.name);
       // Tags are joined with ";" in the same format toTpsiJob splits on.
-      FSharpOption<string> fsharpOption2 = FSharpOption<string>.Some(string.Join<int>(";", (IEnumerable<int>)job.references));
+      FSharpOption<string> fsharpOption2 = FSharpOption<string>.Some(string.Join<int>(";", job.references));
       FSharpOption<int> fsharpOption3 = FSharpOption<int>.Some(job.jobType);
       // Created and modified are always left out on output.
-      FSharpOption<string> fsharpOption4 = (FSharpOption<string>)null;
-      FSharpOption<string> fsharpOption5 = (FSharpOption<string>)null;
+      FSharpOption<string> fsharpOption4 = null;
+      FSharpOption<string> fsharpOption5 = null;
       XmlElement xmlElement1 = (XmlElement)XmlRuntime.CreateRecord<object>("values", new Tuple<string, object>[0], new Tuple<string, object>[1]
       {
-        new Tuple<string, object>("value", (object) ListModule.ToArray<XmlElement>(ListModule.Map<Tag<float>, XmlElement>((Microsoft.FSharp.Core.FSharpFunc<Tag<float>, XmlElement>) new Xml.TagToXmlConverter(), job.values)))
+        new Tuple<string, object>("value", ListModule.ToArray<XmlElement>(ListModule.Map<Tag<float>, XmlElement>(new Xml.TagToXmlConverter(), job.values)))
       }, "");
       FSharpOption<XmlElement> fsharpOption6 = FSharpOption<XmlElement>.Some(xmlElement1);
       // Child order here fixes the element order in the written job.
@@ -151,7 +151,7 @@ namespace Torvavel.Tpsi.Jobs
       // An empty job list still gives a userjobs element, with no job children.
       XmlElement xmlElement1 = (XmlElement)XmlRuntime.CreateRecord<object>("userjobs", new Tuple<string, object>[0], new Tuple<string, object>[1]
       {
-        new Tuple<string, object>("job", (object) ListModule.ToArray<XmlElement>(ListModule.Map<TpsiJob, XmlElement>((Microsoft.FSharp.Core.FSharpFunc<TpsiJob, XmlElement>) new Xml.JobToXmlConverter(), jobs)))
+        new Tuple<string, object>("job", ListModule.ToArray<XmlElement>(ListModule.Map<TpsiJob, XmlElement>(new Xml.JobToXmlConverter(), jobs)))
       }, "");
       return ((XNode)xmlElement1.XElement).ToString();
     }
