@@ -56,7 +56,7 @@ namespace Torvavel.WeldOS.Docu
         {
             FSharpFunc<FSharpList<float>, bool> containsValidValue;
             // A reading equal to 1.8e+35f counts as invalid.
-            FSharpFunc<float, bool> isValidValue = FSharpFunc<float, bool>.FromConverter((y) => !(1.8e+35f == y));
+            FSharpFunc<float, bool> isValidValue = FSharpFunc<float, bool>.FromConverter((y) => !(TelmeRixTypes.Constants.invalid == y));
             containsValidValue = FSharpFunc<FSharpList<float>, bool>.FromConverter(
                 (list) => ListModule.Exists(isValidValue, list));
             return ListModule.Choose(
@@ -75,9 +75,9 @@ namespace Torvavel.WeldOS.Docu
                                 // The item is kept when at least one of min, mean or max is valid.
                                 // Only a triple that is invalid in all three places is dropped.
                                 if (containsValidValue.Invoke(
-                                    FSharpList<float>.Cons(t1.us,
-                                        FSharpList<float>.Cons(t2.us,
-                                            FSharpList<float>.Cons(t3.us, FSharpList<float>.Empty)))))
+                                    FSharpList<float>.Cons(t1.tagValue,
+                                        FSharpList<float>.Cons(t2.tagValue,
+                                            FSharpList<float>.Cons(t3.tagValue, FSharpList<float>.Empty)))))
                                 {
                                     uint cp2 = minMeanMaxItem.item1;
                                     var tuple = minMeanMaxItem.item2;
@@ -172,13 +172,13 @@ namespace Torvavel.WeldOS.Docu
 
                     // Items are dropped here by their tag number checked against ignoreList,
                     // before formatting. A None from the formatter also drops the item.
-                    if (!IsTagNotInList(ignoreList, tag2.ur))
+                    if (!IsTagNotInList(ignoreList, tag2.tagNumber))
                         return null;
 
                     return OptionModule.Map(FSharpFunc<FormattedTagValue, SingleDocuValue>.FromConverter(
-                            (formattedTag) => new SingleDocuValue(tagNrToDocuValue((uint) tag2.ur),
-                                new FormattedTagValue(formattedTag.ut, formattedTag.uu, formattedTag.uv,
-                                    Globalization.translate(culture, formattedTag.uw))))
+                            (formattedTag) => new SingleDocuValue(tagNrToDocuValue((uint) tag2.tagNumber),
+                                new FormattedTagValue(formattedTag.text, formattedTag.unit, formattedTag.value,
+                                    Globalization.translate(culture, formattedTag.name))))
                         , tagFormatter.Invoke(tag2));
                 }), items);
         }
@@ -196,7 +196,7 @@ namespace Torvavel.WeldOS.Docu
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
                     // Only the mean (second element) is used; min and max are ignored.
-                    if (b.us != 1.8e+35f) return b.us;
+                    if (b.tagValue != TelmeRixTypes.Constants.invalid) return b.tagValue;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(342U).Invoke(values));
         }
@@ -225,7 +225,7 @@ namespace Torvavel.WeldOS.Docu
                     var a = tupledArg.Item1;
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
-                    if (b.us != 1.8e+35f) return b.us;
+                    if (b.tagValue != TelmeRixTypes.Constants.invalid) return b.tagValue;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(42U).Invoke(values));
         }
@@ -242,7 +242,7 @@ namespace Torvavel.WeldOS.Docu
                     var a = tupledArg.Item1;
                     var b = tupledArg.Item2;
                     var c = tupledArg.Item3;
-                    if (b.us != 1.8e+35f) return b.us / 60f;
+                    if (b.tagValue != TelmeRixTypes.Constants.invalid) return b.tagValue / 60f;
                     return 0;
                 }), LogDataHelper.findFloatMinMeanMaxValue(41U).Invoke(values));
         }
@@ -265,7 +265,7 @@ namespace Torvavel.WeldOS.Docu
                 var weldingSpeed = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), t3, 0);
                 // The speed > 0 check is what rejects an invalid speed, because
                 // getWeldingSpeedMean has already turned that case into 0.
-                if (value != 1.8e+35f && weldingSpeed != 1.8e+35f &&
+                if (value != TelmeRixTypes.Constants.invalid && weldingSpeed != TelmeRixTypes.Constants.invalid &&
                     t1.TotalSeconds > 0 && weldingSpeed > 0)
                 {
                     var t4 = value / (float) t1.TotalSeconds;
@@ -279,11 +279,11 @@ namespace Torvavel.WeldOS.Docu
 
         [CompilationMapping(SourceConstructFlags.Value)]
         public static FSharpFunc<FSharpList<FSharpList<LogDataItem>>, FSharpList<int>> findErrorNumbers =>
-            global::Comparers.l.Functions.GroupItemCounts;
+            global::Comparers.Docu.Functions.GroupItemCounts;
 
         [CompilationMapping(SourceConstructFlags.Value)]
         internal static FSharpFunc<LogDataItem, FSharpOption<int>> ErrorNumberSelector =>
-            global::Comparers.l.Functions.ItemValueSelector;
+            global::Comparers.Docu.Functions.ItemValueSelector;
 
         /// <summary>
         /// Maps each DocuValueType to the unit string its tag formatter reports. The formatter is
@@ -299,9 +299,9 @@ namespace Torvavel.WeldOS.Docu
                         if (_arg1.Item2 != null)
                         {
                             FSharpOption<FormattedTagValue> formattedTag = _arg1.Item2;
-                            if (formattedTag.Value.uu != null)
+                            if (formattedTag.Value.unit != null)
                             {
-                                FSharpOption<string> unit = formattedTag.Value.uu;
+                                FSharpOption<string> unit = formattedTag.Value.unit;
                                 var p1 = _arg1.Item1;
                                 var p2 = unit.Value;
                                 return FSharpOption<Tuple<DocuValueType, string>>.Some(
@@ -347,12 +347,11 @@ namespace Torvavel.WeldOS.Docu
         {
             // When set, the motor tags 184 and 408 (MotorCurrent and MotorForce in getUnits) are
             // excluded from the aggregate values only. Single values are not affected.
-            FSharpList<int> value;
+            FSharpList<int> ignoredMotorTags;
             if (ignoreMotorTagValues)
-                value = FSharpList<int>.Cons(184, FSharpList<int>.Cons(408, FSharpList<int>.Empty));
+                ignoredMotorTags = FSharpList<int>.Cons(184, FSharpList<int>.Cons(408, FSharpList<int>.Empty));
             else
-                value = FSharpList<int>.Empty;
-            var notifications = value;
+                ignoredMotorTags = FSharpList<int>.Empty;
             FSharpList<SingleDocuValue> miscellaneousValues;
             // Tags 236 and 233 are kept out of the single values because they are read separately
             // below as duration and weld counter.
@@ -362,7 +361,7 @@ namespace Torvavel.WeldOS.Docu
             // The sentinel check runs on the formatted value, so a reading that formats to
             // 1.8e+35f is dropped here.
             miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.uv == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == TelmeRixTypes.Constants.invalid)), projectedDocuValues));
             var weldingDuration = actualTagToTimeStamp(welding.values, 236);
             var weldingWireSpeedInMillimetersPerSecondMean = getWireFeedSpeedMean(welding.values);
             // OptionModule.GetValue throws ArgumentException when the value is None. Timestamp,
@@ -374,54 +373,35 @@ namespace Torvavel.WeldOS.Docu
             var success = welding.isCompleted;
             var serial = OptionModule.GetValue(LogDataHelper.findPartSerialNumber.Invoke(welding.values));
             var articleNumber = OptionModule.GetValue(LogDataHelper.findPartArticleNumber.Invoke(welding.values));
-            var aggregateDocuValues = logItemsToAggregateDocuValues(tagFormatter, welding.values, notifications, culture);
-            var docuTimestamp = timestamp;
-            var externalCounter = weldcounter;
-            var isSuccessful = success;
-            var machineProductionIdNumber = serial;
-            var machineOrderIdNumber = articleNumber;
-            var weldingDurationx = weldingDuration;
-            a machineId = machine;
-            var t1 = getEnergy(welding.values);
+            var aggregateDocuValues = logItemsToAggregateDocuValues(tagFormatter, welding.values, ignoredMotorTags, culture);
+            var energy = getEnergy(welding.values);
             // A missing energy reading is recorded as 0, not as absent.
-            var energyInMilliwattSeconds = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), t1, 0);
+            var energyInMilliwattSeconds = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), energy, 0);
             var arcTimeEnergyInMilliJoulePerMillimeter = getArcEnergy(welding.values, weldingDuration);
             // Stays 0 unless both the duration and the wire feed speed are present. Example: 5 s
             // at 10 gives 50.
             float totalWireRequiredInMillimeters = 0;
             if (weldingDuration != null)
             {
-                var t2 = weldingDuration;
                 if (weldingWireSpeedInMillimetersPerSecondMean != null)
                 {
-                    t1 = weldingWireSpeedInMillimetersPerSecondMean;
-                    var wireFeedSpeed = t1.Value;
-                    var duration = t2.Value;
+                    var wireFeedSpeed = weldingWireSpeedInMillimetersPerSecondMean.Value;
+                    var duration = weldingDuration.Value;
                     totalWireRequiredInMillimeters = (float) duration.TotalSeconds * wireFeedSpeed;
                 }
             }
 
-            var duration1 = weldingDurationx;
-            var docuTimestamp1 = docuTimestamp;
-            var externalCounter1 = externalCounter;
-            var isSuccessful1 = isSuccessful;
-            var machineProductionIdNumber1 = machineProductionIdNumber;
-            var machineOrderIdNumber1 = machineOrderIdNumber;
-            var miscellaneousValues1 = miscellaneousValues;
-            var machineId1 = machineId;
-            var energyInMilliwattSeconds1 = energyInMilliwattSeconds;
-            var arcTimeEnergyInMilliJoulePerMillimeter1 = arcTimeEnergyInMilliJoulePerMillimeter;
             // Error numbers are derived from welding.errors, not from welding.values.
-            var findCommonAlarmReactionTime = findErrorNumbers.Invoke(welding.errors);
+            var errorNumbers = findErrorNumbers.Invoke(welding.errors);
             var machineTag = LogDataHelper.findUserName.Invoke(welding.values);
             var actual_375 = LogDataHelper.findFloatActualTag(375).Invoke(welding.values);
             var actual_376 = LogDataHelper.findFloatActualTag(376).Invoke(welding.values);
             var docuValues = getUnits(tagFormatter);
-            return new CommonWeldingDetails<a>(docuTimestamp1, externalCounter1, isSuccessful1,
-                machineProductionIdNumber1, machineOrderIdNumber1, duration1, machineId1,
-                energyInMilliwattSeconds1, arcTimeEnergyInMilliJoulePerMillimeter1,
-                totalWireRequiredInMillimeters, findCommonAlarmReactionTime, aggregateDocuValues,
-                miscellaneousValues1,docuValues, machineTag,actual_375,actual_376);
+            return new CommonWeldingDetails<a>(timestamp, weldcounter, success,
+                serial, articleNumber, weldingDuration, machine,
+                energyInMilliwattSeconds, arcTimeEnergyInMilliJoulePerMillimeter,
+                totalWireRequiredInMillimeters, errorNumbers, aggregateDocuValues,
+                miscellaneousValues,docuValues, machineTag,actual_375,actual_376);
         }
 
         /// <summary>
@@ -459,57 +439,40 @@ namespace Torvavel.WeldOS.Docu
             var projectedDocuValues = logItemsToSingleDocuValues(tagFormatter, section.values, criticalTagNumbers, culture);
 
             var miscellaneousValues = SeqModule.ToList(SeqModule.Filter(
-                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.uv == 1.8e+35f)), projectedDocuValues));
+                FSharpFunc<SingleDocuValue, bool>.FromConverter(v => !(v.Value.value == TelmeRixTypes.Constants.invalid)), projectedDocuValues));
 
-            var foo = logItemsToAggregateDocuValues(tagFormatter, section.values, FSharpList<int>.Empty, culture);
+            var aggregateDocuValues = logItemsToAggregateDocuValues(tagFormatter, section.values, FSharpList<int>.Empty, culture);
 
             var wireFeedSpeedInMillimetersPerSecondMean = getWireFeedSpeedMean(section.values);
             var duration = actualTagToTimeStamp(section.values, 237U);
             // Throws ArgumentException when tag 235 is missing from the section.
             var syergicNumber = OptionModule.GetValue(GetActualIntValue(section, 235U));
 
-            var t1 = duration;
-            var t2 = foo;
-            var t3 = miscellaneousValues;
-            var t4 = actualValues;
             var sucess = section.isCompleted;
-            var t5 = getEnergy(section.values);
+            var energy = getEnergy(section.values);
             // A missing energy reading is recorded as 0.
-            var energyInMW1S = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), t5, 0);
+            var energyInMW1S = FSharpFunc<FSharpOption<float>, float>.InvokeFast(op_BarQmark<float>(), energy, 0);
             var arcTimeEnergyInMilliJoulePerMillimeter = getArcEnergy(section.values, duration);
             // Wire total is duration in seconds times the mean feed speed. It stays 0 if either
             // value is missing.
-            float t9 = 0;
+            float totalWireRequiredInMillimeters = 0;
 
             if (duration != null)
             {
-                var t6 = duration;
                 if (wireFeedSpeedInMillimetersPerSecondMean != null)
                 {
-                    t5 = wireFeedSpeedInMillimetersPerSecondMean;
-                    var wireFeedSpeedxx = t5.Value;
-                    var durationx = t6.Value;
-                    t9 = (float) durationx.TotalSeconds * wireFeedSpeedxx;
+                    var wireFeedSpeed = wireFeedSpeedInMillimetersPerSecondMean.Value;
+                    totalWireRequiredInMillimeters = (float) duration.Value.TotalSeconds * wireFeedSpeed;
                 }
             }
-
-            var syergicNumberx_1 = syergicNumber;
-            var durationx_5 = t1;
-            var foo_1 = t2;
-            var fooo = t3;
-            var actualValues_1 = t4;
-            var sucess_1 = sucess;
-            var energyInMW1S_1 = energyInMW1S;
-            var t7 = arcTimeEnergyInMilliJoulePerMillimeter;
-            var totalWireRequiredInMillimeters = t9;
 
             var actual_375 = LogDataHelper.findFloatActualTag(375).Invoke(section.values);
             var wireType = LogDataHelper.findWireType.Invoke(section.values);
             var wireDiameter = LogDataHelper.findWireDiameter.Invoke(section.values);
             var gasType = LogDataHelper.findGasType.Invoke(section.values);
 
-            return new CommonSectionDetails(syergicNumberx_1, durationx_5, foo_1, fooo, actualValues_1, sucess_1,
-                energyInMW1S_1, t7, totalWireRequiredInMillimeters, actual_375, wireType, wireDiameter, gasType, tigFlags);
+            return new CommonSectionDetails(syergicNumber, duration, aggregateDocuValues, miscellaneousValues, actualValues, sucess,
+                energyInMW1S, arcTimeEnergyInMilliJoulePerMillimeter, totalWireRequiredInMillimeters, actual_375, wireType, wireDiameter, gasType, tigFlags);
         }
 
         /// <summary>
