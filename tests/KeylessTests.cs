@@ -165,7 +165,8 @@ namespace TorroVik.Tests
                 host.Do("");
             }
             Assert.Single(host.App.MainPage.Navigation.NavigationStack);
-            Assert.False(Application.Current.Properties.ContainsKey("TorroVik.DefaultMachineConnection"));
+            // Another test's model may have stored its own machine; this page must not have stored this one.
+            Assert.DoesNotContain(standIn.HttpUrl, Application.Current.Properties.TryGetValue("TorroVik.DefaultMachineConnection", out object stored) ? (string)stored : "");
             page.Dispose();
         }
     }
