@@ -119,7 +119,7 @@ namespace TorroVik.JobManager
                     // Fills the derived labels once after all groups are built, only when the value
                     // 102 entry exists; needs the labels for 10, 13 and 16 to exist, otherwise a
                     // label is null here.
-                    if (vd != null && stromList != null)
+                    if (vd != null)
                         CalcValues(vd.Text.Replace(',', '.'));
                 }
                 else
