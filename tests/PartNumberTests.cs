@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
@@ -11,6 +12,7 @@ using System.Threading.Tasks;
 using MachineStandIn;
 using Newtonsoft.Json.Linq;
 using Torvavel.MCUConnect;
+using Torvavel.MCUConnect.Resources;
 using Torvavel.MCUConnect.TCP;
 using TorroVik.Host;
 using TorroVik.PartNumber;
@@ -29,9 +31,9 @@ namespace TorroVik.Tests
         // A machine on 127.0.0.14 (the unit port 4711 is fixed) holding part numbers, whose user behind the app may set them (permission 402).
         private readonly MachineSettings machine = new MachineSettings
         {
-            Address = "127.0.0.14", HttpPort = 0, Certificate = Certificate, MobileUser = Me,
+            Address = "127.0.0.14", HttpPort = 0, Https = true, Certificate = Certificate, MobileUser = Me,
             ArticleNumber = "ART-9", PartNumber = "SN0041", SeamNumber = 2,
-            Users = { new UserSetting { Uuid = Me, Name = "Anna", Role = Guid.NewGuid(), Permissions = { [402] = "Enable" } } },
+            Users = { new UserSetting { Uuid = Me, Name = "Anna", Password = "secret", Role = Guid.NewGuid(), Permissions = { [402] = "Enable" } } },
         };
 
         private static readonly Guid Me = Guid.NewGuid();
@@ -147,6 +149,35 @@ namespace TorroVik.Tests
                 host.Do("type PartSerialNumber SN0100");
                 host.Do("type SeamNumber 4");
                 Assert.Equal(("ART-10", "SN0100", 4f), (machine.ArticleNumber, machine.PartNumber, machine.SeamNumber));
+            }
+        }
+
+        [Fact]
+        public void MachineChosenAfterTwoLeftPickersAndAfterA2_0Login_IsKeptOnThisPage()
+        {
+            using (var host = Start(() => new PartNumberPage()))
+            {
+                // Two pickers left without a choice, then a machine is chosen: the page keeps it.
+                for (int i = 0; i < 2; i++)
+                {
+                    host.Do("tap MachineSelect");
+                    host.Do("back");
+                }
+                ChooseMachine(host);
+                host.Do("type SeamNumber 5");
+                Assert.Equal(5f, machine.SeamNumber);
+
+                // A 2.0.x machine asks for its web login; after it this page shows, not the one below.
+                machine.PlatformVersion = "2.0.5";
+                host.Do("tap MachineSelect");
+                Until(host, "Cell 1");
+                host.Do("tap Cell 1");
+                Until(host, MachineSelectResources.Username);
+                host.Do("type \"" + MachineSelectResources.Username + "\" Anna");
+                host.Do("type \"" + MachineSelectResources.Password + "\" secret");
+                host.Do("tap " + MachineSelectResources.Ok);
+                Until(host, "\"ART-9\"");
+                Assert.IsType<PartNumberPage>(host.App.MainPage.Navigation.NavigationStack.Last());
             }
         }
 

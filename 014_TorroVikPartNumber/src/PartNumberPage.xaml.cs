@@ -270,10 +270,11 @@ namespace TorroVik.PartNumber
                 }
 
                 // Runs after every outcome, including errors and refused pairing, so the picker
-                // page is always popped and the attempt counts as a selection.
-                await Navigation.PopAsync(true);
+                // page is always popped and the attempt counts as a selection. The flag is set
+                // before the pop, whose Closed event reads it.
                 didSelectMachine = true;
                 didNotSelectMachineCounter = 0;
+                await Navigation.PopAsync(true);
             };
             machineSelect.Closed += (closedSender, closedEventArgs) =>
             {
@@ -345,8 +346,9 @@ namespace TorroVik.PartNumber
                         {
                             try
                             {
-                                // The picker page is removed too, so that the PopAsync the caller
-                                // runs afterwards leaves this page showing. ArgumentException
+                                // The caller's await resumes inside SetResult above, so its
+                                // PopAsync has already taken the credential box; removing the
+                                // picker then leaves this page showing. ArgumentException
                                 // means the page is no longer on the stack.
                                 Navigation.RemovePage(previousPageToHideOnSuccess);
                             }
