@@ -36,7 +36,9 @@ namespace TelmeRixTypesCSharp.Devices
         }
         public IAsyncObs<Tuple<int, uint>> forAnalogValue(ZenroTra.R R, byte layerNr)
         {
-            return new AsyncObs<Tuple<int, uint>>(R.NotificationObservable.Select(x =>
+            // A notification that reports only other layers is skipped, so it does not end the
+            // stream for this layer.
+            return new AsyncObs<Tuple<int, uint>>(R.NotificationObservable.Where(x => !(Steuerungseinheit_MCU_protocol.ExtractNotification(x).Item3 is AnalogValue_Status_protocol.Content_CmdID_1 layers) || layers.AnalogLayers.Any(l => l.Item1 == layerNr)).Select(x =>
             {
                 var notification = Steuerungseinheit_MCU_protocol.ExtractNotification(x);
                 var currentFromCid = notification.Item1;
@@ -44,8 +46,8 @@ namespace TelmeRixTypesCSharp.Devices
                 if (content.CmdID == 1)
                 {
                     var innerContent = (AnalogValue_Status_protocol.Content_CmdID_1)content;
-                    // Tuple is a reference type, so FirstOrDefault yields null when no layer
-                    // matches layerNr; that case also throws below.
+                    // Notifications without layerNr were skipped above, so FirstOrDefault finds
+                    // the layer here.
                     var r = innerContent.AnalogLayers.Where(l => l.Item1 == layerNr).FirstOrDefault();
                     if (r != null)
                     {
