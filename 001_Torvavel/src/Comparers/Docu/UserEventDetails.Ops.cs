@@ -9,8 +9,8 @@ namespace Comparers.Docu
     {
         /// <summary>
         /// Orders by userId, then userName, roleId, roleName and
-        /// sessionId, returning at the first field that differs. eventAction and
-        /// interfaceType take no part in the ordering, though hashing and equality use them.
+        /// sessionId, returning at the first field that differs. interfaceType and eventAction
+        /// are not compared here: CompareTo orders by them first and calls this only when both tie.
         /// </summary>
         internal static int CompareUserEventDetails(UserEventDetails @this, UserEventDetails obj, Unit unitVar)
         {
